@@ -1,0 +1,8 @@
+using SolneVik;
+using Raldevio.Universe.Core.Gui.Bars;
+
+namespace Raldevio.Universe.ComAdapter.Interop
+{
+ #region types
+ #endregion
+}//ns
