@@ -32,6 +32,26 @@ namespace SolneVik
         /// <summary>
         /// NONE is placed at 1024 so it stays clear of the module values.
         /// </summary>
-        RALDEVIOModule_NONE = 1024
+        RALDEVIOModule_NONE = 1024,
+        /// <summary>
+        /// ProcessLogManagerHelper's names for the same modules; none where the host has none.
+        /// </summary>
+        MDL_DOSSIER = RALDEVIOModule_NONE,
+        MDL_ACCOUNTING = RALDEVIOModule_GL,
+        MDL_MANAGEMENT = RALDEVIOModule_NONE,
+        MDL_APPRAISAL = RALDEVIOModule_NONE,
+        MDL_PERSONNEL = RALDEVIOModule_NONE,
+        MDL_BROKERAGE = RALDEVIOModule_NONE,
+        MDL_RECEPTION = RALDEVIOModule_RECDRAFTS,
+        MDL_CRM = RALDEVIOModule_NONE,
+        MDL_CODEREPOSITORY = RALDEVIOModule_NONE,
+        MDL_BACKOFFICE = RALDEVIOModule_NONE,
+        MDL_GW_WARRANT = RALDEVIOModule_NONE,
+        MDL_FIXED_ASSET = RALDEVIOModule_NONE,
+        MDL_ONLINE = RALDEVIOModule_NONE,
+        MDL_FX = RALDEVIOModule_FX,
+        MDL_CASH = RALDEVIOModule_CASH,
+        MDL_PAYMENT = RALDEVIOModule_PAYMENT,
+        MDL_CLASSMANAGEMENT = RALDEVIOModule_NONE
     }
 }

@@ -14,6 +14,72 @@ namespace SolneVik
     public class WindowStarterIIClass : _WindowStarterII, WindowStarterII
     {
         /// <summary>
+        /// The window handles and instances take the first six DispIds, before the steps.
+        /// </summary>
+        [DispId(1610809344)]
+        public virtual extern int CurrentWindowHandle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809345)]
+        public virtual extern int ParentWindowHandle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809346)]
+        public virtual extern int ChildWindowHandle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809347)]
+        public virtual extern object CurrentWindowInstance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [DispId(1610809348)]
+        public virtual extern object ParentWindowInstance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [DispId(1610809349)]
+        public virtual extern object ChildWindowInstance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        /// <summary>
         /// With InternalCall and Runtime code type, the CLR supplies the body, so this method
         /// cannot have a managed implementation.
         /// </summary>

@@ -13,6 +13,36 @@ namespace SolneVik
     public interface _AddressBookControllerII
     {
         /// <summary>
+        /// DialogRun sets DialogCancel when the user cancels; the recipient lists ("; "-separated)
+        /// go in and come back.
+        /// </summary>
+        [DispId(1610809344)]
+        bool DialogCancel
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809345)]
+        string RecipientAddress
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1610809346)]
+        string RecipientCaption
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        /// <summary>
         /// The DispId is what a late-bound call uses, so it must stay at this value even if the
         /// method is renamed.
         /// </summary>

@@ -12,6 +12,338 @@ namespace SolneVik
     public interface _Bar02ClientII
     {
         /// <summary>
+        /// The list of active toolbar ids, then per toolbar (in the order of the Start methods) the
+        /// control and data .NET hands over, the VB handler and its id: 1610809344 to 1610809388.
+        /// </summary>
+        [DispId(1610809344)]
+        object ToolbarsIds
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [DispId(1610809345)]
+        Bar02TbrOlap01Control01II ToolbarOlap01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809346)]
+        Bar02TbrOlap01Data01II ToolbarOlap01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809347)]
+        Bar02TbrOlap01Handler01II ToolbarOlap01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809348)]
+        int ToolbarOlap01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809349)]
+        Bar02TbrPage01Control01II ToolbarPage01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809350)]
+        Bar02TbrPage01Data01II ToolbarPage01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809351)]
+        Bar02TbrPage01Handler01II ToolbarPage01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809352)]
+        int ToolbarPage01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809353)]
+        Bar02TbrFind01Control01II ToolbarFind01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809354)]
+        Bar02TbrFind01Data01II ToolbarFind01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809355)]
+        Bar02TbrFind01Handler01II ToolbarFind01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809356)]
+        int ToolbarFind01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809357)]
+        Bar02TbrCulture01Control01II ToolbarCulture01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809358)]
+        Bar02TbrCulture01Data01II ToolbarCulture01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809359)]
+        Bar02TbrCulture01Handler01II ToolbarCulture01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809360)]
+        int ToolbarCulture01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809361)]
+        Bar02TbrZoom01Control01II ToolbarZoom01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809362)]
+        Bar02TbrZoom01Data01II ToolbarZoom01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809363)]
+        Bar02TbrZoom01Handler01II ToolbarZoom01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809364)]
+        int ToolbarZoom01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809365)]
+        Bar02TbrMessage01Control01II ToolbarMessage01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809366)]
+        Bar02TbrMessage01Data01II ToolbarMessage01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809367)]
+        Bar02TbrMessage01Handler01II ToolbarMessage01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809368)]
+        int ToolbarMessage01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809369)]
+        Bar02TbrFact01Control01II ToolbarFact01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809370)]
+        Bar02TbrFact01Data01II ToolbarFact01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809371)]
+        Bar02TbrFact01Handler01II ToolbarFact01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809372)]
+        int ToolbarFact01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809373)]
+        Bar02TbrButton01Control01II ToolbarButton01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809374)]
+        Bar02TbrButton01Data01II ToolbarButton01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809375)]
+        Bar02TbrButton01Handler01II ToolbarButton01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809376)]
+        int ToolbarButton01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809377)]
+        Bar02TbrAction01Control01II ToolbarAction01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809378)]
+        Bar02TbrAction01Data01II ToolbarAction01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809379)]
+        Bar02TbrAction01Handler01II ToolbarAction01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809380)]
+        int ToolbarAction01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809381)]
+        Bar02TbrSearch01Control01II ToolbarSearch01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809382)]
+        Bar02TbrSearch01Data01II ToolbarSearch01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809383)]
+        Bar02TbrSearch01Handler01II ToolbarSearch01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809384)]
+        int ToolbarSearch01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809385)]
+        Bar02TbrFilter01Control01II ToolbarFilter01SetControl
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809386)]
+        Bar02TbrFilter01Data01II ToolbarFilter01SetData
+        {
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1610809387)]
+        Bar02TbrFilter01Handler01II ToolbarFilter01Handler
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1610809388)]
+        int ToolbarFilter01HandlerId
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        /// <summary>
         /// Each toolbar pairs a HandlerStart with a DataStart; the odd DispId is the handler and
         /// the next even one is its data.
         /// </summary>
