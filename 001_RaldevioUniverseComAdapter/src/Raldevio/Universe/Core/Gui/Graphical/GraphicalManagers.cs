@@ -1,0 +1,108 @@
+using System;
+using Raldevio.Universe.Kernel.LookupManagement;
+
+namespace Raldevio.Universe.Core.Gui.Graphical
+{
+    /// <summary>
+    /// Message boxes of the platform, shown by the registered helper (the host's, so nothing
+    /// modal is opened in .NET). The class is not static only so that GuiCoupling.Graphical can
+    /// name it through a derived class.
+    /// </summary>
+    public class MessageBox
+    {
+        /// <summary>
+        /// The registered helper, or null.
+        /// </summary>
+        internal static IMessageBoxHelper Helper { get; private set; }
+
+        protected MessageBox()
+        {
+        }
+
+        public static void SetHelper(IMessageBoxHelper messageBoxHelper)
+        {
+            Helper = messageBoxHelper;
+        }
+
+        public static void ShowMessage(string text, string caption, MessageBoxTypes msgType)
+        {
+            if (Helper == null)
+            {
+                throw new InvalidOperationException("No message box helper is registered.");
+            }
+            Helper.ShowMessage(text, caption, msgType);
+        }
+    }
+
+    /// <summary>
+    /// Holds the registered context menu helper (the host's).
+    /// </summary>
+    public class ContextMenuManager
+    {
+        /// <summary>
+        /// The registered helper, or null.
+        /// </summary>
+        internal static IContextMenuHelper Helper { get; private set; }
+
+        protected ContextMenuManager()
+        {
+        }
+
+        public static void SetHelper(IContextMenuHelper contextMenuHelper)
+        {
+            Helper = contextMenuHelper;
+        }
+    }
+
+    /// <summary>
+    /// The platform's access to the host's main window, through the registered helper.
+    /// </summary>
+    public class GUIManager
+    {
+        /// <summary>
+        /// The registered helper, or null.
+        /// </summary>
+        internal static IGUIHelper Helper { get; private set; }
+
+        protected GUIManager()
+        {
+        }
+
+        public static void SetHelper(IGUIHelper guiHelper)
+        {
+            Helper = guiHelper;
+        }
+
+        /// <summary>
+        /// Has the host rebuild its action menu from the current actions.
+        /// </summary>
+        public static void UpdateActionsMenu()
+        {
+            if (Helper == null)
+            {
+                throw new InvalidOperationException("No GUI helper is registered.");
+            }
+            Helper.UpdateActionsMenu();
+        }
+    }
+
+    /// <summary>
+    /// Holds the registered lookup helper (the host's object lookup dialogs).
+    /// </summary>
+    public class LookupManager
+    {
+        /// <summary>
+        /// The registered helper, or null.
+        /// </summary>
+        internal static ILookupHelper Helper { get; private set; }
+
+        protected LookupManager()
+        {
+        }
+
+        public static void SetHelper(ILookupHelper lookupHelper)
+        {
+            Helper = lookupHelper;
+        }
+    }
+}

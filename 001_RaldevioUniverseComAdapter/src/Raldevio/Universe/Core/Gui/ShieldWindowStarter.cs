@@ -1,0 +1,47 @@
+using Raldevio.Universe.Core.Technical.Interfacing;
+
+namespace Raldevio.Universe.Core.Gui
+{
+    /// <summary>
+    /// The process-wide shield raised around windows that must not be seen while they flash by,
+    /// such as the address book's warm-up. Only the raised state is kept here: the shield window
+    /// comes with the address-book job.
+    /// </summary>
+    public class ShieldWindowStarter : StartSimple
+    {
+        private static readonly ShieldWindowStarter instance = new ShieldWindowStarter();
+
+        private ShieldWindowStarter()
+        {
+        }
+
+        /// <summary>
+        /// The one shield; callers start it through StartSimple.
+        /// </summary>
+        public static object I
+        {
+            get { return instance; }
+        }
+
+        /// <summary>
+        /// True between Start(true) and Start(false).
+        /// </summary>
+        private bool Started { get; set; }
+
+        public void Start(bool yes)
+        {
+            Started = yes;
+        }
+
+        /// <summary>
+        /// Raises or lowers the shield only when its state differs from the requested one.
+        /// </summary>
+        public void StartIf(bool yes)
+        {
+            if (Started != yes)
+            {
+                Start(yes);
+            }
+        }
+    }
+}

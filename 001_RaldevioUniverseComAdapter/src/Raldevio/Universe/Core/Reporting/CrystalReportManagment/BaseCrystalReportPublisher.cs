@@ -1,0 +1,9 @@
+namespace Raldevio.Universe.Core.Reporting.CrystalReportManagment
+{
+    /// <summary>
+    /// Publishes one Crystal report.
+    /// </summary>
+    public abstract class BaseCrystalReportPublisher : BaseReportPublisher
+    {
+    }
+}

@@ -1,0 +1,164 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Raldevio.Universe.Core.Reporting
+{
+    /// <summary>
+    /// The kind of a report; passed to the host's report adapter as is.
+    /// </summary>
+    public enum ReportType
+    {
+    }
+
+    /// <summary>
+    /// Where a report's data comes from; passed to the host's report adapter as is.
+    /// </summary>
+    public enum ReportSource
+    {
+    }
+
+    /// <summary>
+    /// The paper orientation of a report; passed to the host's report adapter as is.
+    /// </summary>
+    public enum PaperOrientation
+    {
+    }
+
+    /// <summary>
+    /// The type of a report parameter; passed to the host's report adapter as is.
+    /// </summary>
+    public enum ReportParameterType
+    {
+    }
+
+    /// <summary>
+    /// Builds the SQL of a report.
+    /// </summary>
+    public interface IQueryBuilder
+    {
+    }
+
+    /// <summary>
+    /// Builds the SQL of a cash report: the select over a cash table, the quoted accounts of the
+    /// filter and the amount unit.
+    /// </summary>
+    public interface ICashQueryBuilder : IQueryBuilder
+    {
+        string GetSqlSelect(int theTable, string targetList, string groupByList, string orderByList, int archiveProcessingMode, ArrayList filterCriterias);
+
+        string GetAccountsQuotedList(bool addBrackets);
+
+        SelDiv Div { get; }
+    }
+
+    /// <summary>
+    /// The amount unit of a report.
+    /// </summary>
+    public class SelDiv
+    {
+        public string Unit { get; set; }
+    }
+
+    /// <summary>
+    /// The printer a report goes to.
+    /// </summary>
+    public class PrinterProperties
+    {
+        public PrinterProperties(string device, string driver, string port)
+        {
+            Device = device;
+            Driver = driver;
+            Port = port;
+        }
+
+        public string Device { get; }
+
+        public string Driver { get; }
+
+        public string Port { get; }
+    }
+
+    /// <summary>
+    /// Where and how a report is output: file format and path, mail recipient, printer, and
+    /// whether it is output without being shown.
+    /// </summary>
+    public class ReportOutputSettings
+    {
+        public int Format { get; set; }
+
+        public bool IsSilentOnly { get; set; }
+
+        public string PathToFile { get; set; }
+
+        public string SendTo { get; set; }
+
+        public PrinterProperties PrintTo { get; set; }
+    }
+
+    /// <summary>
+    /// Base of the report filters: the criteria a report is run with and its output settings.
+    /// </summary>
+    public class BaseReportFilter
+    {
+        public ReportOutputSettings OutputSettings { get; set; }
+    }
+
+    /// <summary>
+    /// What a publisher has shown: the report form, null until the report is displayed.
+    /// </summary>
+    public class ReportInfo
+    {
+        public Form ReportForm { get; set; }
+    }
+
+    /// <summary>
+    /// Publishes one report: takes the filter, task and module it runs for and displays it.
+    /// </summary>
+    public abstract class BaseReportPublisher
+    {
+        public BaseReportFilter ReportFilter { get; set; }
+
+        public string TaskID { get; set; }
+
+        public string ProgCode { get; set; }
+
+        public ReportInfo ReportInfo { get; protected set; }
+
+        public abstract void DisplayReport(IQueryBuilder queryBuilder);
+    }
+
+    /// <summary>
+    /// The report publishers by key ("module_task", case ignored), each kept once found. Finding
+    /// a publisher in the report assemblies comes with the reporting job; until then a key whose
+    /// publisher is not kept throws NotImplementedException.
+    /// </summary>
+    public static class ReportPublisherStorage
+    {
+        private static readonly Dictionary<string, BaseReportPublisher> publishers = new Dictionary<string, BaseReportPublisher>(StringComparer.OrdinalIgnoreCase);
+
+        public static BaseReportPublisher GetPublisher(string key)
+        {
+            BaseReportPublisher publisher;
+            if (!publishers.TryGetValue(key, out publisher))
+            {
+                throw new NotImplementedException("Finding report publishers comes with the reporting job.");
+            }
+            return publisher;
+        }
+
+        public static CrystalReportManagment.BaseCrystalReportPublisher GetCrystalPublisher(string key)
+        {
+            return (CrystalReportManagment.BaseCrystalReportPublisher)GetPublisher(key);
+        }
+
+        /// <summary>
+        /// Forgets every publisher kept.
+        /// </summary>
+        public static void Dispose()
+        {
+            publishers.Clear();
+        }
+    }
+}

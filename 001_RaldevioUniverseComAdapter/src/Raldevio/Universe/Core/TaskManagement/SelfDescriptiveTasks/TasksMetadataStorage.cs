@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using Raldevio.Universe.Core.Security.AdministrationManagement;
+
+namespace Raldevio.Universe.Core.TaskManagement.SelfDescriptiveTasks
+{
+    /// <summary>
+    /// How the host runs a task; the host reads the number.
+    /// </summary>
+    public enum TaskHandleType
+    {
+    }
+
+    /// <summary>
+    /// How a task uses filters; the host reads the number.
+    /// </summary>
+    public enum FilterTaskMode
+    {
+    }
+
+    /// <summary>
+    /// What a task tells the host about itself: its codes, captions, rights, licences and how it
+    /// is filtered and run.
+    /// </summary>
+    public class TaskDescription
+    {
+        public string ModuleCode { get; set; }
+
+        public string TaskId { get; set; }
+
+        public SolneVik.TaskCategories TaskCategory { get; set; }
+
+        public UserRightCodes UserRightCode { get; set; }
+
+        public TaskHandleType TaskHandleType { get; set; }
+
+        public FilterTaskMode FilterTaskMode { get; set; }
+
+        public bool CanBeExposed { get; set; }
+
+        public bool CanRunAutomated { get; set; }
+
+        public bool Filtered { get; set; }
+
+        public bool FilterIsKeyboarding { get; set; }
+
+        public string FilterTemplateLinkCategoryID { get; set; }
+
+        public string LocalizedFilterTemplate { get; set; }
+
+        public string Localized { get; set; }
+
+        public string LocalizedEn { get; set; }
+
+        public bool IsPrivate { get; set; }
+
+        /// <summary>
+        /// The licences the task needs, by the host's licence numbers.
+        /// </summary>
+        public SolneVik.RALDEVIOLicensesEnum[] Licenses { get; set; }
+
+        public string ConvertionPairIDO { get; set; }
+    }
+
+    /// <summary>
+    /// A category of filters.
+    /// </summary>
+    public class FilterCategoryDescription
+    {
+        public string CategoryCode { get; set; }
+
+        public string Localized { get; set; }
+    }
+
+    /// <summary>
+    /// A category of reports.
+    /// </summary>
+    public class ReportCategoryDescription
+    {
+        public string ReportCategoryCode { get; set; }
+
+        public string Localized { get; set; }
+    }
+
+    /// <summary>
+    /// A report template: its category, the task that prints it and its file.
+    /// </summary>
+    public class ReportTemplateDescription
+    {
+        public string ReportTemplateCode { get; set; }
+
+        public string ReportCategoryCode { get; set; }
+
+        public string TaskID { get; set; }
+
+        public string TemplateFileName { get; set; }
+
+        public string Localized { get; set; }
+    }
+
+    /// <summary>
+    /// The descriptions of tasks, filter and report categories and report templates, by module
+    /// code. Init prepares the storage; filling it from the tasks' modules comes with the task
+    /// metadata job, so until then every module has no descriptions.
+    /// </summary>
+    public static class TasksMetadataStorage
+    {
+        private static Dictionary<string, List<TaskDescription>> taskDescriptions;
+        private static Dictionary<string, List<FilterCategoryDescription>> filterCategoryDescriptions;
+        private static Dictionary<string, List<ReportTemplateDescription>> reportTemplateDescriptions;
+        private static Dictionary<string, List<ReportCategoryDescription>> reportCategoryDescriptions;
+
+        public static void Init()
+        {
+            taskDescriptions = new Dictionary<string, List<TaskDescription>>(StringComparer.OrdinalIgnoreCase);
+            filterCategoryDescriptions = new Dictionary<string, List<FilterCategoryDescription>>(StringComparer.OrdinalIgnoreCase);
+            reportTemplateDescriptions = new Dictionary<string, List<ReportTemplateDescription>>(StringComparer.OrdinalIgnoreCase);
+            reportCategoryDescriptions = new Dictionary<string, List<ReportCategoryDescription>>(StringComparer.OrdinalIgnoreCase);
+        }
+
+        public static IEnumerable<TaskDescription> TaskDescriptions(string module)
+        {
+            return Of(taskDescriptions, module);
+        }
+
+        public static IEnumerable<FilterCategoryDescription> FilterCategoryDescriptions(string module)
+        {
+            return Of(filterCategoryDescriptions, module);
+        }
+
+        public static IEnumerable<ReportTemplateDescription> ReportTemplateDescriptions(string module)
+        {
+            return Of(reportTemplateDescriptions, module);
+        }
+
+        public static IEnumerable<ReportCategoryDescription> ReportCategoryDescriptions(string module)
+        {
+            return Of(reportCategoryDescriptions, module);
+        }
+
+        /// <summary>
+        /// The module's descriptions, none when it has none; throws before Init.
+        /// </summary>
+        private static IEnumerable<T> Of<T>(Dictionary<string, List<T>> storage, string module)
+        {
+            if (storage == null)
+            {
+                throw new InvalidOperationException("The task metadata storage is not initialized.");
+            }
+            List<T> descriptions;
+            if (storage.TryGetValue(module, out descriptions))
+            {
+                return descriptions;
+            }
+            return new T[0];
+        }
+    }
+}

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using Crad.Windows.Forms.Actions;
+using Raldevio.Universe.Core.TaskManagment.FilterManagement;
+
+namespace Raldevio.Universe.Core.TaskManagment
+{
+    /// <summary>
+    /// Identifies a task: its module and task codes and its numeric id. The task-info string
+    /// format and the task ids come with the task jobs; until then the members that need them
+    /// throw NotImplementedException.
+    /// </summary>
+    public class TaskInfo
+    {
+        /// <summary>
+        /// Parses the task-info string the host passes (a malformed one throws).
+        /// </summary>
+        public TaskInfo(string taskInfo)
+        {
+            throw new NotImplementedException("The task-info string format comes with the execution-log job.");
+        }
+
+        public TaskInfo(string moduleCode, string taskCode)
+        {
+            ModuleCode = moduleCode;
+            TaskCode = taskCode;
+        }
+
+        public string ModuleCode { get; }
+
+        /// <summary>
+        /// The task's code within its module.
+        /// </summary>
+        internal string TaskCode { get; }
+
+        public int TaskId
+        {
+            get { throw new NotImplementedException("Task ids come with the task registry job."); }
+        }
+
+        /// <summary>
+        /// The task code contained in a filter's pattern code.
+        /// </summary>
+        public static string ExtractTaskCode(string patternCode)
+        {
+            throw new NotImplementedException("The pattern code format comes with the filter job.");
+        }
+    }
+
+    /// <summary>
+    /// Runs one task for the host: loads and unloads it, lists and runs its actions and applies
+    /// filters to it.
+    /// </summary>
+    public interface ITaskController
+    {
+        bool IsTaskRunning { get; }
+
+        void LoadTask();
+
+        void UnloadTask();
+
+        ActionList GetActions();
+
+        void ActionTask(int actionCode);
+
+        /// <summary>
+        /// Applies the filter; false when the task could not be opened filtered.
+        /// </summary>
+        bool ExecuteFilter(ref FilterInfo filterInfo);
+    }
+
+    /// <summary>
+    /// A form that belongs to a task.
+    /// </summary>
+    public interface IForm
+    {
+    }
+
+    /// <summary>
+    /// The task forms currently shown by the host, told when each is shown, hidden or asked to
+    /// unload. Null forms are ignored.
+    /// </summary>
+    public static class TaskControllerFormsCollection
+    {
+        private static readonly List<IForm> shownForms = new List<IForm>();
+
+        public static void DoFormShown(IForm form)
+        {
+            if (form != null && !shownForms.Contains(form))
+            {
+                shownForms.Add(form);
+            }
+        }
+
+        public static void DoFormHided(IForm form)
+        {
+            if (form != null)
+            {
+                shownForms.Remove(form);
+            }
+        }
+
+        /// <summary>
+        /// Whether the form may unload. A form refuses through its task, and forms are not tied
+        /// to tasks here (that comes with the task jobs), so every form may unload.
+        /// </summary>
+        public static bool DoFormRequestedForCanUnload(IForm form)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// The host unloads the form: it is no longer shown.
+        /// </summary>
+        public static void DoFormRequestedForUnload(IForm form)
+        {
+            if (form != null)
+            {
+                shownForms.Remove(form);
+            }
+        }
+    }
+}

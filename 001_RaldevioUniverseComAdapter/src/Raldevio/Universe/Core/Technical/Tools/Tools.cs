@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace Raldevio.Universe.Core.Technical.Tools
+{
+    /// <summary>
+    /// The one instance of <typeparamref name="T"/>, created on first use through its
+    /// non-public parameterless constructor.
+    /// </summary>
+    public static class Singleton<T> where T : class
+    {
+        private static readonly Lazy<T> LazyInstance = new Lazy<T>(() => (T)Activator.CreateInstance(typeof(T), true));
+
+        public static T Instance
+        {
+            get { return LazyInstance.Value; }
+        }
+    }
+
+    /// <summary>
+    /// Key-value pairs kept in the order they were added and read by position.
+    /// </summary>
+    public class KeyValueCollection<TKey, TValue> : List<KeyValuePair<TKey, TValue>>
+    {
+        /// <summary>
+        /// The value at a position, from 0.
+        /// </summary>
+        public TValue GetValue(int index)
+        {
+            return this[index].Value;
+        }
+    }
+
+    /// <summary>
+    /// Conversion of serialized data.
+    /// </summary>
+    public static class SerialHelper
+    {
+        /// <summary>
+        /// The data set a dump string (a binary serialized data set) holds.
+        /// </summary>
+        public static DataSet DeserializeDataSetFromBinary(string dataSetDump)
+        {
+            throw new NotImplementedException("Reading data set dumps is not available yet.");
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Collections;
+using System.Windows.Forms;
+
+namespace Raldevio.Universe.Kernel.FilterManagement
+{
+    /// <summary>
+    /// A form whose list can be filtered: it has a filter bar.
+    /// </summary>
+    public interface IFilteredForm
+    {
+        FilterBarControl FilterBarControl { get; }
+    }
+
+    /// <summary>
+    /// The filter bar of a filtered form: the filters the user can choose from and the one chosen.
+    /// The bar's combo box comes with the filter job; here the filters are kept.
+    /// </summary>
+    public class FilterBarControl : UserControl
+    {
+        private ArrayList filters = new ArrayList();
+
+        /// <summary>
+        /// The id of the filter last used.
+        /// </summary>
+        internal int LastFilterId { get; private set; }
+
+        /// <summary>
+        /// The filters offered, in order.
+        /// </summary>
+        internal ArrayList Filters
+        {
+            get { return filters; }
+        }
+
+        /// <summary>
+        /// Replaces the filters offered (the host's, as FilterInfo) and the one last used.
+        /// </summary>
+        public void FillWithFilters(ArrayList filters, int lastFilterId)
+        {
+            this.filters = filters;
+            LastFilterId = lastFilterId;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Raldevio.Universe.Kernel.UserFieldManagement
+{
+    /// <summary>
+    /// The entities user-defined fields belong to; the host passes them as numbers.
+    /// </summary>
+    public enum Entity
+    {
+        None = 0
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace Raldevio.Universe.Setup.Services.AuditTrailManagement
+{
+    /// <summary>
+    /// Audit-trail settings served by the host.
+    /// </summary>
+    public interface IAuditTrailHelper
+    {
+        int GetLogExpiration();
+
+        List<string> GetSortIdentifierType();
+    }
+
+    /// <summary>
+    /// Holds the audit-trail service the COM adapter registers.
+    /// </summary>
+    public class AuditTrailManager
+    {
+        private static readonly AuditTrailManager instance = new AuditTrailManager();
+
+        private AuditTrailManager()
+        {
+        }
+
+        public static AuditTrailManager GetInstance()
+        {
+            return instance;
+        }
+
+        public IAuditTrailHelper AuditTrailHelper { get; set; }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+
+namespace Raldevio.Universe.Setup.Services.VersionManagement
+{
+    /// <summary>
+    /// The data versions the host keeps; the number of each is its code in the host's version
+    /// string (";code=value;").
+    /// </summary>
+    public enum SupportedVersions
+    {
+        ControlsCreators
+    }
+
+    /// <summary>
+    /// A consumer told when a version it registered for has changed.
+    /// </summary>
+    public interface IVersionChangeNotification
+    {
+        void OnVersionChaged();
+    }
+
+    /// <summary>
+    /// The host's version service as the platform sees it.
+    /// </summary>
+    public interface IVersionHelper
+    {
+        void Refresh(bool forceAutoRefreshManagers);
+
+        bool TestVerIfNew(SupportedVersions verCode, ref string verHolder, bool trackSecurityVer, bool trackSecurityContext);
+
+        bool TestVerSecurityIfNew(ref string verHolder, bool trackSecurityContext);
+
+        string SecurityEnabledVector();
+
+        string Version(SupportedVersions verCode);
+
+        void RegisterForVersionChangeNotification(SupportedVersions verCode, IVersionChangeNotification consumer, bool trackSecurityVer, bool trackSecurityContext);
+    }
+
+    /// <summary>
+    /// Entry point of the version service: forwards to the helper the COM adapter registers.
+    /// </summary>
+    public class VersionManager
+    {
+        private static readonly VersionManager instance = new VersionManager();
+
+        private IVersionHelper m_helper;
+
+        private VersionManager()
+        {
+        }
+
+        public static VersionManager Instance
+        {
+            get { return instance; }
+        }
+
+        public void SetHelper(IVersionHelper helper)
+        {
+            m_helper = helper;
+        }
+
+        public string SecurityEnabledVector()
+        {
+            return Helper.SecurityEnabledVector();
+        }
+
+        public void RegisterForVersionChangeNotification(SupportedVersions verCode, IVersionChangeNotification consumer, bool trackSecurityVer, bool trackSecurityContext)
+        {
+            Helper.RegisterForVersionChangeNotification(verCode, consumer, trackSecurityVer, trackSecurityContext);
+        }
+
+        private IVersionHelper Helper
+        {
+            get
+            {
+                if (m_helper == null)
+                {
+                    throw new InvalidOperationException("No version helper is registered.");
+                }
+                return m_helper;
+            }
+        }
+    }
+}
