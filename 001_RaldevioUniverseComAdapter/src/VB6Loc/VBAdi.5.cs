@@ -2,9 +2,7 @@
 namespace Raldevio.Universe.ComAdapter.VB6Loc
 {
     using System.ComponentModel;
-    using Sage.Eb.Pep;
     using System.Data;
-    using Sage.Eb.Pep.Base;
 
     /// <summary>Localizable resource strings for NDPOLE</summary>
     internal partial class VBAdi

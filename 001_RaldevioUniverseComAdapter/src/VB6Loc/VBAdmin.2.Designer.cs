@@ -1,6 +1,5 @@
 namespace Raldevio.Universe.ComAdapter.VB6Loc
 {
-    using Raldevio.Framework.VB6Compat;
     
     
     internal partial class VBAdmin

@@ -2,15 +2,6 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc
 {
 using System.Data;
 using System.Resources;
-using Raldevio.Universe.Core.Gui;
-using Raldevio.Universe.Core.Gui.CommonControls;
-using Raldevio.Universe.Core.Gui.CommonControls.ActiveGrid;
-using Raldevio.Universe.Core.Gui.CommonControls.Constants;
-using Raldevio.Universe.Core.Gui.Constants;
-using Raldevio.Universe.Core.Gui.DlgMessage;
-using Raldevio.Universe.Core.Gui.Dto;
-using Raldevio.Universe.Core.Gui.RowBaseClasses;
-using Raldevio.Universe.Core.Logging;
 using Raldevio.Universe.Core.Technical.ConfigurationManagment;
 using Raldevio.Universe.Core.Technical.LocalizationManagement;
 

@@ -1,5 +1,4 @@
 namespace Raldevio.Universe.ComAdapter.VB6Loc {
-    using Universe;
     
     
     /// <summary>

@@ -332,7 +332,7 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc {
                 // key "L2005" yields "l:L2005", so a translator can match the label on screen to
                 // its resource entry. The check comes before the lookup, so in this mode a missing
                 // or misnamed resource file never surfaces through this overload.
-                if (Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue == true)
+                if (Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0)
                     return "l:" + key;
                 
                 // The culture comes from LocalizationManager, not from the thread's
@@ -357,7 +357,7 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc {
                 
                 // In key-display mode the arguments are dropped on purpose. The text shows only
                 // which key the label uses, not the filled-in values.
-                if (Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue == true)
+                if (Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0)
                     return "l:" + key;
 
 

@@ -752,7 +752,7 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc {
 				// text be traced to its key, and it works even when the resource is missing. The
 				// setting is read on every call, so switching it takes effect at the next property
 				// read.
-				if (ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue == true)
+				if (ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0)
 				{ return "l:" + key; }
 				else
 				{ return resourceManager.GetString(key, LocalizationManager.CultureInfo); }
@@ -771,7 +771,7 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc {
 				string returnValue = resourceManager.GetString(key, LocalizationManager.CultureInfo);
 				// In debug-key mode the result is "l:" plus the key, and args are ignored, so
 				// placeholders are never filled and no format errors can occur in this mode.
-				if (ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue == true)
+				if (ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0)
 				{ return "l:" + key; }
 				else
 				{ returnValue = string.Format(returnValue, args); }

@@ -1,6 +1,5 @@
 using Raldevio.Universe.Core.Technical.ConfigurationManagment;
 using Raldevio.Universe.Core.Technical.LocalizationManagement;
-using Raldevio.Universe.Core.Technical.ExceptionHandling;
 using System;
 using System.Resources;
 using System.Globalization;

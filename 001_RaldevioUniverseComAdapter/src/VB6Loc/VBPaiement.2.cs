@@ -1,17 +1,6 @@
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Sage.Lib.VB6Adapter;
-using QueriesCollection = Sage.Lib.VB6Adapter.QueryCollection;
-using Sage.Lib.VB6Adapter.Collections;
-using Sage.Lib.VB6Adapter.Data;
-using Sage.Lib.VB6Adapter.VBFormat;
-using Sage.Lib.VB6Adapter.VB.Lib;
-using Sage.Lib.VB6Adapter.VB;
-using Sage.Lib.VB6Adapter.VB.Helper;
-using Sage.Lib.VB6Adapter.VB.Helper.Constants;
-using Sage.Lib.VB6Adapter.VB.Helper.Declarations;
-using Sage.Lib.VB6Adapter.VB.Helper.Enums;
 
 namespace Raldevio.Universe.ComAdapter.VB6Loc
 {

@@ -11,7 +11,7 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc
 			{
 				// When this setting is on, the "l:" prefix marks the key name in place of the
 				// text.
-				if( Raldevio.Universe.Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue){
+				if( Raldevio.Universe.Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0){
 					return"l:"+key;
 				}
 				return resourceManager.GetString(key, Raldevio.Universe.Core.Technical.LocalizationManagement.LocalizationManager.CultureInfo);
@@ -24,7 +24,7 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc
 			internal static  string GetString(string key, params object[] args)
 			{
 				string ret = resourceManager.GetString(key, Raldevio.Universe.Core.Technical.LocalizationManagement.LocalizationManager.CultureInfo);
-				if( Raldevio.Universe.Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue){
+				if( Raldevio.Universe.Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0){
 					return"l:"+key;
 				}
 				ret = String.Format(ret, args);

@@ -1,6 +1,5 @@
 using System.Text;
 
-using Raldevio.Universe.Commun.Framework;
 
 namespace Raldevio.Universe.ComAdapter.VB6Loc
 {

@@ -5024,9 +5024,9 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc {
             /// instead.
             /// </summary>
             internal static string GetString(string key) {
-                // The setting is read on every call. When it is true, the resource manager is not
+                // The setting is read on every call. When it is non-zero, the resource manager is not
                 // consulted at all.
-                if ((Raldevio.Universe.Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue == true)) {
+                if ((Raldevio.Universe.Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0)) {
                     // The "l:" prefix marks on screen a key that stands in place of its text. For
                     // key "L1000" the result is "l:L1000".
                     return ("l:" + key);
@@ -5050,7 +5050,7 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc {
                 string text = Keys_VBReport.resourceManager.GetString(key, Raldevio.Universe.Core.Technical.LocalizationManagement.LocalizationManager.CultureInfo);
                 // Same check as in the single-argument overload. The returned key text is not
                 // formatted, so placeholders and args play no part in key-display mode.
-                if ((Raldevio.Universe.Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue == true)) {
+                if ((Raldevio.Universe.Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0)) {
                     return ("l:" + key);
                 }
                 // The text must exist for the chosen culture or a fallback culture. A null text or

@@ -108,7 +108,7 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc {
             internal static System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager("Raldevio.Universe.ComAdapter.VB6Loc.VBReporting.srt", typeof(VBReporting).Assembly);
             
             internal static string GetString(string key) {
-                if ((ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue == true)) {
+                if ((ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0)) {
                     return ("l:" 
                                 + key);
                 }
@@ -117,7 +117,7 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc {
             
             internal static string GetString(string key, object[] args) {
                 string retval = resourceManager.GetString(key, LocalizationManager.CultureInfo);
-                if ((ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue == true)) {
+                if ((ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0)) {
                     return ("l:" 
                                 + key);
                 }

@@ -245,14 +245,14 @@ namespace Raldevio.Universe.ComAdapter.VB6Loc {
             internal const string L3669 = "L3669";
             internal const string L3670 = "L3670";
             internal static string GetString(string key) {
-                if (Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != TriState.False) {
+                if (Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0) {
                     return "l:" + key;
                 }
                 return resourceManager.GetString(key, Core.Technical.LocalizationManagement.LocalizationManager.CultureInfo);
             }
             internal static string GetString(string key, object[] args) {
                 string str = resourceManager.GetString(key, Core.Technical.LocalizationManagement.LocalizationManager.CultureInfo);
-                if (Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != TriState.False) {
+                if (Core.Technical.ConfigurationManagment.ConfigurationManager.Instance.UseLocalizationConstNameInsteadOfValue != 0) {
                     return "l:" + key;
                 }
                 str = string.Format(str, args);
