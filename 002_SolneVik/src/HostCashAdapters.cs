@@ -603,13 +603,28 @@ namespace SolneVik
     }
 
     /// <summary>
-    /// The filter of a financing rate query (the .NET side only passes it on).
+    /// The filter of a financing rate query: the period asked for.
     /// </summary>
     [ComImport]
     [TypeLibType((short)4304)]
     [Guid("63CD3D4D-0C02-41D2-95C3-365D22919787")]
     public interface clsAverageRatesFilterInfo
     {
+        [DispId(1610809344)]
+        DateTime dateFrom { get; set; }
+
+        [DispId(1610809346)]
+        DateTime dateTo { get; set; }
+    }
+
+    /// <summary>
+    /// A financing rate filter created by .NET (a plain class: there is no COM here).
+    /// </summary>
+    public class clsAverageRatesFilterInfoClass : clsAverageRatesFilterInfo
+    {
+        public DateTime dateFrom { get; set; }
+
+        public DateTime dateTo { get; set; }
     }
 
     /// <summary>

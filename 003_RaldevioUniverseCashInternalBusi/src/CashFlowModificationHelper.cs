@@ -1,7 +1,6 @@
 using System;
 using Raldevio.Universe.Cash.Internal.CashFlowManagement;
 using Raldevio.Universe.Cash.Services.CashFlowManagement;
-using Raldevio.Universe.Core.DbInteraction;
 using Raldevio.Universe.Core.Technical;
 using Raldevio.Universe.Core.TaskManagment;
 using Raldevio.Universe.Setup.Services.Accounts;

@@ -40,10 +40,10 @@ namespace Raldevio.Universe.ComAdapter.Interop
                 object tempRetVal = null;
                 // Convert05 with true converts COM to .NET (raw options into info); with false it
                 // converts the results back into tempRetVal.
-                TypCnv01S.Manager.Convert05(true, ref searchOptionsRaw, ref info);
+                TypCnv01S.Manager.Convert05(true, ref searchOptionsRaw, ref info, 0);
 
                 var objectsInfo = _fInstance.SerchInObjects(info);
-                TypCnv01S.Manager.Convert05(false, ref tempRetVal, ref objectsInfo);
+                TypCnv01S.Manager.Convert05(false, ref tempRetVal, ref objectsInfo, 0);
 
                 return tempRetVal;
             }

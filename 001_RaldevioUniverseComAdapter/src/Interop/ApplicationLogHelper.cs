@@ -22,7 +22,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
         )
         {
             ComAdapter.Instance.writeToAppLogImpl(
-            eventType, eventCategory, description, reference, null
+            (SolneVik.EventTypeEnum)eventType, (SolneVik.EventCategoryEnum)eventCategory, description, reference, null
             );
         }
 
@@ -36,7 +36,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
             // The application log entry is written before the audit call, so it stays recorded
             // even when the audit write throws.
             ComAdapter.Instance.writeToAppLogImpl(
-            eventType, eventCategory, description, reference, null
+            (SolneVik.EventTypeEnum)eventType, (SolneVik.EventCategoryEnum)eventCategory, description, reference, null
             );
             try
             {

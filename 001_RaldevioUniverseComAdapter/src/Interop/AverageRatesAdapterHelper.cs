@@ -68,6 +68,18 @@ namespace Raldevio.Universe.ComAdapter.Interop
 			return ret;
 		}
 		#endregion
+
+		/// <summary>
+		/// The dashboards' financing-rate data of a period; null while the dashboards are off.
+		/// </summary>
+		public DataTable GetFinancingRateData(DateTime dateFrom, DateTime dateTo)
+		{
+			if (!Enabled)
+				return null;
+			clsAverageRatesFilterInfo filterInfo = new clsAverageRatesFilterInfoClass { dateFrom = dateFrom, dateTo = dateTo };
+			return PrepareFinRateDataTable(LoadFinRateData(ref filterInfo));
+		}
+
 		#region Properties
 		public bool Enabled { get; set; }
 		#endregion

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using SolneVik;
-using Raldevio.Universe.ComAdapter.Core;
 using Raldevio.Universe.Setup.Services.AccountsID;
+using BafItemType = Raldevio.Universe.Setup.Services.AccountsID.BafItemType;
 
 namespace Raldevio.Universe.ComAdapter.Interop
 {
@@ -308,6 +308,27 @@ namespace Raldevio.Universe.ComAdapter.Interop
         /// That helper carries the data between the two sides.
         /// </summary>
         abstract protected TAccountIDHelper InitHelper(TAccountIDTypeImpl res, IAccountID accidi);
+
+        override protected TAccountIDTypeImpl InstantiateAccID(IAccountID accidi)
+        {
+            if (accidi == null)
+                return null;
+            TAccountIDTypeImpl res = new TAccountIDTypeImpl();
+            InitHelper(res, accidi).VB6toNET();
+            return res;
+        }
+
+        override protected IAccountID SyncForCallbackToVB6(TAccountIDType accID)
+        {
+            AccountIDHelper helper = (AccountIDHelper)((TAccountIDTypeImpl)accID).Helper;
+            helper.NETtoVB6();
+            return helper.accIDI;
+        }
+
+        override protected void ResyncFromVB6State(TAccountIDType accID)
+        {
+            ((AccountIDHelper)((TAccountIDTypeImpl)accID).Helper).VB6toNET();
+        }
     }
 
     /// <summary>

@@ -5,10 +5,8 @@ using System.Text;
 using Crad.Windows.Forms.Actions;
 using Raldevio.Universe.Kernel.Data;
 using Raldevio.Universe.Kernel.LookupManagement;
-using Raldevio.Universe.Kernel.Actions;
 using System.Runtime.InteropServices;
 using Raldevio.Universe.Core.Technical.InstanceAccessing;
-using Raldevio.Universe.Kernel.Tasks.CashFlowModel;
 using log4net;
 using Raldevio.Universe.Core.Reporting.Crystal;
 using Raldevio.Universe.Core.Technical.LocalizationManagement;
@@ -16,7 +14,6 @@ using Raldevio.Universe.Core.Reporting;
 using System.Data;
 using SolneVik;
 using Raldevio.Universe.Core.Technical.ConfigurationManagment;
-using Raldevio.Universe.ComAdapter.Configuration;
 using Raldevio.Universe.Core.Gui.Controls;
 using Raldevio.Universe.Core.Technical;
 using log4net.Config;
@@ -24,7 +21,6 @@ using Raldevio.Universe.Core.ComponentManagement;
 using Raldevio.Universe.Cash.Services.CashFlowManagement;
 using Raldevio.Universe.Core.Technical.ApplicationLogManagement;
 using Raldevio.Universe.Core.Security.SecurityManagement;
-using Raldevio.Universe.Core.Technical.Renaming.Generic.Managing;
 using Raldevio.Universe.Core.Security.UserManagement;
 using Raldevio.Universe.Core.Technical.PropertyAccessing;
 using Raldevio.Universe.Core.Technical.Interfacing;
@@ -38,59 +34,21 @@ using Raldevio.Universe.Kernel.CoreTechnical;
 using Raldevio.Universe.Core.Gui.GUI.PortletPanels;
 using Raldevio.Universe.Core.Security.AdministrationManagement;
 using Raldevio.Universe.Dashboards.Adapter;
-using Raldevio.Universe.Core.ComponentManagement.ComponentSet0102;
-using Core.ExecRequest;
-using Raldevio.Universe.Core.Technical.ExecutionRequestManagement;
-using Raldevio.Universe.Core.BusinessXsd.Library;
-using ComAdapter.Configuration.XmlInteractionWithDb;
-using Raldevio.Universe.Core.BusinessXsd.Maintenance;
-using Raldevio.Universe.Core.BusinessXsd.Technical.Callback;
-using Raldevio.Universe.Core.BusinessXsd.Technical.Callback.Indications;
-using Raldevio.Universe.ComAdapter.Tasks.TaskActions;
 using Raldevio.Universe.Core.Gui.ApplicationNotifyIcon;
 using Raldevio.Universe.ComAdapter.RemoteExecution;
 using Raldevio.Universe.Cash.Internal.CashFlowManagement;
 using Raldevio.Universe.Core.Integration.ProcessLogManagement;
-using Raldevio.Universe.Core.Integration.LoggableMessages;
 using Raldevio.Universe.Core.Integration;
-using Raldevio.Universe.ComAdapter.Tasks;
 using Raldevio.Universe.Core.Logging;
 using Raldevio.Universe.Core.Technical.ProgressManagement;
-using Raldevio.Universe.Core.ComponentManagement.ComponentSet01;
-using Raldevio.Universe.Core.Security.AdministrationManagement.AdministrationSearch000102;
-using Raldevio.Universe.Core.TaskManagement.DataManagement002;
-using Raldevio.Universe.Core.TaskManagement.DataManagement002.ExceptionSets;
-using Raldevio.Universe.Core.TaskManagement.DataManagement002.ReportingSets;
-using Raldevio.Universe.Core.TaskManagement.DataManagement002.ExecutableID001;
 using Raldevio.Universe.Core.Integration.Integration;
 using Raldevio.Universe.Setup.Controls.ProgressManagement;
-using Raldevio.Universe.Core.Technical.Localization.Loading.Managing;
-using Raldevio.Universe.Core.ComponentManagement.ComponentSet0204;
 using Raldevio.Universe.Core.Gui.GuiCoupling;
 using Raldevio.Universe.Core.Gui.BarsDn;
 using Raldevio.Universe.Core.Gui.WindowMainDn;
 using Raldevio.Universe.Core.Technical.DnObjects.Managing;
 using Raldevio.Universe.Core.Technical.InterfaceStubbing01;
-using Raldevio.Universe.Core.Gui.Controlling01;
-using Raldevio.Universe.Core.Security.AccessManagement.API;
-using Raldevio.Universe.Core.Security.SecurityManagement.PrivilegeCheckingManagement;
-using Raldevio.Universe.Kernel.ActiveStructLibrary;
-using Raldevio.Universe.Kernel.ActiveStructLibrary.Fan.Managing;
-using Raldevio.Universe.Kernel.ActiveStructLibrary.Mting.Managing;
-using Raldevio.Universe.Core.ComponentManager.ComponentSet01;
-using Raldevio.Universe.Core.Gui.TreeManagement;
-using Raldevio.Universe.Core.Technical.CollectionSortingMethods;
 using Raldevio.Universe.Cash.Internal;
-using Raldevio.Universe.ComAdapter.Configuration.ConfigurationSettings;
-using Raldevio.Universe.Core.Gui.Baring01;
-using Raldevio.Universe.Core.Gui.ButtonMenuTool;
-using Raldevio.Universe.Core.Gui.SardoToolbarDevX;
-using Raldevio.Universe.Core.Gui.InterfaceLibrary;
-using Raldevio.Universe.Core.Reporting.ReportingLauncher;
-using Raldevio.Universe.Core.ComponentManager00;
-using Raldevio.Universe.Core.Reporting.Crystal.Visualization;
-using Raldevio.Universe.Core.Technical.Files;
-using Raldevio.Universe.Setup.Controls.AccessManager;
 
 namespace Raldevio.Universe.ComAdapter.Interop
 {
@@ -450,6 +408,8 @@ namespace Raldevio.Universe.ComAdapter.Interop
                 }
                 
                 _a2WEngineImpl = null;
+                udfFilterManagerManager = null;
+                udfFilterControlCreator = null;
                 _fileSelectAdapter = null;
                 _cashBalanceOptimizer = null;
 
@@ -743,6 +703,8 @@ namespace Raldevio.Universe.ComAdapter.Interop
                     Core.Integration.Integration.ImportFuncs.SetHelper(_interfacesHelper);
 
                     _a2WEngineImpl = new A2WEngineImpl();
+                    udfFilterManagerManager = new UdfFilterManagerAdapter();
+                    udfFilterControlCreator = new UdfFilterControlCreator();
                     _fileSelectAdapter = new FileSelectAdapter();
                     _cashBalanceOptimizer = new CashBalanceOptimizer();
                     _interestRateCalculator = new InterestRateCalculator();
@@ -1690,14 +1652,14 @@ FROM db_version");
                     case 1:
                         if (isDestroy)
                         {
-                            ((ContainerDetailsBaseHelper)_ctrlCashViewer).Helper.Dispose();
+                            ((Raldevio.Universe.Cash.Presentation.Containers.ContainerDetailsCashLedger)((ContainerDetailsBaseHelper)_ctrlCashViewer).Helper).Dispose();
                             embedBase = null;
                         }
                         else
                         {
                             _ctrlCashViewer = new ContainerDetailsBaseHelper();
                             ((ContainerDetailsBaseHelper)_ctrlCashViewer).Helper = new Raldevio.Universe.Cash.Presentation.Containers.ContainerDetailsCashLedger();
-                            ((ContainerDetailsBaseHelper)_ctrlCashViewer).Helper.CreateControl();
+                            ((Raldevio.Universe.Cash.Presentation.Containers.ContainerDetailsCashLedger)((ContainerDetailsBaseHelper)_ctrlCashViewer).Helper).CreateControl();
                             embedBase = _ctrlCashViewer;
                         }
                         break;

@@ -1,6 +1,4 @@
 using Raldevio.Universe.Setup.Services.CompanyManagement;
-using Raldevio.Universe.Setup.Services.CompanyManagement.DAO;
-using Raldevio.Universe.Kernel.Resources;
 using Raldevio.Universe.Setup.Services;
 using Raldevio.Universe.Kernel;
 

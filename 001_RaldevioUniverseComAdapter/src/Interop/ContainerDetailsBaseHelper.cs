@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using Raldevio.Universe.Core.GUI.Containers;
 using Raldevio.Universe.Cash.Presentation;
 using System.Windows.Forms;
-using Raldevio.Universe.ComAdapter.Gui;
 using Raldevio.Universe.Cash.Presentation.Containers;
 using Raldevio.Universe.Core.Integration;
 using SolneVik;

@@ -4,9 +4,7 @@ using SolneVik;
 
 using Raldevio.Universe.Receipt.Services.Reporting;
 using Raldevio.Universe.Payment.Core.Presentation.Reporting;
-using Raldevio.Universe.Payment.Core.Services.PaymentPR.Reporting;
 using Raldevio.Universe.Cash.Services.Reporting;
-using Raldevio.Universe.Cash.Presentation.Reporting;
 using Raldevio.Universe.Core.Reporting.CrystalReportManagment;
 using Raldevio.Universe.Core.Reporting;
 using Raldevio.Universe.Core.TaskManagment.FilterManagement;

@@ -1,11 +1,7 @@
 using System.Windows.Forms;
-using Raldevio.Universe.Core.Gui.SplashDn;
 using Raldevio.Universe.Core.Gui.WindowMainDn;
 using Raldevio.Universe.Core.Gui.Bars;
-using Raldevio.Universe.Kernel.Management.UserContext;
-using Raldevio.Universe.Common.Services.WindowMainHelper;
 using Raldevio.Universe.Core.Gui;
-using DashboardCommunication;
 
 
 namespace Raldevio.Universe.ComAdapter.Interop

@@ -1,10 +1,7 @@
 using System;
-using Raldevio.Universe.Common.Services.WindowMainHelper;
 using Raldevio.Universe.Kernel;
-using Raldevio.Universe.Kernel.Management.UserContext;
 using Raldevio.Universe.Core.Gui;
 using System.Windows.Forms;
-using DashboardCommunication;
 using Raldevio.Universe.Core.Gui.WindowMainDn;
 
 namespace Raldevio.Universe.ComAdapter.Interop

@@ -1,6 +1,5 @@
 using System;
 using SolneVik;
-using Raldevio.Universe.ComAdapter.Tools;
 using Raldevio.Universe.Core.Integration.ProcessLogManagement;
 using Raldevio.Universe.Core.ComponentManagement;
 

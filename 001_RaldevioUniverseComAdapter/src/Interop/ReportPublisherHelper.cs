@@ -47,7 +47,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
                 // kinds of builder reach DisplayReport as null.
                 Core.Reporting.IQueryBuilder qbNet = null;
 
-                if(qb is ICashQueryBuilder)
+                if(qb is SolneVik.ICashQueryBuilder)
                 {
                     qbNet = new CashQueryBuilderHelper(qb);
                 }

@@ -1,13 +1,10 @@
 using System;
 using SolneVik;
 using Raldevio.Universe.Setup.Services;
-using Raldevio.Universe.Receipt.Services.WorkFlow.MatrixManagement;
-using Raldevio.Universe.Payment.Core.Presentation.WorkFlow;
 using Raldevio.Universe.Payment.Core.Services;
 using Raldevio.Universe.Payment.Core.Services.WorkFlow.MatrixManagement;
 using Raldevio.Universe.Payment.Services.WorkFlow.MatrixManagement;
 using Raldevio.Universe.Payment.Services.WorkFlow.TransferManagement;
-using Raldevio.Universe.Payment.Services.CashFlowModel;
 
 namespace Raldevio.Universe.ComAdapter.Interop
 {

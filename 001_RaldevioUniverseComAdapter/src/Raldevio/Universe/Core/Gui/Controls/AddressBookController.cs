@@ -8,7 +8,6 @@ using Raldevio.Universe.Core.Gui.Redrawing;
 using AxMSMAPI;
 
 using SDict = Raldevio.Universe.Core.Gui.Localization.ScLocalizedDictionary;
-using Raldevio.Universe.Core.Gui.Resources;
 using Raldevio.Universe.Core.Gui.Localization;
 using Raldevio.Universe.Core.Gui.Graphical;
 

@@ -17,7 +17,7 @@ namespace Raldevio.Universe.Core.Technical.ApplicationLogManagement
 
     /// <summary>
     /// Categories of application log events. The first seven have the numbers of the host's
-    /// event categories.
+    /// event categories; the platform's own follow the host's task-logic category (7).
     /// </summary>
     public enum EventCategories
     {
@@ -28,8 +28,8 @@ namespace Raldevio.Universe.Core.Technical.ApplicationLogManagement
         Purchase = 4,
         Sales = 5,
         StockMovements = 6,
-        ApplicationLogic = 7,
-        StartingApplication = 8
+        ApplicationLogic = 8,
+        StartingApplication = 9
     }
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Raldevio.Universe.Core.Gui.Baring02;
-using Raldevio.Universe.Core.Technical.Tunes01;
 using Raldevio.Universe.Setup.Services;
 
 namespace Raldevio.Universe.Core.Technical.TypeConverting01 {
