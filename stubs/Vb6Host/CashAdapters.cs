@@ -1,0 +1,103 @@
+// Stands in for the VB6 host program: the host's cash-flow and audit-event adapters, plain and in memory.
+using System;
+using SolneVik;
+
+namespace Vb6Host
+{
+    /// <summary>
+    /// The host's ICashFlowAdapter.
+    /// </summary>
+    public class CashFlowAdapter : ICashFlowAdapter
+    {
+        public void fireFlowChangedEvent(bool isTrnComitted)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void saveCashFlow(ref CashFlowLedgerEntry entry, string postFlowMode, short retention, short udfMode, short generateGL, short generateBudget, short reserved, clsUDFValuesContainer udfValues, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin, ErrorProcessingMode errorMode, bool generateInterco)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void saveBreakdownFlow(ref CashFlowLedgerEntry entry, string postFlowMode, short retention, short udfMode, short generateGL, short generateBudget, short reserved, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOriginHead, AuditCashEventOrigin eventOriginFlow)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool hasActualTransCashFlows(string externalKey)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void getTransCashFlows(string externalKey, ref Array cashFlows)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool getBreakdownHead(ref CashFlowLedgerEntry entry)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int getLinkedIntercoFlows(ref CashFlowLedgerEntry parentFlow, ref Array linkedFlows)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int getGroupOfFlows(ref CashFlowLedgerEntry parentFlow, ref Array groupOfFlows)
+        {
+            throw new NotSupportedException();
+        }
+
+        public DateTime calculateValueDate(DateTime operDate, string flowCode, string accountCode)
+        {
+            throw new NotSupportedException();
+        }
+
+        public DateTime calculateValueDateByAvailTerm(DateTime operDate, string calendar, ref AvailabilityTerm availTerm)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void saveGLEntriesFromControl(ref CashFlowLedgerEntry entry)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void copyGlEntries(ref CashFlowLedgerEntry source, ref CashFlowLedgerEntry destination)
+        {
+            throw new NotSupportedException();
+        }
+
+        public double calculateFee(string flowCode, string accountCode, double amount, double unitNumber)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool findCashFlow(ref CashFlowLedgerEntry entry)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool findCashFlowById(ref CashFlowLedgerEntry entry)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearVB6CashBalancesTechInfo()
+        {
+            throw new NotSupportedException();
+        }
+    }
+
+    /// <summary>
+    /// The host's IAuditEventAdapter.
+    /// </summary>
+    public class AuditEventAdapter : IAuditEventAdapter
+    {
+        public void addCashFlowAuditEvent(Raldevio.Universe.Cash.Services.CashFlowManagement.AuditEventGroup eventGroup, Raldevio.Universe.Cash.Services.CashFlowManagement.AuditCashEventCode eventCode, Raldevio.Universe.Cash.Services.CashFlowManagement.AuditCashEventOrigin eventOrigin, ref CashFlowLedgerEntry entry, bool modeSilent, CSuperCollection userFields)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

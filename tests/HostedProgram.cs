@@ -1,0 +1,54 @@
+using System;
+using SolneVik;
+using Vb6Host;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Raldevio.Universe.Tests
+{
+    using ComAdapter = Raldevio.Universe.ComAdapter.Interop.ComAdapter;
+    using StartGui = Raldevio.Universe.ComAdapter.Interop.StartGui;
+
+    /// <summary>
+    /// The program started the way the host starts it: the library, the adapter, both phases of
+    /// the hand-over; disposing shuts it down as the host does.
+    /// </summary>
+    public sealed class HostedProgram : IDisposable
+    {
+        public Host Host { get; } = new Host();
+        public ComAdapter Adapter { get; }
+
+        public HostedProgram(Action<Host> prepare = null)
+        {
+            prepare?.Invoke(Host);
+            new StartGui().Start(true);
+            Adapter = new ComAdapter();
+            INetAdapter host = Host;
+            Adapter.setNetAdapter(ref host, true);
+            AssertNoFailure();
+            Adapter.setNetAdapter(ref host, false);
+            AssertNoFailure();
+        }
+
+        /// <summary>
+        /// The failure the last call reported, or null.
+        /// </summary>
+        public string LastFailure()
+        {
+            int code = 0;
+            string message = null;
+            return Adapter.IsLastCallExcepted(ref code, ref message) ? message : null;
+        }
+
+        public void AssertNoFailure()
+        {
+            Assert.Null(LastFailure());
+        }
+
+        public void Dispose()
+        {
+            Adapter.disposeComponents();
+        }
+    }
+}
