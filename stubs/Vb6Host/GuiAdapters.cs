@@ -1,46 +1,9 @@
-// Stands in for the VB6 host program: the host's message boxes, menus, windows, filters, lookups and its halves of the bars and the main window, plain and in memory.
+// Stands in for the VB6 host program: the host's windows, filters and its halves of the bars and the main window, plain and in memory.
 using System;
 using SolneVik;
 
 namespace Vb6Host
 {
-    /// <summary>
-    /// The host's IMessageBoxAdapter.
-    /// </summary>
-    public class MessageBoxAdapter : IMessageBoxAdapter
-    {
-        public void showMessage(string text, string caption, MessageBoxTypeEnum messageType)
-        {
-            throw new NotSupportedException();
-        }
-
-        public VBA.VbMsgBoxResult showQuestion(string text, string caption, QuestionButtonEnum questionButton, DefaultButtonEnum defaultButton)
-        {
-            throw new NotSupportedException();
-        }
-    }
-
-    /// <summary>
-    /// The host's IContextMenuAdapter.
-    /// </summary>
-    public class ContextMenuAdapter : IContextMenuAdapter
-    {
-        public void doContextMenu(int hwnd, int x, int y)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void doMenuForSortMode(int x, int y)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void doCommandActionsMenu(int hwnd, int x, int y)
-        {
-            throw new NotSupportedException();
-        }
-    }
-
     /// <summary>
     /// The host's IGUIAdapter.
     /// </summary>
@@ -123,37 +86,6 @@ namespace Vb6Host
         }
 
         public void processFilterCreate(int hwnd)
-        {
-            throw new NotSupportedException();
-        }
-    }
-
-    /// <summary>
-    /// The host's ILookupAdapter.
-    /// </summary>
-    public class LookupAdapter : ILookupAdapter
-    {
-        public bool lookupObject(string objectTypeId, ref string objectId, string caption, string sqlExpr, ref string linkedCmpCode, bool applySecurity)
-        {
-            throw new NotSupportedException();
-        }
-
-        public bool lookupObjectWithName(string objectTypeId, ref string objectId, ref string objectName, string caption, string sqlExpr, ref string linkedCmpCode)
-        {
-            throw new NotSupportedException();
-        }
-
-        public bool getObjectName(string objectTypeId, string objectId, ref string objectName)
-        {
-            throw new NotSupportedException();
-        }
-
-        public bool isObjectExist(string objectTypeId, string objectId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public bool lookupMultipleObjects(string objectTypeId, ref Array tableSelect, bool applySecurity, string sqlExpr, string caption)
         {
             throw new NotSupportedException();
         }
