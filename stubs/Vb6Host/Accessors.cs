@@ -65,7 +65,5 @@ namespace Vb6Host
             interfaceId = entry.Value;
             return entry.Key;
         }
-
-        public bool Contains(object instanceId) => m_instances.ContainsKey(instanceId);
     }
 }
