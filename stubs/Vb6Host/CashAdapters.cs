@@ -1,5 +1,6 @@
 // Stands in for the VB6 host program: the host's cash-flow and audit-event adapters, plain and in memory.
 using System;
+using System.Collections.Generic;
 using SolneVik;
 
 namespace Vb6Host
@@ -9,9 +10,14 @@ namespace Vb6Host
     /// </summary>
     public class CashFlowAdapter : ICashFlowAdapter
     {
+        /// <summary>
+        /// What the program told the host after each transaction: true committed, false rolled back.
+        /// </summary>
+        public List<bool> FlowChangedEvents { get; } = new List<bool>();
+
         public void fireFlowChangedEvent(bool isTrnComitted)
         {
-            throw new NotSupportedException();
+            FlowChangedEvents.Add(isTrnComitted);
         }
 
         public void saveCashFlow(ref CashFlowLedgerEntry entry, string postFlowMode, short retention, short udfMode, short generateGL, short generateBudget, short reserved, clsUDFValuesContainer udfValues, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin, ErrorProcessingMode errorMode, bool generateInterco)

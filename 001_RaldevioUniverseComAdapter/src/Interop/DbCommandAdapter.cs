@@ -163,6 +163,9 @@ namespace Raldevio.Universe.ComAdapter.Interop
                     case DataTypeEnum.adDate:
                         _command.AppendInputDateParameter(parNameInner);
                         break;
+                    case DataTypeEnum.adDBTimeStamp:
+                        _command.AppendInputDateTimeParameter(parNameInner);
+                        break;
                     case DataTypeEnum.adDouble:
                         _command.AppendInputDoubleParameter(parNameInner);
                         break;
@@ -201,8 +204,6 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
         public void appendInputDateTimeParameter(string parName)
         {
-            // adDBTimeStamp has no case in appendGeneralParameter, so this call only records an
-            // "unsupported type" exception after adding the name mapping.
             appendGeneralParameter(parName, DataTypeEnum.adDBTimeStamp, ParameterDirectionEnum.adParamInput);
         }
 

@@ -30,10 +30,12 @@ namespace Raldevio.Universe.Core.ComponentManagement
         }
 
         /// <summary>
-        /// Forgets the loader of the ending session; the next Instance starts a new one.
+        /// Forgets the loader of the ending session and closes its database connection; the next
+        /// Instance starts a new one.
         /// </summary>
         public static void ClearInstance()
         {
+            Database.Instance.Close();
             _instance = null;
         }
 

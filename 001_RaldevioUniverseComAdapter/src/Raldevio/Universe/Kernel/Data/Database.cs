@@ -1,12 +1,15 @@
 using System;
 using System.Data.Common;
 using System.Text.RegularExpressions;
+using Npgsql;
 
 namespace Raldevio.Universe.Kernel.Data
 {
     /// <summary>
     /// The program's database: one connection for the process, with one ambient transaction that
-    /// commands and data-set updates take part in.
+    /// commands and data-set updates take part in. PostgreSQL (through Npgsql) stands in for the
+    /// database systems the SQL is written for; the DBMS of the connection string still chooses
+    /// the dialect.
     /// </summary>
     public class Database
     {
@@ -19,6 +22,7 @@ namespace Raldevio.Universe.Kernel.Data
         private static readonly Regex DialectMarker = new Regex(@"&<(MSSQL|ORA):(.*?)>&", RegexOptions.Singleline);
 
         private IDatabaseHelper _helper;
+        private DbConnection _connection;
 
         private Database()
         {
@@ -55,11 +59,33 @@ namespace Raldevio.Universe.Kernel.Data
         public DbTransaction CurrentTransaction { get; private set; }
 
         /// <summary>
-        /// The session's open connection.
+        /// The session's open connection: to the server of the data source, in the host's initial
+        /// catalog, with the schema first on the search path.
         /// </summary>
         internal DbConnection Connection
         {
-            get { throw new NotImplementedException("The database connection is not available yet."); }
+            get
+            {
+                if (_connection == null)
+                {
+                    NpgsqlConnectionStringBuilder builder = new NpgsqlConnectionStringBuilder();
+                    builder.Host = DataSource;
+                    builder.Username = Login;
+                    builder.Password = Password;
+                    if (_helper != null)
+                    {
+                        builder.Database = _helper.GetInitialCatalogVB();
+                    }
+                    if (!string.IsNullOrEmpty(SchemaName))
+                    {
+                        builder.SearchPath = SchemaName;
+                    }
+                    NpgsqlConnection connection = new NpgsqlConnection(builder.ConnectionString);
+                    connection.Open();
+                    _connection = connection;
+                }
+                return _connection;
+            }
         }
 
         public void SetHelper(IDatabaseHelper helper)
@@ -72,12 +98,49 @@ namespace Raldevio.Universe.Kernel.Data
         /// </summary>
         internal void Initialize(SupportedDbms dbms, string dataSource, string schemaName, string login, string password, string loginDba)
         {
+            Close();
             CurrentDBMS = dbms;
             DataSource = dataSource;
             SchemaName = schemaName;
             Login = login;
             Password = password;
             LoginDba = loginDba;
+        }
+
+        /// <summary>
+        /// Closes the session's connection; an open transaction is rolled back with it.
+        /// </summary>
+        internal void Close()
+        {
+            if (CurrentTransaction != null)
+            {
+                CurrentTransaction.Dispose();
+                CurrentTransaction = null;
+            }
+            if (_connection != null)
+            {
+                _connection.Dispose();
+                _connection = null;
+            }
+        }
+
+        /// <summary>
+        /// A provider command on the session's connection, in the current transaction.
+        /// </summary>
+        internal DbCommand CreateDbCommand(string sql)
+        {
+            DbCommand command = Connection.CreateCommand();
+            command.CommandText = sql;
+            command.Transaction = CurrentTransaction;
+            return command;
+        }
+
+        /// <summary>
+        /// A data adapter of the session's provider.
+        /// </summary>
+        internal DbDataAdapter CreateDataAdapter()
+        {
+            return NpgsqlFactory.Instance.CreateDataAdapter();
         }
 
         /// <summary>

@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
+using System.Text;
 
 namespace Raldevio.Universe.Kernel.Data
 {
     /// <summary>
     /// An SQL command of the program's database with typed input parameters, kept in the order
-    /// they were appended.
+    /// they were appended. The SQL takes them by name ("@NAME") or by order: the n-th "?" marker
+    /// stands for the n-th parameter.
     /// </summary>
     public class DatabaseCommand
     {
@@ -50,6 +53,11 @@ namespace Raldevio.Universe.Kernel.Data
         public void AppendInputDateParameter(string name)
         {
             Append(name, DbType.Date, 0, 0, 0);
+        }
+
+        public void AppendInputDateTimeParameter(string name)
+        {
+            Append(name, DbType.DateTime, 0, 0, 0);
         }
 
         public void AppendInputDoubleParameter(string name)
@@ -101,7 +109,63 @@ namespace Raldevio.Universe.Kernel.Data
         /// </summary>
         public int ExecuteNonQuery()
         {
-            throw new NotImplementedException("Running database commands is not available yet.");
+            using (DbCommand command = CreateDbCommand())
+            {
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// The provider command in the current transaction, with the "?" markers named after the
+        /// parameters in order and the values bound (null as NULL).
+        /// </summary>
+        internal DbCommand CreateDbCommand()
+        {
+            DbCommand command = Database.Instance.CreateDbCommand(NameOrderMarkers(CommandText));
+            foreach (Parameter parameter in _parameters)
+            {
+                DbParameter dbParameter = command.CreateParameter();
+                dbParameter.ParameterName = parameter.Name;
+                dbParameter.DbType = parameter.Type;
+                dbParameter.Size = parameter.Size;
+                dbParameter.Precision = parameter.Precision;
+                dbParameter.Scale = parameter.Scale;
+                dbParameter.Value = parameter.Value ?? DBNull.Value;
+                command.Parameters.Add(dbParameter);
+            }
+            return command;
+        }
+
+        /// <summary>
+        /// Replaces the n-th "?" outside quotes with "@" and the n-th parameter's name, e.g.
+        /// "WHERE A = ? AND B = '?'" with P1 gives "WHERE A = @P1 AND B = '?'".
+        /// </summary>
+        private string NameOrderMarkers(string sql)
+        {
+            StringBuilder text = new StringBuilder(sql.Length);
+            char quote = '\0';
+            int next = 0;
+            foreach (char c in sql)
+            {
+                if (quote != '\0')
+                {
+                    if (c == quote)
+                    {
+                        quote = '\0';
+                    }
+                }
+                else if (c == '\'' || c == '"')
+                {
+                    quote = c;
+                }
+                else if (c == '?' && next < _parameters.Count)
+                {
+                    text.Append('@').Append(_parameters[next++].Name);
+                    continue;
+                }
+                text.Append(c);
+            }
+            return text.ToString();
         }
 
         private void Append(string name, DbType type, int size, byte precision, byte scale)
@@ -170,7 +234,14 @@ namespace Raldevio.Universe.Kernel.Data
         /// </summary>
         public void ExecuteReader(SimpleReader reader)
         {
-            throw new NotImplementedException("Running database commands is not available yet.");
+            using (DbCommand command = _command.CreateDbCommand())
+            {
+                command.CommandType = CommandType;
+                using (DbDataReader dataReader = command.ExecuteReader())
+                {
+                    reader.Read(dataReader);
+                }
+            }
         }
     }
 
