@@ -228,7 +228,8 @@ namespace Vb6Host
         }
 
         /// <summary>
-        /// The values between the delimiters, trimmed, without the quotes around them.
+        /// The values between the delimiters, trimmed, without the quotes around them (a doubled
+        /// quote inside stands for one).
         /// </summary>
         private static List<string> SplitValues(string values, string valueQuotedBy, string delimiter)
         {
@@ -239,7 +240,7 @@ namespace Vb6Host
                 if (!string.IsNullOrEmpty(valueQuotedBy) && value.Length >= 2 * valueQuotedBy.Length
                     && value.StartsWith(valueQuotedBy, StringComparison.Ordinal) && value.EndsWith(valueQuotedBy, StringComparison.Ordinal))
                 {
-                    value = value.Substring(valueQuotedBy.Length, value.Length - 2 * valueQuotedBy.Length);
+                    value = value.Substring(valueQuotedBy.Length, value.Length - 2 * valueQuotedBy.Length).Replace(valueQuotedBy + valueQuotedBy, valueQuotedBy);
                 }
                 items.Add(value);
             }
