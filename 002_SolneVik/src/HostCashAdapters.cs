@@ -69,8 +69,7 @@ namespace SolneVik
     }
 
     /// <summary>
-    /// The host's cash flow audit trail. AuditEventHelper passes the platform's audit enums
-    /// uncast, so this member takes them.
+    /// The host's cash flow audit trail.
     /// </summary>
     [ComImport]
     [TypeLibType((short)4304)]
@@ -78,7 +77,7 @@ namespace SolneVik
     public interface IAuditEventAdapter
     {
         [DispId(1610809344)]
-        void addCashFlowAuditEvent(Raldevio.Universe.Cash.Services.CashFlowManagement.AuditEventGroup eventGroup, Raldevio.Universe.Cash.Services.CashFlowManagement.AuditCashEventCode eventCode, Raldevio.Universe.Cash.Services.CashFlowManagement.AuditCashEventOrigin eventOrigin, ref CashFlowLedgerEntry entry, bool modeSilent, CSuperCollection userFields);
+        void addCashFlowAuditEvent(AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin, ref CashFlowLedgerEntry entry, bool modeSilent, CSuperCollection userFields);
     }
 
     /// <summary>
@@ -255,10 +254,9 @@ namespace SolneVik
         public int keylog;
 
         /// <summary>
-        /// The platform's FlowRole: CashFlowHelper copies it to and from CashFlow.TransRole
-        /// without a cast.
+        /// The flow's role in its transaction, by the platform's FlowRole number.
         /// </summary>
-        public Raldevio.Universe.Cash.Services.CashFlowManagement.FlowRole roleInTransaction;
+        public short roleInTransaction;
 
         [MarshalAs(UnmanagedType.Struct)]
         public object rowVersion;

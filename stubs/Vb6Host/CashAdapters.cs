@@ -95,7 +95,7 @@ namespace Vb6Host
     /// </summary>
     public class AuditEventAdapter : IAuditEventAdapter
     {
-        public void addCashFlowAuditEvent(Raldevio.Universe.Cash.Services.CashFlowManagement.AuditEventGroup eventGroup, Raldevio.Universe.Cash.Services.CashFlowManagement.AuditCashEventCode eventCode, Raldevio.Universe.Cash.Services.CashFlowManagement.AuditCashEventOrigin eventOrigin, ref CashFlowLedgerEntry entry, bool modeSilent, CSuperCollection userFields)
+        public void addCashFlowAuditEvent(AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin, ref CashFlowLedgerEntry entry, bool modeSilent, CSuperCollection userFields)
         {
             throw new NotSupportedException();
         }

@@ -12,6 +12,11 @@ namespace Vb6Host
     /// </summary>
     public class Host : INetAdapter
     {
+        public Host()
+        {
+            AccountIDs = new AccountIDManager(BAFormats);
+        }
+
         public bool silentMode { get; set; }
 
         public PropertyAccessor Properties { get; } = new PropertyAccessor();
@@ -39,7 +44,7 @@ namespace Vb6Host
         public ImportExportAdapter ImportExport { get; } = new ImportExportAdapter();
         public AuditTrail AuditTrail { get; } = new AuditTrail();
         public PaymentAction PaymentActions { get; } = new PaymentAction();
-        public AccountIDManager AccountIDs { get; } = new AccountIDManager();
+        public AccountIDManager AccountIDs { get; }
         public AverageRatesAdapter AverageRates { get; } = new AverageRatesAdapter();
         public ProgressControllerAdapter Progress { get; } = new ProgressControllerAdapter();
         public FBarsDnInVb Bars { get; } = new FBarsDnInVb();

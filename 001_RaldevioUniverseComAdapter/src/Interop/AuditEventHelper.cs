@@ -28,7 +28,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
 				// The literal false is passed through to the legacy adapter unchanged. The entry
 				// is passed by ref, so the adapter may replace the converted copy.
-				ComAdapter.NetAdapter.getAuditEventAdapter().addCashFlowAuditEvent( eventGroup, eventCode, eventOrigin, ref cashFlowEntry, false, 
+				ComAdapter.NetAdapter.getAuditEventAdapter().addCashFlowAuditEvent( (SolneVik.AuditEventGroup)eventGroup, (SolneVik.AuditCashEventCode)eventCode, (SolneVik.AuditCashEventOrigin)eventOrigin, ref cashFlowEntry, false, 
 					vb6UserFields );
 
 				return true;

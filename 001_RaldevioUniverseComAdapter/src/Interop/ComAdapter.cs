@@ -435,6 +435,10 @@ namespace Raldevio.Universe.ComAdapter.Interop
                 _transCodeHelper = null;
                 _calendarHelper = null;
                 _currencyHelper = null;
+                if (_cashFlowHelper != null)
+                {
+                    _cashFlowHelper.Detach();
+                }
                 _cashFlowHelper = null;
                 _auditEventHelper = null;
                 _interestRateCalculator = null;

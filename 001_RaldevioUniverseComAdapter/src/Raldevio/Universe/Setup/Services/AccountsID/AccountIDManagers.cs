@@ -74,6 +74,23 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
             Helper = helper;
         }
 
+        /// <summary>
+        /// The account ID with the id, read from the host; null when there is none.
+        /// </summary>
+        public TAccountIDType GetAccountID(int id, bool useSecurity)
+        {
+            return Helper.GetAccountID(id, useSecurity);
+        }
+
+        /// <summary>
+        /// Saves the account ID's changes in the host; false, with the host's message, when the
+        /// host refuses them.
+        /// </summary>
+        public bool UpdateAccountID(ref TAccountIDType accID, out string msg)
+        {
+            return Helper.UpdateAccountID(ref accID, out msg);
+        }
+
         protected IAccountIDManagerHelper<TOwnerCodeType, TAccountIDType> Helper { get; private set; }
     }
 

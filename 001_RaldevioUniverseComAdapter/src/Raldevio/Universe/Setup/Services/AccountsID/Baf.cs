@@ -41,6 +41,15 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
         {
             m_items[itemType] = item;
         }
+
+        /// <summary>
+        /// The item of a slot, or null when the format has none there.
+        /// </summary>
+        public BAFormatItem GetBafItem(BafItemType itemType)
+        {
+            BAFormatItem item;
+            return m_items.TryGetValue(itemType, out item) ? item : null;
+        }
     }
 
     /// <summary>
@@ -53,6 +62,14 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
         public int ID { get; set; }
 
         public int BafType { get; set; }
+
+        /// <summary>
+        /// The parts in order.
+        /// </summary>
+        public IList<FormatPart> Parts
+        {
+            get { return m_parts.AsReadOnly(); }
+        }
 
         /// <summary>
         /// Appends a part after the ones already added.
@@ -112,6 +129,14 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
         public void SetHelper(IBafHelper helper)
         {
             Helper = helper;
+        }
+
+        /// <summary>
+        /// The format with the code, read from the host; null when there is none.
+        /// </summary>
+        public BAFormat GetFormatByCode(string bafCode)
+        {
+            return Helper.GetFormatByCode(bafCode);
         }
 
         private IBafHelper Helper { get; set; }

@@ -60,6 +60,23 @@ namespace Raldevio.Universe.Setup.Services.VersionManagement
             m_helper = helper;
         }
 
+        /// <summary>
+        /// Has the host push its versions again; consumers are told of changes when
+        /// forceAutoRefreshManagers is true.
+        /// </summary>
+        public void Refresh(bool forceAutoRefreshManagers)
+        {
+            Helper.Refresh(forceAutoRefreshManagers);
+        }
+
+        /// <summary>
+        /// The current version of the data kind, as the host last pushed it.
+        /// </summary>
+        public string Version(SupportedVersions verCode)
+        {
+            return Helper.Version(verCode);
+        }
+
         public string SecurityEnabledVector()
         {
             return Helper.SecurityEnabledVector();
