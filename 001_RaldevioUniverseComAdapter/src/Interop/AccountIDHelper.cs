@@ -38,12 +38,13 @@ namespace Raldevio.Universe.ComAdapter.Interop
 		}
 
 		/// <summary>
-		/// Releases the COM object no matter what disposing is. Calling Dispose a second time
-		/// passes null to ReleaseComObject.
+		/// Releases the COM object no matter what disposing is; a host object that is not a COM
+		/// object, or one already released, is only dropped.
 		/// </summary>
 		protected virtual void Dispose( bool disposing )
 		{
-			System.Runtime.InteropServices.Marshal.ReleaseComObject( m_accidi );
+			if (m_accidi != null && System.Runtime.InteropServices.Marshal.IsComObject( m_accidi ))
+				System.Runtime.InteropServices.Marshal.ReleaseComObject( m_accidi );
 			m_accidi = null;
 		}	
 		#endregion
