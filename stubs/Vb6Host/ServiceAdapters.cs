@@ -113,7 +113,7 @@ namespace Vb6Host
         /// <summary>
         /// The codes in order, each in quotes, separated by commas.
         /// </summary>
-        internal static string QuotedList(IEnumerable<string> codes)
+        private static string QuotedList(IEnumerable<string> codes)
         {
             return string.Join(",", codes.OrderBy(c => c, StringComparer.Ordinal).Select(c => "'" + c.Replace("'", "''") + "'"));
         }
@@ -143,9 +143,9 @@ namespace Vb6Host
         public List<ImportProcess> Processes { get; } = new List<ImportProcess>();
 
         /// <summary>
-        /// The rejects count per module and task code ("module/task").
+        /// The rejects count per module and task code.
         /// </summary>
-        public Dictionary<string, int> RejectCounts { get; } = new Dictionary<string, int>();
+        public Dictionary<Tuple<RALDEVIOModules, string>, int> RejectCounts { get; } = new Dictionary<Tuple<RALDEVIOModules, string>, int>();
 
         /// <summary>
         /// The counts of the running reimport, per process and counter, until they are added to
@@ -229,7 +229,7 @@ namespace Vb6Host
         public int getImpRejectsCount(RALDEVIOModules module, string taskCode)
         {
             int count;
-            RejectCounts.TryGetValue(module + "/" + taskCode, out count);
+            RejectCounts.TryGetValue(Tuple.Create(module, taskCode), out count);
             return count;
         }
 
