@@ -44,6 +44,20 @@ namespace Vb6Host
         public ProgressControllerAdapter Progress { get; } = new ProgressControllerAdapter();
         public FBarsDnInVb Bars { get; } = new FBarsDnInVb();
         public FWindowMainDnInVb WindowMain { get; } = new FWindowMainDnInVb();
+        public ToolbarSupport Toolbars { get; } = new ToolbarSupport();
+        public NotifyIconPart NotifyIcon { get; } = new NotifyIconPart();
+
+        /// <summary>
+        /// The host's objects .NET takes from its instance accessor, kept there under their keys
+        /// with the ids of their interfaces.
+        /// </summary>
+        public Host()
+        {
+            const int IID_Baring02Support = 6;
+            const int IID_ApplicationNotifyIconDnInVb = 10;
+            Instances.add("baring.02/01/support/01", Toolbars, IID_Baring02Support);
+            Instances.add("application.01/01/notify.icon.01/01", NotifyIcon, IID_ApplicationNotifyIconDnInVb);
+        }
 
         public PtyAcs02AccessorII accessorVb => Properties;
 

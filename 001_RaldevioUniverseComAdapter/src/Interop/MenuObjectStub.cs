@@ -562,13 +562,9 @@ namespace Raldevio.Universe.ComAdapter.Interop
             set { _helper.CommandId = value; }
         }
 
-        /// <summary>
-        /// This method and the others up to show do not clear the last-call exception first. After
-        /// a successful call, the slot may still hold an earlier failure, so only execute and the
-        /// properties below give a clean reading.
-        /// </summary>
         public object initialize(object parameters, SolneVik.IBarHandler handler)
         {
+            ComAdapter.Instance.SetLastCallException(null);
             try
             {
                 var barHandlerById = new BarHandlerById()
@@ -588,6 +584,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
         public object dispose()
         {
+            ComAdapter.Instance.SetLastCallException(null);
             try
             {
                 return Helper.dispose();
@@ -601,6 +598,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
         public object add(object parameters)
         {
+            ComAdapter.Instance.SetLastCallException(null);
             try
             {
                 return Helper.add(parameters);
@@ -614,6 +612,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
         public object addDefault(object parameters)
         {
+            ComAdapter.Instance.SetLastCallException(null);
             try
             {
                 return Helper.addDefault(parameters);
@@ -627,6 +626,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
         public object deleteAll(object parameters)
         {
+            ComAdapter.Instance.SetLastCallException(null);
             try
             {
                 return Helper.deleteAll(parameters);
@@ -640,6 +640,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
         public object localize(object parameters)
         {
+            ComAdapter.Instance.SetLastCallException(null);
             try
             {
                 return Helper.localize(parameters);
@@ -653,6 +654,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
         public int windowHandleGet()
         {
+            ComAdapter.Instance.SetLastCallException(null);
             try
             {
                 return Helper.windowHandleGet(); 
@@ -666,6 +668,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
         public object serialize(object parameters)
         {
+            ComAdapter.Instance.SetLastCallException(null);
             try
             {
                 return Helper.serialize(parameters);
@@ -679,6 +682,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
 
         public object show(object parameters)
         {
+            ComAdapter.Instance.SetLastCallException(null);
             try
             {
                 return Helper.show(parameters);

@@ -1,4 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
+using Raldevio.Universe.Core.Gui.Bars;
+using Raldevio.Universe.Core.Technical.InstanceAccessing;
 using Raldevio.Universe.Core.Technical.Interfacing;
 
 namespace Raldevio.Universe.Core.Gui.Baring02
@@ -176,15 +180,41 @@ namespace Raldevio.Universe.Core.Gui.Baring02
 
     /// <summary>
     /// Creates the .NET toolbars for the host; the host starts it through
-    /// ComAdapter.Baring02Starter02. Only the started state is kept here: building the toolbars
-    /// and connecting them to the host's client is the toolbar job.
+    /// ComAdapter.Baring02Starter02. Started, it takes the host's toolbar client from the toolbar
+    /// support the host keeps in the instance accessor, and for each toolbar the client lists as
+    /// active: creates the toolbar (joining the toolbar container when the host initialized one),
+    /// hands its control and data to the client, starts the host's handler and takes it, then
+    /// starts the host's data. Stopped, it undoes this in reverse order.
     /// </summary>
     public class ToolbarsCreatorWithParams : StartI
     {
+        /// <summary>
+        /// The key of the host's toolbar support in the instance accessor.
+        /// </summary>
+        public const string SupportKey = "baring.02/01/support/01";
+
+        private readonly List<Action> stops = new List<Action>();
         private bool started;
 
         public void Start(bool yes)
         {
+            if (yes)
+            {
+                IToolbarsSupport support = (IToolbarsSupport)InstanceAccessorManager.Instance.Get(SupportKey);
+                IToolbarsClient client = support.ToolbarsClient;
+                foreach (ToolbarIdDic id in client.ActiveToolbarsIds ?? new List<ToolbarIdDic>())
+                {
+                    Open(client, id);
+                }
+            }
+            else
+            {
+                for (int i = stops.Count - 1; i >= 0; i--)
+                {
+                    stops[i]();
+                }
+                stops.Clear();
+            }
             started = yes;
         }
 
@@ -202,6 +232,86 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             {
                 Start(yes);
             }
+        }
+
+        private void Open(IToolbarsClient client, ToolbarIdDic id)
+        {
+            switch (id)
+            {
+                case ToolbarIdDic.Olap:
+                    var olap = new ToolbarOlap();
+                    Open(olap, yes => client.ToolbarOlapFacade = yes ? new ToolbarOlapFacade { Control = olap, Data = olap } : null, client.ToolbarOlapHandlerStart, () => client.ToolbarOlapHandler, client.ToolbarOlapDataStart, client.ToolbarOlapDataStop, client.ToolbarOlapHandlerStop);
+                    break;
+                case ToolbarIdDic.Page:
+                    var page = new ToolbarPage();
+                    Open(page, yes => client.ToolbarPageFacade = yes ? new ToolbarPageFacade { Control = page, Data = page } : null, client.ToolbarPageHandlerStart, () => client.ToolbarPageHandler, client.ToolbarPageDataStart, client.ToolbarPageDataStop, client.ToolbarPageHandlerStop);
+                    break;
+                case ToolbarIdDic.Find:
+                    var find = new ToolbarFind();
+                    Open(find, yes => client.ToolbarFindFacade = yes ? new ToolbarFindFacade { Control = find, Data = find } : null, client.ToolbarFindHandlerStart, () => client.ToolbarFindHandler, client.ToolbarFindDataStart, client.ToolbarFindDataStop, client.ToolbarFindHandlerStop);
+                    break;
+                case ToolbarIdDic.Culture:
+                    var culture = new ToolbarCulture();
+                    Open(culture, yes => client.ToolbarCultureFacade = yes ? new ToolbarCultureFacade { Control = culture, Data = culture } : null, client.ToolbarCultureHandlerStart, () => client.ToolbarCultureHandler, client.ToolbarCultureDataStart, client.ToolbarCultureDataStop, client.ToolbarCultureHandlerStop);
+                    break;
+                case ToolbarIdDic.Zoom:
+                    var zoom = new ToolbarZoom();
+                    Open(zoom, yes => client.ToolbarZoomFacade = yes ? new ToolbarZoomFacade { Control = zoom, Data = zoom } : null, client.ToolbarZoomHandlerStart, () => client.ToolbarZoomHandler, client.ToolbarZoomDataStart, client.ToolbarZoomDataStop, client.ToolbarZoomHandlerStop);
+                    break;
+                case ToolbarIdDic.Message:
+                    var message = new ToolbarMessage();
+                    Open(message, yes => client.ToolbarMessageFacade = yes ? new ToolbarMessageFacade { Control = message, Data = message } : null, client.ToolbarMessageHandlerStart, () => client.ToolbarMessageHandler, client.ToolbarMessageDataStart, client.ToolbarMessageDataStop, client.ToolbarMessageHandlerStop);
+                    break;
+                case ToolbarIdDic.Fact:
+                    var fact = new ToolbarFact();
+                    Open(fact, yes => client.ToolbarFactFacade = yes ? new ToolbarFactFacade { Control = fact, Data = fact } : null, client.ToolbarFactHandlerStart, () => client.ToolbarFactHandler, client.ToolbarFactDataStart, client.ToolbarFactDataStop, client.ToolbarFactHandlerStop);
+                    break;
+                case ToolbarIdDic.Button:
+                    var button = new ToolbarButton();
+                    Open(button, yes => client.ToolbarButtonFacade = yes ? new ToolbarButtonFacade { Control = button, Data = button } : null, client.ToolbarButtonHandlerStart, () => client.ToolbarButtonHandler, client.ToolbarButtonDataStart, client.ToolbarButtonDataStop, client.ToolbarButtonHandlerStop);
+                    break;
+                case ToolbarIdDic.Action:
+                    var action = new ToolbarAction();
+                    Open(action, yes => client.ToolbarActionFacade = yes ? new ToolbarActionFacade { Control = action, Data = action } : null, client.ToolbarActionHandlerStart, () => client.ToolbarActionHandler, client.ToolbarActionDataStart, client.ToolbarActionDataStop, client.ToolbarActionHandlerStop);
+                    break;
+                case ToolbarIdDic.Search:
+                    var search = new ToolbarSearch();
+                    Open(search, yes => client.ToolbarSearchFacade = yes ? new ToolbarSearchFacade { Control = search, Data = search } : null, client.ToolbarSearchHandlerStart, () => client.ToolbarSearchHandler, client.ToolbarSearchDataStart, client.ToolbarSearchDataStop, client.ToolbarSearchHandlerStop);
+                    break;
+                case ToolbarIdDic.Filter:
+                    var filter = new ToolbarFilter();
+                    Open(filter, yes => client.ToolbarFilterFacade = yes ? new ToolbarFilterFacade { Control = filter, Data = filter } : null, client.ToolbarFilterHandlerStart, () => client.ToolbarFilterHandler, client.ToolbarFilterDataStart, client.ToolbarFilterDataStop, client.ToolbarFilterHandlerStop);
+                    break;
+                default:
+                    throw new ArgumentOutOfRangeException("id", id, "Unknown toolbar.");
+            }
+        }
+
+        /// <summary>
+        /// Connects one toolbar to the host's client and keeps how to disconnect it; facade(true)
+        /// hands the toolbar to the client, facade(false) takes it back.
+        /// </summary>
+        private void Open<THandler>(Toolbar<THandler> toolbar, Action<bool> facade, Action handlerStart, Func<THandler> handler, Action dataStart, Action dataStop, Action handlerStop)
+            where THandler : class, IToolbarCommonHandler
+        {
+            toolbar.ViewControlRefresh();
+            ToolStripPanel container = BarObjectToolBar.Container;
+            if (container != null)
+            {
+                container.Join(toolbar);
+            }
+            facade(true);
+            handlerStart();
+            toolbar.Handler = handler();
+            dataStart();
+            stops.Add(delegate
+            {
+                dataStop();
+                handlerStop();
+                toolbar.Handler = null;
+                facade(false);
+                toolbar.Dispose();
+            });
         }
     }
 }

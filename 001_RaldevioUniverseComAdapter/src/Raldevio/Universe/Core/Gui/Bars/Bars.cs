@@ -30,6 +30,142 @@ namespace Raldevio.Universe.Core.Gui.Bars
     }
 
     /// <summary>
+    /// The assistant dialog: a dialog holding one of the host's windows (the child) inside
+    /// margins. The host starts the dialog, sets its caption, child and margins, and shows it
+    /// modally; hiding it ends the showing. The child must be a WinForms window of this process,
+    /// as window calls are made in managed code.
+    /// </summary>
+    public class Assistant03Controller : Assistant03ControllerI
+    {
+        private Form dialog;
+        private int childWindowHandle;
+        private string dialogCaption = string.Empty;
+        private Padding margin;
+
+        public int ChildWindowHandle
+        {
+            get
+            {
+                return childWindowHandle;
+            }
+            set
+            {
+                childWindowHandle = value;
+                if (dialog != null)
+                {
+                    ChildPlace(true);
+                }
+            }
+        }
+
+        public string DialogCaption
+        {
+            get
+            {
+                return dialogCaption;
+            }
+            set
+            {
+                dialogCaption = value;
+                if (dialog != null)
+                {
+                    dialog.Text = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Creates the dialog holding the child (yes), or gives the child back and destroys the
+        /// dialog.
+        /// </summary>
+        public void DialogStart(bool yes)
+        {
+            if (yes)
+            {
+                dialog = new Form
+                {
+                    Text = dialogCaption,
+                    Padding = margin,
+                    FormBorderStyle = FormBorderStyle.FixedDialog,
+                    MinimizeBox = false,
+                    MaximizeBox = false,
+                    ShowInTaskbar = false,
+                    StartPosition = FormStartPosition.CenterScreen
+                };
+                ChildPlace(true);
+            }
+            else
+            {
+                ChildPlace(false);
+                dialog.Dispose();
+                dialog = null;
+            }
+        }
+
+        /// <summary>
+        /// Shows the dialog modally, returning when it is hidden or closed (yes), or hides it.
+        /// </summary>
+        public void DialogShow(bool yes)
+        {
+            if (yes)
+            {
+                dialog.ShowDialog();
+            }
+            else
+            {
+                dialog.Hide();
+            }
+        }
+
+        public void ChildMarginSet(int left, int top, int right, int bottom)
+        {
+            margin = new Padding(left, top, right, bottom);
+            if (dialog != null)
+            {
+                dialog.Padding = margin;
+            }
+        }
+
+        /// <summary>
+        /// Places the child window in the dialog, filling it inside the margins (yes), or takes it
+        /// out again.
+        /// </summary>
+        private void ChildPlace(bool yes)
+        {
+            if (childWindowHandle == 0)
+            {
+                return;
+            }
+            Control child = Control.FromHandle((IntPtr)childWindowHandle);
+            if (child == null)
+            {
+                throw new InvalidOperationException("The child window is not a window of this program.");
+            }
+            Form childForm = child as Form;
+            if (yes)
+            {
+                if (childForm != null)
+                {
+                    childForm.TopLevel = false;
+                    childForm.FormBorderStyle = FormBorderStyle.None;
+                }
+                child.Parent = dialog;
+                child.Dock = DockStyle.Fill;
+                child.Visible = true;
+            }
+            else if (child.Parent == dialog)
+            {
+                child.Dock = DockStyle.None;
+                child.Parent = null;
+                if (childForm != null)
+                {
+                    childForm.TopLevel = true;
+                }
+            }
+        }
+    }
+
+    /// <summary>
     /// Helpers for forms shown inside the host's frame.
     /// </summary>
     public static class BarFunctions

@@ -1,6 +1,7 @@
 using System;
 using Raldevio.Universe.Core.Gui.Bars;
 using Raldevio.Universe.Core.Gui.Refreshing01;
+using Raldevio.Universe.Core.Technical.InstanceAccessing;
 
 namespace Raldevio.Universe.Core.Gui.BarsDn
 {
@@ -54,36 +55,73 @@ namespace Raldevio.Universe.Core.Gui.BarsDn
     }
 
     /// <summary>
-    /// The .NET part of the bars functionality, created by the host through the COM adapter. Only
-    /// the created state is kept here: the bars themselves, their popup menus, commands and
-    /// refreshers come with the bar job.
+    /// The .NET part of the bars functionality, created by the host through the COM adapter: it
+    /// publishes the assistant dialog to the host while it exists, reaches the bar elements the
+    /// host initialized by their ids, and destroys those still initialized when it ends.
     /// </summary>
     public class FBarsDnInDn : IFBarsDnInDn
     {
         /// <summary>
-        /// True between FunctionalityCreate(true) and FunctionalityCreate(false).
+        /// The key of the assistant dialog in the host's instance accessor.
         /// </summary>
-        private bool Created { get; set; }
+        public const string AssistantKey = "bars.01/01/assistant.controller.03/01";
 
         public object FunctionalityCreate(bool yes)
         {
-            Created = yes;
+            if (yes)
+            {
+                InstanceAccessorManager.Instance.Add(AssistantKey, new Assistant03Controller(), InterfaceIdDic.IID_Assistant03ControllerI);
+            }
+            else
+            {
+                InstanceAccessorManager.Instance.Delete(AssistantKey);
+                BarObjectBase.DisposeAll();
+            }
             return null;
         }
 
+        /// <summary>
+        /// Pops the menu with the id up at the screen point x, y (yes), or closes it.
+        /// </summary>
         public object ShowPopupMenu(bool yes, object ID, int x, int y)
         {
-            throw new NotImplementedException("Popup menus come with the bar job.");
+            BarObjectMenu menu = BarById(ID) as BarObjectMenu;
+            if (menu == null)
+            {
+                throw new ArgumentException("The bar element " + ID + " is not a menu.", "ID");
+            }
+            menu.Popup(yes, x, y);
+            return null;
         }
 
+        /// <summary>
+        /// Runs execute on a bar element by its id: parameters are { id, name } to read a value,
+        /// { id, name, value } to write it; the value is returned.
+        /// </summary>
         public object DnExecute(ref object parameters)
         {
-            throw new NotImplementedException("Bar commands come with the bar job.");
+            object[] command = (object[])parameters;
+            object barParameters = new object[command.Length - 1];
+            Array.Copy(command, 1, (object[])barParameters, 0, command.Length - 1);
+            return BarById(command[0]).execute(ref barParameters);
         }
 
+        /// <summary>
+        /// The bar element with the id, which redraws itself when refreshed.
+        /// </summary>
         public RefresherI Refreshing01InstanceGetById(object id)
         {
-            throw new NotImplementedException("Bar refreshers come with the bar job.");
+            return BarById(id);
+        }
+
+        private static BarObjectBase BarById(object id)
+        {
+            BarObjectBase barObject = BarObjectBase.FindById((string)id);
+            if (barObject == null)
+            {
+                throw new ArgumentException("No bar element " + id + " is initialized.", "id");
+            }
+            return barObject;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Raldevio.Universe.Kernel.LookupManagement;
 
 namespace Raldevio.Universe.Core.Gui.Graphical
@@ -71,6 +72,19 @@ namespace Raldevio.Universe.Core.Gui.Graphical
         public static void SetHelper(IGUIHelper guiHelper)
         {
             Helper = guiHelper;
+        }
+
+        /// <summary>
+        /// Shows the dialog in the host's main window, as a modal dialog of the host; the host
+        /// reaches the dialog by its window handle while it is open.
+        /// </summary>
+        public static void ShowDialog(Form frm)
+        {
+            if (Helper == null)
+            {
+                throw new InvalidOperationException("No GUI helper is registered.");
+            }
+            Helper.ShowDialog(frm);
         }
 
         /// <summary>

@@ -1,22 +1,44 @@
 using System;
+using System.Windows.Forms;
 
 namespace Raldevio.Universe.Core.Gui.HelpManagement
 {
     /// <summary>
-    /// Finds the help topic of a .NET window. The help ids of the forms come with the help job;
-    /// until then GetHelpId throws NotImplementedException.
+    /// The help topics of the .NET windows: a form or control is given its help id, and the host
+    /// asks for the help id of a window by its handle. The ids are the help keywords of one help
+    /// provider, so F1 in a .NET window finds the same topic.
     /// </summary>
     public class HelpManager
     {
+        private readonly HelpProvider provider = new HelpProvider();
+
         private HelpManager()
         {
         }
 
         public static HelpManager Instance { get; } = new HelpManager();
 
+        public void SetHelpId(Control control, string helpId)
+        {
+            provider.SetHelpKeyword(control, helpId);
+        }
+
+        /// <summary>
+        /// The help id of the window with the handle: the one given to the window itself or, when
+        /// it has none, to the nearest window containing it; empty when none has one or the handle
+        /// is not a .NET window.
+        /// </summary>
         public string GetHelpId(IntPtr windowHandle)
         {
-            throw new NotImplementedException("Help ids come with the help job.");
+            for (Control control = Control.FromHandle(windowHandle); control != null; control = control.Parent)
+            {
+                string helpId = provider.GetHelpKeyword(control);
+                if (!string.IsNullOrEmpty(helpId))
+                {
+                    return helpId;
+                }
+            }
+            return string.Empty;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Raldevio.Universe.Core.Technical.InstanceAccessing;
 
 namespace Raldevio.Universe.Core.Gui.WindowMainDn
 {
@@ -57,15 +58,15 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
 
     /// <summary>
     /// The .NET part of the main-window functionality, created by the host through the COM
-    /// adapter. Only the created and started states are kept here: the .NET main window and its
-    /// sidebars come with the main-window job.
+    /// adapter: while it exists it publishes a window starter to the host, through which the host
+    /// starts .NET windows and places them in its own. The started state is kept.
     /// </summary>
     public class FWindowMainDnInDn : IFWindowMainDnInDn
     {
         /// <summary>
-        /// True between FunctionalityCreate(true) and FunctionalityCreate(false).
+        /// The key of the window starter in the host's instance accessor.
         /// </summary>
-        private bool Created { get; set; }
+        public const string WindowStarterKey = "window.main.01/01/window.starter.01/01";
 
         /// <summary>
         /// True between FunctionalityStart(true) and FunctionalityStart(false).
@@ -74,7 +75,14 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
 
         public object FunctionalityCreate(bool yes)
         {
-            Created = yes;
+            if (yes)
+            {
+                InstanceAccessorManager.Instance.Add(WindowStarterKey, new WindowStarter(), InterfaceIdDic.IID_WindowStarterI);
+            }
+            else
+            {
+                InstanceAccessorManager.Instance.Delete(WindowStarterKey);
+            }
             return null;
         }
 
