@@ -8,7 +8,10 @@ using Raldevio.Universe.Core.Gui.Baring02;
 using Raldevio.Universe.Core.Gui.Graphical;
 using Raldevio.Universe.Core.Gui.HelpManagement;
 using Raldevio.Universe.Core.Gui.WinApi;
+using Raldevio.Universe.Core.TaskManagment.FilterManagement;
+using Raldevio.Universe.Kernel.FilterManagement;
 using SolneVik;
+using Vb6Host;
 using Xunit;
 
 namespace Raldevio.Universe.Tests
@@ -18,25 +21,31 @@ namespace Raldevio.Universe.Tests
         private const string AddressBookKey = "application.01/01/address.book.controller.01/01";
 
         [Fact]
-        public void ADialogShownByTheHostAnswersItsHelpIdAndButtonsByHandleUntilUnloaded()
+        public void ADialogShownByTheHostAnswersTheHostsCallsByHandleUntilUnloaded()
         {
             using (var program = new HostedProgram())
             using (var dialog = new PaymentDialog())
             {
                 HelpManager.Instance.SetHelpId(dialog, "payments.send");
                 string helpId = null;
+                clsMenuItemInfoContainer menu = new ActionMenu();
                 bool clicked = false;
                 program.Host.Gui.DialogUser = hwnd =>
                 {
                     helpId = program.Adapter.getHelpID(hwnd);
+                    program.Adapter.loadActionsForDialog(hwnd, ref menu);
+                    Array filters = new clsFilterInfo[] { new clsFilterInfoClass { filterID = 4, filterCaption = "Due today" }, null };
+                    program.Adapter.fillComboFilters(hwnd, ref filters, 4);
                     clicked = program.Adapter.processButtonClick(hwnd, "7");
                 };
 
                 GUIManager.ShowDialog(dialog);
 
                 Assert.Equal("payments.send", helpId);
+                Assert.Equal(new[] { new KeyValuePair<string, string>("Send", "7") }, ((ActionMenu)menu).Actions);
+                Assert.Equal("Due today", dialog.FilterBarControl.Filters.Cast<FilterInfo>().Single().FilterCaption);
                 Assert.True(clicked);
-                Assert.Equal(new[] { "7" }, dialog.ActionsRun);
+                Assert.Equal(1, dialog.Sent);
                 Assert.False(program.Adapter.processButtonClick(dialog.Handle.ToInt32(), "7"));
                 program.AssertNoFailure();
             }
@@ -143,6 +152,30 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void TheWindowStarterPlacesANewWindowInTheHostsWindow()
+        {
+            using (var program = new HostedProgram())
+            using (var hostWindow = new Form())
+            {
+                IIFWindowMainDnInDn windowMain = program.Adapter.getFWindowMainDnInDn();
+                windowMain.functionalityCreate(true);
+                object interfaceId = null;
+                var starter = (WindowStarterII)program.Host.Instances.get3("window.main.01/01/window.starter.01/01", ref interfaceId);
+                starter.ParentWindowHandle = hostWindow.Handle.ToInt32();
+                starter.WindowCreate(true);
+                starter.WindowProperty(true);
+
+                starter.ParentChild(true);
+
+                program.AssertNoFailure();
+                Assert.Same(hostWindow, Control.FromHandle((IntPtr)starter.CurrentWindowHandle).Parent);
+                starter.WindowCreate(false);
+                windowMain.functionalityCreate(false);
+                Assert.False(program.Host.Instances.Contains("window.main.01/01/window.starter.01/01"));
+            }
+        }
+
+        [Fact]
         public void TheAddressBookUnattendedReturnsTheRecipientsWithTheirCaptions()
         {
             using (var program = new HostedProgram())
@@ -208,25 +241,34 @@ namespace Raldevio.Universe.Tests
         }
 
         /// <summary>
-        /// A dialog of the platform whose action 7 sends payments.
+        /// A filtered dialog of the platform with one action, Send (tag 7), in its action menu.
         /// </summary>
-        private class PaymentDialog : DialogForm
+        private class PaymentDialog : DialogForm, IFilteredForm
         {
-            public List<string> ActionsRun { get; } = new List<string>();
+            private readonly ActionList actions = new ActionList();
+
+            public PaymentDialog()
+            {
+                var send = new Crad.Windows.Forms.Actions.Action { Text = "Send", Tag = 7, Order = TaskMenuManager.GetActDescr(ActionCategories.Edit, ActionSubCategories.Edit, 1) };
+                send.Execute += delegate { Sent++; };
+                actions.Actions.Add(send);
+                Controls.Add(FilterBarControl);
+            }
+
+            public int Sent { get; private set; }
+
+            public FilterBarControl FilterBarControl { get; } = new FilterBarControl();
 
             public override ActionList GetActionsForActionMenu()
             {
-                return new ActionList();
+                return actions;
             }
 
             public override bool ExecuteActionByTagID(string tagId)
             {
-                if (tagId != "7")
-                {
-                    return false;
-                }
-                ActionsRun.Add(tagId);
-                return true;
+                Crad.Windows.Forms.Actions.Action action = actions.Actions.FirstOrDefault(a => a.Tag.ToString() == tagId);
+                action?.DoExecute();
+                return action != null;
             }
         }
     }

@@ -101,6 +101,37 @@ namespace Vb6Host
     }
 
     /// <summary>
+    /// The host's action menu of a .NET dialog, as .NET fills it: the categories and
+    /// sub-categories by code with their captions, and the actions ("-" for a separator) in order.
+    /// </summary>
+    public class ActionMenu : clsMenuItemInfoContainer
+    {
+        public Dictionary<object, string> Categories { get; } = new Dictionary<object, string>();
+
+        public Dictionary<object, string> SubCategories { get; } = new Dictionary<object, string>();
+
+        /// <summary>
+        /// The actions' captions and codes, in order.
+        /// </summary>
+        public List<KeyValuePair<string, string>> Actions { get; } = new List<KeyValuePair<string, string>>();
+
+        public void registerActionCategory(object category, string caption)
+        {
+            Categories[category] = caption;
+        }
+
+        public void registerActionSubCategory(object subCategory, string caption)
+        {
+            SubCategories[subCategory] = caption;
+        }
+
+        public void addAction(string caption, string code, string key, string shortcut, bool enabled, short category, short subCategory)
+        {
+            Actions.Add(new KeyValuePair<string, string>(caption, code));
+        }
+    }
+
+    /// <summary>
     /// The host's IFilterAdapter: filter states by filter code (temporary ones apart), copies of
     /// filters under new numbers, and the filter chosen, modified or created last.
     /// </summary>

@@ -22,8 +22,24 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
         private FormWindowState placementState;
 
         private Form window;
+        private IntPtr currentWindowHandle;
 
-        public IntPtr CurrentWindowHandle { get; set; }
+        /// <summary>
+        /// The current window's handle: that of the current window instance when there is one (a
+        /// window's handle changes when its look or parent changes), otherwise the handle set.
+        /// </summary>
+        public IntPtr CurrentWindowHandle
+        {
+            get
+            {
+                Control instance = CurrentWindowInstance as Control;
+                return instance != null ? instance.Handle : currentWindowHandle;
+            }
+            set
+            {
+                currentWindowHandle = value;
+            }
+        }
 
         public IntPtr ParentWindowHandle { get; set; }
 
@@ -45,7 +61,6 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
             {
                 window = new Form { ShowInTaskbar = false, StartPosition = FormStartPosition.Manual };
                 CurrentWindowInstance = window;
-                CurrentWindowHandle = window.Handle;
             }
             else
             {
