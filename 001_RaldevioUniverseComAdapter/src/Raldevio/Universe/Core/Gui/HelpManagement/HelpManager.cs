@@ -5,8 +5,8 @@ namespace Raldevio.Universe.Core.Gui.HelpManagement
 {
     /// <summary>
     /// The help topics of the .NET windows: a form or control is given its help id, and the host
-    /// asks for the help id of a window by its handle. The ids are the help keywords of one help
-    /// provider, so F1 in a .NET window finds the same topic.
+    /// asks for the help id of a window by its handle. The ids are kept as the help keywords of
+    /// one WinForms help provider.
     /// </summary>
     public class HelpManager
     {
