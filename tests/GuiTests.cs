@@ -171,7 +171,7 @@ namespace Raldevio.Universe.Tests
                 Assert.Same(hostWindow, Control.FromHandle((IntPtr)starter.CurrentWindowHandle).Parent);
                 starter.WindowCreate(false);
                 windowMain.functionalityCreate(false);
-                Assert.False(program.Host.Instances.Contains("window.main.01/01/window.starter.01/01"));
+                Assert.False(program.IsRegistered("window.main.01/01/window.starter.01/01"));
             }
         }
 

@@ -41,6 +41,15 @@ namespace Raldevio.Universe.Tests
             return Adapter.IsLastCallExcepted(ref code, ref message) ? message : null;
         }
 
+        /// <summary>
+        /// Whether something is published under the key in the host's instance registry.
+        /// </summary>
+        public bool IsRegistered(string key)
+        {
+            object interfaceId = null;
+            return Host.Instances.get3(key, ref interfaceId) != null;
+        }
+
         public void AssertNoFailure()
         {
             Assert.Null(LastFailure());

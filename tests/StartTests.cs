@@ -5,24 +5,19 @@ namespace Raldevio.Universe.Tests
 {
     public class StartTests
     {
-        private static bool Registered(HostedProgram program, string key)
-        {
-            object interfaceId = null;
-            return program.Host.Instances.get3(key, ref interfaceId) != null;
-        }
 
         [Fact]
         public void TheProgramStartsPublishesItsObjectsToTheHostAndWithdrawsThemAtShutdown()
         {
             var program = new HostedProgram();
-            Assert.True(Registered(program, "application.01/01/address.book.controller.01/01"));
-            Assert.True(Registered(program, "inputing.01/01/manager/01"));
-            Assert.True(Registered(program, "redrawing.01/01/manager/01"));
+            Assert.True(program.IsRegistered("application.01/01/address.book.controller.01/01"));
+            Assert.True(program.IsRegistered("inputing.01/01/manager/01"));
+            Assert.True(program.IsRegistered("redrawing.01/01/manager/01"));
 
             program.Dispose();
             program.AssertNoFailure();
-            Assert.False(Registered(program, "application.01/01/address.book.controller.01/01"));
-            Assert.False(Registered(program, "inputing.01/01/manager/01"));
+            Assert.False(program.IsRegistered("application.01/01/address.book.controller.01/01"));
+            Assert.False(program.IsRegistered("inputing.01/01/manager/01"));
         }
 
         [Fact]

@@ -12,11 +12,6 @@ namespace Vb6Host
     /// </summary>
     public class Host : INetAdapter
     {
-        public Host()
-        {
-            AccountIDs = new AccountIDManager(BAFormats);
-        }
-
         public bool silentMode { get; set; }
 
         public PropertyAccessor Properties { get; } = new PropertyAccessor();
@@ -53,11 +48,13 @@ namespace Vb6Host
         public NotifyIconPart NotifyIcon { get; } = new NotifyIconPart();
 
         /// <summary>
-        /// The host's objects .NET takes from its instance accessor, kept there under their keys
-        /// with the ids of their interfaces.
+        /// The account-id manager reads the host's bank-account formats; the host's objects .NET
+        /// takes from its instance accessor are kept there under their keys with the ids of their
+        /// interfaces.
         /// </summary>
         public Host()
         {
+            AccountIDs = new AccountIDManager(BAFormats);
             const int IID_Baring02Support = 6;
             const int IID_ApplicationNotifyIconDnInVb = 10;
             Instances.add("baring.02/01/support/01", Toolbars, IID_Baring02Support);
