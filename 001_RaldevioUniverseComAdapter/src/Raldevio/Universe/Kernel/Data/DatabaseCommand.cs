@@ -204,6 +204,11 @@ namespace Raldevio.Universe.Kernel.Data
 
         public CommandType CommandType { get; }
 
+        public void AppendInputInt32Parameter(string name)
+        {
+            _command.AppendInputInt32Parameter(name);
+        }
+
         /// <summary>
         /// A Unicode string of at most <paramref name="length"/> characters.
         /// </summary>

@@ -111,11 +111,25 @@ namespace Raldevio.Universe.Market.Services.CurrencyManagement
 
         /// <summary>
         /// The forward rate from one currency to another for a transaction on transactionDate
-        /// settled on exchangeDate.
+        /// settled on exchangeDate: the future rate of the converter's rate calculation (the
+        /// spot rate is that of the transaction date), in the rate direction given, through the
+        /// reference currency. The calculation has no side for the amount's direction: the rate
+        /// direction carries it.
         /// </summary>
         public double CalculateForvardRate(string fromCurrencyCode, string toCurrencyCode, DateTime transactionDate, DateTime exchangeDate, RateDirection rateDirection, AmountDirection amountDirection)
         {
-            throw new NotImplementedException("Forward rate calculation is not implemented yet.");
+            ICurrencyConverter converter = CurrencyConverter.Instance;
+            RateCalculationInfo info = new RateCalculationInfo
+            {
+                rateDirection = (short)rateDirection,
+                primaryCurr = fromCurrencyCode,
+                secondaryCurr = toCurrencyCode,
+                refCurr = converter.ReferenceCurrencyCode,
+                operDate = transactionDate,
+                exchDate = exchangeDate
+            };
+            converter.CalculateRate(ref info);
+            return info.futureRate;
         }
     }
 }

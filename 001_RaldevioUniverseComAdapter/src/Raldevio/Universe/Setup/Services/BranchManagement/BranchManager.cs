@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using Raldevio.Universe.Kernel.Data;
 
 namespace Raldevio.Universe.Setup.Services.BranchManagement
 {
@@ -69,11 +71,59 @@ namespace Raldevio.Universe.Setup.Services.BranchManagement
         }
 
         /// <summary>
-        /// The branch with this code; when there is none, null or an exception, as asked.
+        /// The branch with this code, read from the program's database (BRANCHES); when there is
+        /// none, null or an ArgumentException, as asked. Empty columns read as "".
         /// </summary>
         public Branch GetInstance(string codeBranch, bool returnNullIfNotFound)
         {
-            throw new NotImplementedException("Branch lookup is not implemented yet.");
+            Branch branch = new BranchReader().Read(codeBranch);
+            if (branch == null && !returnNullIfNotFound)
+            {
+                throw new ArgumentException("No branch has the code " + codeBranch + ".", nameof(codeBranch));
+            }
+            return branch;
+        }
+    }
+
+    /// <summary>
+    /// Reads one branch by its code.
+    /// </summary>
+    internal class BranchReader : SimpleReader
+    {
+        private readonly DataCommand m_cmd;
+        private Branch m_branch;
+
+        public BranchReader()
+        {
+            m_cmd = new DataCommand("SELECT BRA_CONTACT_NAME, BRA_STREET1, BRA_STREET2, BRA_CITY_ZIP, BRA_COUNTRY_CODE FROM BRANCHES WHERE BRA_CODE = @BRA_CODE", CommandType.Text);
+            m_cmd.AppendInputNVarCharParameter("BRA_CODE", 10);
+        }
+
+        protected override void OnReadValues(out bool continueRead)
+        {
+            m_branch = new Branch
+            {
+                Contact = new Contact { Name = SafeGetString(0) },
+                Address = new Address
+                {
+                    StreetAddress1 = SafeGetString(1),
+                    StreetAddress2 = SafeGetString(2),
+                    CityZip = SafeGetString(3),
+                    CountryCode = SafeGetString(4)
+                }
+            };
+            continueRead = false;
+        }
+
+        /// <summary>
+        /// The branch, or null when no branch has the code.
+        /// </summary>
+        public Branch Read(string codeBranch)
+        {
+            m_branch = null;
+            m_cmd.SetParameterValue("BRA_CODE", codeBranch, false);
+            m_cmd.ExecuteReader(this);
+            return m_branch;
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using Raldevio.Universe.Cash.Internal.InterestTermManagement;
 
 namespace Raldevio.Universe.Cash.Internal.BusinessLogic.AutomaticBalancing
@@ -47,12 +49,49 @@ namespace Raldevio.Universe.Cash.Internal.BusinessLogic.AutomaticBalancing
         }
 
         /// <summary>
-        /// Returns the proposals (BalancingProposal values) for the balances (BalanceToOptimize
-        /// items), converted to convCurrency on balanceDate.
+        /// Returns the proposals (BalancingProposal values, keyed "debit account>credit account")
+        /// for the balances (BalanceToOptimize items, amounts in convCurrency on balanceDate): the
+        /// overdrawn accounts are covered from the accounts in credit, as far as these go, and no
+        /// account in credit is taken below zero. The largest overdraft is covered first, from the
+        /// largest credit first, which keeps the transfers few. The balances are left as the
+        /// proposals make them.
         /// </summary>
         public Hashtable OptimizeBalances(ref ArrayList balances, string convCurrency, DateTime balanceDate)
         {
-            throw new NotImplementedException("Balance optimization is not implemented yet.");
+            List<BalanceToOptimize> overdrawn = new List<BalanceToOptimize>();
+            List<BalanceToOptimize> inCredit = new List<BalanceToOptimize>();
+            foreach (BalanceToOptimize balance in balances)
+            {
+                if (balance.Balance < 0)
+                {
+                    overdrawn.Add(balance);
+                }
+                else if (balance.Balance > 0)
+                {
+                    inCredit.Add(balance);
+                }
+            }
+
+            Hashtable proposals = new Hashtable();
+            foreach (BalanceToOptimize target in overdrawn.OrderBy(b => b.Balance))
+            {
+                foreach (BalanceToOptimize source in inCredit.OrderByDescending(b => b.Balance))
+                {
+                    decimal amount = Math.Min(-target.Balance, source.Balance);
+                    if (amount <= 0)
+                    {
+                        continue;
+                    }
+                    source.Balance -= amount;
+                    target.Balance += amount;
+                    proposals.Add(source.AccountCode + ">" + target.AccountCode, new BalancingProposal { DebitAccount = source.AccountCode, CreditAccount = target.AccountCode, Amount = amount });
+                    if (target.Balance == 0)
+                    {
+                        break;
+                    }
+                }
+            }
+            return proposals;
         }
     }
 }

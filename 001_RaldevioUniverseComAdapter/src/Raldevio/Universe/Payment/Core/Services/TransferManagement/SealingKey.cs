@@ -1,4 +1,7 @@
 using System;
+using System.Globalization;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace Raldevio.Universe.Payment.Core.Services.TransferManagement
 {
@@ -47,9 +50,27 @@ namespace Raldevio.Universe.Payment.Core.Services.TransferManagement
     /// </summary>
     public static class SealingKeyService
     {
+        /// <summary>
+        /// The key of the transfer's data: the SHA-256 digest, in upper-case hexadecimal, of the
+        /// fields in a fixed text form ("|" between them; the amount without trailing zeros, the
+        /// date to the second; a missing text is empty). The same data give the same key, and
+        /// any change of a field gives another.
+        /// </summary>
         public static string Generate(ISealingKey key)
         {
-            throw new NotImplementedException("Sealing key generation is not implemented yet.");
+            string data = string.Join("|",
+                key.Status.ToString(CultureInfo.InvariantCulture),
+                key.DebitAccountID.ToString(CultureInfo.InvariantCulture),
+                key.PayeeCode ?? string.Empty,
+                key.CreditAccountID.ToString(CultureInfo.InvariantCulture),
+                key.Amount.ToString("0.############################", CultureInfo.InvariantCulture),
+                key.CurrencyCode ?? string.Empty,
+                key.CreationDate.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture));
+            using (SHA256 sha = SHA256.Create())
+            {
+                byte[] digest = sha.ComputeHash(Encoding.UTF8.GetBytes(data));
+                return BitConverter.ToString(digest).Replace("-", string.Empty);
+            }
         }
     }
 }
