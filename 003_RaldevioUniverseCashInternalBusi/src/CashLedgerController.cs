@@ -140,12 +140,14 @@ namespace Raldevio.Universe.Cash.Internal.BusinessLogic.CashLedger
         }
 
         /// <summary>
-        /// A flow without group and holding is saved as it is: the intercompany strategy would
-        /// make a group of it.
+        /// A flow in a group, or an intercompany flow without one yet, goes through the
+        /// intercompany strategy. Any other flow is saved as it is: the strategy would make an
+        /// intercompany group of a flow without group, and would take the other retention lines
+        /// (group int.MaxValue) for the linked flows of a retention line.
         /// </summary>
         private static ArrayList ModifyOne(CashFlow newFlow, CashFlow oldFlow, HoldingInfo holdingCouple, UDFProcessingMode udfMode)
         {
-            if (IsInterco(newFlow) || HasGroup(newFlow) || newFlow.Holding == HoldingTrxType.Retention)
+            if (HasGroup(newFlow) || (IsInterco(newFlow) && newFlow.GroupNumber == 0))
                 return new IntercoModificationStrategy(holdingCouple, AuditCashEventOrigin.UI, udfMode).SaveCashLedgerEntry(newFlow);
 
             CashFlowModificationHelper helper = new CashFlowModificationHelper();

@@ -1,19 +1,40 @@
-// Stands in for the VB6 host program: the host's cash-flow and audit-event adapters, plain and in memory.
+// Stands in for the VB6 host program: the host's cash ledger (flows kept in memory by site, group
+// and number) and its cash audit trail.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using SolneVik;
 
 namespace Vb6Host
 {
     /// <summary>
-    /// The host's ICashFlowAdapter.
+    /// The host's ICashFlowAdapter. A saved flow is kept under its site, group and flow number; an
+    /// inserted flow gets a new id, a modified one moves with its id to its key (its group may have
+    /// changed), a removed one is dropped. Each save writes its audit event unless told not to.
+    /// Group 0 (no group) and int.MaxValue (retention lines) link no flows. The stand-in keeps no
+    /// GL entries and no breakdowns.
     /// </summary>
     public class CashFlowAdapter : ICashFlowAdapter
     {
+        private const short Duplicate = 2;
+        private const short Mirror = 3;
+
+        private readonly AuditEventAdapter m_auditEvents;
+        private int m_lastId;
+
+        public CashFlowAdapter(AuditEventAdapter auditEvents)
+        {
+            m_auditEvents = auditEvents;
+        }
+
+        public Dictionary<(int Site, int Group, int Number), CashFlowLedgerEntry> Flows { get; } = new Dictionary<(int Site, int Group, int Number), CashFlowLedgerEntry>();
+
         /// <summary>
         /// What the program told the host after each transaction: true committed, false rolled back.
         /// </summary>
         public List<bool> FlowChangedEvents { get; } = new List<bool>();
+
+        private static (int, int, int) Key(CashFlowLedgerEntry entry) => (entry.numsit, entry.numlog, (int)entry.nummon);
 
         public void fireFlowChangedEvent(bool isTrnComitted)
         {
@@ -22,7 +43,26 @@ namespace Vb6Host
 
         public void saveCashFlow(ref CashFlowLedgerEntry entry, string postFlowMode, short retention, short udfMode, short generateGL, short generateBudget, short reserved, clsUDFValuesContainer udfValues, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin, ErrorProcessingMode errorMode, bool generateInterco)
         {
-            throw new NotSupportedException();
+            if (eventCode == AuditCashEventCode.Removal)
+            {
+                Flows.Remove(Key(entry));
+            }
+            else
+            {
+                if (eventGroup == AuditEventGroup.Insert)
+                {
+                    entry.cashFlowID = ++m_lastId;
+                }
+                else if (entry.cashFlowID != 0)
+                {
+                    int id = entry.cashFlowID;
+                    foreach (var moved in Flows.Where(f => f.Value.cashFlowID == id).Select(f => f.Key).ToList())
+                        Flows.Remove(moved);
+                }
+                Flows[Key(entry)] = entry;
+            }
+            if (!noAudit)
+                m_auditEvents.addCashFlowAuditEvent(eventGroup, eventCode, eventOrigin, ref entry, modeSilent, null);
         }
 
         public void saveBreakdownFlow(ref CashFlowLedgerEntry entry, string postFlowMode, short retention, short udfMode, short generateGL, short generateBudget, short reserved, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOriginHead, AuditCashEventOrigin eventOriginFlow)
@@ -45,14 +85,31 @@ namespace Vb6Host
             throw new NotSupportedException();
         }
 
+        /// <summary>
+        /// The duplicate and mirror flows of the parent's group, but the parent.
+        /// </summary>
         public int getLinkedIntercoFlows(ref CashFlowLedgerEntry parentFlow, ref Array linkedFlows)
         {
-            throw new NotSupportedException();
+            int number = (int)parentFlow.nummon;
+            return InGroup(parentFlow, f => (f.holdiv == Duplicate || f.holdiv == Mirror) && (int)f.nummon != number, ref linkedFlows);
         }
 
+        /// <summary>
+        /// Every flow of the parent's group, the parent too.
+        /// </summary>
         public int getGroupOfFlows(ref CashFlowLedgerEntry parentFlow, ref Array groupOfFlows)
         {
-            throw new NotSupportedException();
+            return InGroup(parentFlow, f => true, ref groupOfFlows);
+        }
+
+        private int InGroup(CashFlowLedgerEntry parentFlow, Func<CashFlowLedgerEntry, bool> which, ref Array flows)
+        {
+            int site = parentFlow.numsit;
+            int group = parentFlow.numlog;
+            CashFlowLedgerEntry[] found = group == 0 || group == int.MaxValue ? new CashFlowLedgerEntry[0]
+                : Flows.Values.Where(f => f.numsit == site && f.numlog == group && which(f)).OrderBy(f => f.nummon).ToArray();
+            flows = found;
+            return found.Length;
         }
 
         public DateTime calculateValueDate(DateTime operDate, string flowCode, string accountCode)
@@ -65,14 +122,18 @@ namespace Vb6Host
             throw new NotSupportedException();
         }
 
+        /// <summary>
+        /// The stand-in has no GL entries to save.
+        /// </summary>
         public void saveGLEntriesFromControl(ref CashFlowLedgerEntry entry)
         {
-            throw new NotSupportedException();
         }
 
+        /// <summary>
+        /// The stand-in has no GL entries to copy.
+        /// </summary>
         public void copyGlEntries(ref CashFlowLedgerEntry source, ref CashFlowLedgerEntry destination)
         {
-            throw new NotSupportedException();
         }
 
         public double calculateFee(string flowCode, string accountCode, double amount, double unitNumber)
@@ -80,9 +141,16 @@ namespace Vb6Host
             throw new NotSupportedException();
         }
 
+        /// <summary>
+        /// Reads the flow stored under the entry's site, group and number into it.
+        /// </summary>
         public bool findCashFlow(ref CashFlowLedgerEntry entry)
         {
-            throw new NotSupportedException();
+            CashFlowLedgerEntry stored;
+            if (!Flows.TryGetValue(Key(entry), out stored))
+                return false;
+            entry = stored;
+            return true;
         }
 
         public bool findCashFlowById(ref CashFlowLedgerEntry entry)
@@ -97,13 +165,16 @@ namespace Vb6Host
     }
 
     /// <summary>
-    /// The host's IAuditEventAdapter.
+    /// The host's IAuditEventAdapter: the cash audit trail, one line per event ("group code origin
+    /// site/group/number").
     /// </summary>
     public class AuditEventAdapter : IAuditEventAdapter
     {
+        public List<string> Events { get; } = new List<string>();
+
         public void addCashFlowAuditEvent(AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin, ref CashFlowLedgerEntry entry, bool modeSilent, CSuperCollection userFields)
         {
-            throw new NotSupportedException();
+            Events.Add(eventGroup + " " + eventCode + " " + eventOrigin + " " + entry.numsit + "/" + entry.numlog + "/" + entry.nummon);
         }
     }
 }

@@ -9,7 +9,8 @@ namespace Vb6Host
 {
     /// <summary>
     /// The host's message boxes. The stand-in has no user: it keeps each message and question
-    /// shown ("kind: caption: text") and answers a question with its default button.
+    /// shown ("kind: caption: text") and answers a question with the answer set for it, or else
+    /// with its default button.
     /// </summary>
     public class MessageBoxAdapter : IMessageBoxAdapter
     {
@@ -20,9 +21,20 @@ namespace Vb6Host
             Shown.Add(messageType + ": " + caption + ": " + text);
         }
 
+        /// <summary>
+        /// The answer to the next question, taken once.
+        /// </summary>
+        public VbMsgBoxResult? NextAnswer { get; set; }
+
         public VbMsgBoxResult showQuestion(string text, string caption, QuestionButtonEnum questionButton, DefaultButtonEnum defaultButton)
         {
             Shown.Add(questionButton + ": " + caption + ": " + text);
+            if (NextAnswer.HasValue)
+            {
+                VbMsgBoxResult answer = NextAnswer.Value;
+                NextAnswer = null;
+                return answer;
+            }
             VbMsgBoxResult[] buttons;
             switch (questionButton)
             {

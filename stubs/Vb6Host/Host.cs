@@ -15,6 +15,7 @@ namespace Vb6Host
         public Host()
         {
             AccountIDs = new AccountIDManager(BAFormats);
+            CashFlows = new CashFlowAdapter(AuditEvents);
         }
 
         public bool silentMode { get; set; }
@@ -34,7 +35,7 @@ namespace Vb6Host
         public FilterAdapter Filter { get; } = new FilterAdapter();
         public LookupAdapter Lookup { get; } = new LookupAdapter();
         public UserAdapter Users { get; } = new UserAdapter();
-        public CashFlowAdapter CashFlows { get; } = new CashFlowAdapter();
+        public CashFlowAdapter CashFlows { get; }
         public AuditEventAdapter AuditEvents { get; } = new AuditEventAdapter();
         public CurrencyAdapter Currencies { get; } = new CurrencyAdapter();
         public CalendarAdapter Calendars { get; } = new CalendarAdapter();

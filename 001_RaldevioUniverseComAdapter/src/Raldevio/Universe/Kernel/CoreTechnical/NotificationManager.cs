@@ -1,4 +1,6 @@
 using System;
+using System.Windows.Forms;
+using Raldevio.Universe.Core.Gui;
 using Raldevio.Universe.Core.Technical.NotificationManagment;
 
 namespace Raldevio.Universe.Kernel.CoreTechnical
@@ -9,11 +11,25 @@ namespace Raldevio.Universe.Kernel.CoreTechnical
     public static class NotificationManager
     {
         /// <summary>
-        /// Asks the user a question that can be cancelled and returns the answer.
+        /// Asks the user a question that can be cancelled (Yes, No, Cancel; Yes the default) in the
+        /// host's message box, and returns the answer.
         /// </summary>
         public static QuestionResults AskQuestion(string text, string caption)
         {
-            throw new NotImplementedException("Questions to the user are not available yet.");
+            IMessageBoxHelper helper = Core.Gui.Graphical.MessageBox.Helper;
+            if (helper == null)
+            {
+                throw new InvalidOperationException("No message box helper is registered.");
+            }
+            switch (helper.ShowQuestion(text, caption, QuestionButtons.YesNoCancel, DefaultButtons.Button1))
+            {
+                case DialogResult.Yes:
+                    return QuestionResults.Yes;
+                case DialogResult.No:
+                    return QuestionResults.No;
+                default:
+                    return QuestionResults.Cancel;
+            }
         }
     }
 }

@@ -109,19 +109,24 @@ namespace Raldevio.Universe.Cash.Internal.CashFlowManagement
 
         /// <summary>
         /// Saves duplicateFlow as a new ledger entry copied from sourceFlow, with its user-defined
-        /// fields unless the flow is a simple one.
+        /// field values processed unless the flow is a simple one. Nothing is generated and no
+        /// audit event written: the caller copies the GL entries and writes the creation event.
         /// </summary>
         public void CopyCashFlow(CashFlow sourceFlow, CashFlow duplicateFlow, bool isSimpleCashFlow)
         {
-            throw new NotImplementedException("Copying a cash flow is not implemented yet.");
+            UDFProcessingMode udfMode = isSimpleCashFlow ? UDFProcessingMode.NoProcess : UDFProcessingMode.ProcessValuesOnly;
+            Processor.SaveCashFlow(duplicateFlow, PostFlowMode.Post, TreatmentRetention.NoTreatment, udfMode, false, false, false, false, true,
+                AuditEventGroup.Insert, AuditCashEventCode.Creation, AuditCashEventOrigin.UI);
         }
 
         /// <summary>
-        /// The user-defined field values of the flow, by field code.
+        /// The user-defined field values of the flow, by field code. The host keeps them and has
+        /// no call to read them, and flows are saved from here without values (the processor
+        /// passes no container), so the table is empty.
         /// </summary>
         public Hashtable GetUserFieldValues(CashFlow cashFlow)
         {
-            throw new NotImplementedException("Reading the user-defined fields of a cash flow is not implemented yet.");
+            return new Hashtable();
         }
 
         private static ICashFlowProcessorInternal Processor

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using Raldevio.Universe.Kernel.Data;
 
 namespace Raldevio.Universe.Setup.Services.Accounts
 {
@@ -45,11 +47,36 @@ namespace Raldevio.Universe.Setup.Services.Accounts
         private static IAccountManager Helper { get; set; }
 
         /// <summary>
-        /// Reads the bank account with this code.
+        /// Reads the bank account with this code from the program's table ACCOUNTS: the host's
+        /// account helper offers no lookup (IAccountManager has no members). Throws when no
+        /// account has the code.
         /// </summary>
         public BankAccountEntity GetBankAccountEntity(string accountCode)
         {
-            throw new NotImplementedException("Bank account lookup is not implemented yet.");
+            BankAccountReader reader = new BankAccountReader();
+            DataCommand command = new DataCommand("SELECT CUR_CODE, BANK_CODE, CMP_CODE FROM ACCOUNTS WHERE ACC_CODE = @ACC_CODE", CommandType.Text);
+            command.AppendInputNVarCharParameter("ACC_CODE", 40);
+            command.SetParameterValue("ACC_CODE", accountCode, true);
+            command.ExecuteReader(reader);
+            if (reader.Account == null)
+            {
+                throw new ArgumentException("No bank account has the code " + accountCode + ".", nameof(accountCode));
+            }
+            return reader.Account;
+        }
+
+        /// <summary>
+        /// Reads the first row.
+        /// </summary>
+        private class BankAccountReader : SimpleReader
+        {
+            internal BankAccountEntity Account { get; private set; }
+
+            protected override void OnReadValues(out bool continueRead)
+            {
+                Account = new BankAccountEntity { CurrencyCode = SafeGetString(0), BankCode = SafeGetString(1), CompanyCode = SafeGetString(2) };
+                continueRead = false;
+            }
         }
     }
 }

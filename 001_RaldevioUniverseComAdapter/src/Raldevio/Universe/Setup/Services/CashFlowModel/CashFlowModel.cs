@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using Raldevio.Universe.Kernel.Data;
 
 namespace Raldevio.Universe.Setup.Services.CashFlowModel
 {
@@ -94,11 +96,41 @@ namespace Raldevio.Universe.Setup.Services.CashFlowModel
         }
 
         /// <summary>
-        /// Reads the flow code's settings.
+        /// Reads the flow code's settings from the program's table FLOW_CODES (no host helper
+        /// serves flow codes). Throws when the flow code does not exist.
         /// </summary>
         public FlowCodeEntity GetFlowCodeEntity(string flowCode)
         {
-            throw new NotImplementedException("Flow code lookup is not implemented yet.");
+            FlowCodeReader reader = new FlowCodeReader();
+            DataCommand command = new DataCommand("SELECT FLOW_TYPE, IN_QUOTA, IN_BALANCE, BUDGET_CODE FROM FLOW_CODES WHERE FLOW_CODE = @FLOW_CODE", CommandType.Text);
+            command.AppendInputNVarCharParameter("FLOW_CODE", 40);
+            command.SetParameterValue("FLOW_CODE", flowCode, true);
+            command.ExecuteReader(reader);
+            if (reader.FlowCode == null)
+            {
+                throw new ArgumentException("No flow code " + flowCode + " exists.", nameof(flowCode));
+            }
+            return reader.FlowCode;
+        }
+
+        /// <summary>
+        /// Reads the first row; the flags are stored as 0 or 1.
+        /// </summary>
+        private class FlowCodeReader : SimpleReader
+        {
+            internal FlowCodeEntity FlowCode { get; private set; }
+
+            protected override void OnReadValues(out bool continueRead)
+            {
+                FlowCode = new FlowCodeEntity
+                {
+                    FlowType = short.Parse(SafeGetString(0)),
+                    InQuota = SafeGetString(1) == "1",
+                    InBalance = SafeGetString(2) == "1",
+                    BudgetCode = SafeGetString(3)
+                };
+                continueRead = false;
+            }
         }
     }
 
@@ -129,12 +161,38 @@ namespace Raldevio.Universe.Setup.Services.CashFlowModel
         }
 
         /// <summary>
-        /// The budget code that an exception rule sets for this flow code and account instead of
-        /// the given one, or null when no rule applies.
+        /// The budget code that applies to a flow of this flow code on this account, with its type:
+        /// the code an exception rule sets for the flow code and account (table
+        /// BUDGET_CODE_EXCEPTIONS), else the given one. Null when that code is not in BUDGET_CODES
+        /// (e.g. an empty code). The program's own tables: no host helper serves budget codes.
         /// </summary>
         public BudgetCode GetBudgetCodeWithExeption(string flowCode, string accountCode, string budgetCode)
         {
-            throw new NotImplementedException("Budget code exception lookup is not implemented yet.");
+            BudgetCodeReader reader = new BudgetCodeReader();
+            DataCommand command = new DataCommand("SELECT B.BUDGET_CODE, B.BUDGET_TYPE FROM BUDGET_CODES B WHERE B.BUDGET_CODE = COALESCE("
+                + "(SELECT E.BUDGET_CODE FROM BUDGET_CODE_EXCEPTIONS E WHERE E.FLOW_CODE = @FLOW_CODE AND E.ACC_CODE = @ACC_CODE), @BUDGET_CODE)", CommandType.Text);
+            command.AppendInputNVarCharParameter("FLOW_CODE", 40);
+            command.AppendInputNVarCharParameter("ACC_CODE", 40);
+            command.AppendInputNVarCharParameter("BUDGET_CODE", 40);
+            command.SetParameterValue("FLOW_CODE", flowCode, true);
+            command.SetParameterValue("ACC_CODE", accountCode, true);
+            command.SetParameterValue("BUDGET_CODE", budgetCode, true);
+            command.ExecuteReader(reader);
+            return reader.BudgetCode;
+        }
+
+        /// <summary>
+        /// Reads the first row.
+        /// </summary>
+        private class BudgetCodeReader : SimpleReader
+        {
+            internal BudgetCode BudgetCode { get; private set; }
+
+            protected override void OnReadValues(out bool continueRead)
+            {
+                BudgetCode = new BudgetCode { Budget_Code = SafeGetString(0), BudgetType = (BudgetType)short.Parse(SafeGetString(1)) };
+                continueRead = false;
+            }
         }
     }
 }
