@@ -27,6 +27,9 @@ namespace Vb6Host
             m_auditEvents = auditEvents;
         }
 
+        /// <summary>
+        /// The host's cash ledger, by site, group and flow number.
+        /// </summary>
         public Dictionary<(int Site, int Group, int Number), CashFlowLedgerEntry> Flows { get; } = new Dictionary<(int Site, int Group, int Number), CashFlowLedgerEntry>();
 
         /// <summary>
