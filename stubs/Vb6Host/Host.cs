@@ -29,7 +29,7 @@ namespace Vb6Host
         public FilterAdapter Filter { get; } = new FilterAdapter();
         public LookupAdapter Lookup { get; } = new LookupAdapter();
         public UserAdapter Users { get; } = new UserAdapter();
-        public CashFlowAdapter CashFlows { get; } = new CashFlowAdapter();
+        public CashFlowAdapter CashFlows { get; }
         public AuditEventAdapter AuditEvents { get; } = new AuditEventAdapter();
         public CurrencyAdapter Currencies { get; } = new CurrencyAdapter();
         public CalendarAdapter Calendars { get; } = new CalendarAdapter();
@@ -55,6 +55,7 @@ namespace Vb6Host
         public Host()
         {
             AccountIDs = new AccountIDManager(BAFormats);
+            CashFlows = new CashFlowAdapter(AuditEvents);
             const int IID_Baring02Support = 6;
             const int IID_ApplicationNotifyIconDnInVb = 10;
             Instances.add("baring.02/01/support/01", Toolbars, IID_Baring02Support);
