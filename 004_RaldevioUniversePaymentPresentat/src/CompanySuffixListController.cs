@@ -3,7 +3,6 @@ using Raldevio.Universe.Core.Security;
 using Raldevio.Universe.Core.TaskManagment;
 using Raldevio.Universe.Core.Gui.Controls;
 using Raldevio.Universe.Core.Security.AdministrationManagement;
-using Raldevio.Universe.Kernel.Entities;
 using Raldevio.Universe.Kernel.TaskManagement;
 using Raldevio.Universe.Payment.Services;
 using Raldevio.Universe.Payment.Services.CommonElements;

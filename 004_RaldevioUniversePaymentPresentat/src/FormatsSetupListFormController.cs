@@ -33,7 +33,7 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
             //обновить меню действий
             if (ListForm != null)
             {
-                Core.Gui.Graphical.GUIManager.UpdateActionsMenu();
+                Raldevio.Universe.Core.Gui.Graphical.GUIManager.UpdateActionsMenu();
             }
         }
     }

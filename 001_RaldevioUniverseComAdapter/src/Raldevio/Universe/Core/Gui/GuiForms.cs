@@ -21,7 +21,7 @@ namespace Raldevio.Universe.Core.Gui
     /// <summary>
     /// Base of the list forms: a form with a context menu.
     /// </summary>
-    public class ListForm : Form, IContextMenuProvider
+    public partial class ListForm : Form, IContextMenuProvider
     {
     }
 

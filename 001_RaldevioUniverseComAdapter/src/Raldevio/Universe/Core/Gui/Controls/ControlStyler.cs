@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace Raldevio.Universe.Core.Gui.Controls
 {
@@ -14,6 +15,16 @@ namespace Raldevio.Universe.Core.Gui.Controls
         public static void StyleControl(Control control)
         {
             control.Font = SystemFonts.MessageBoxFont;
+        }
+
+        /// <summary>
+        /// Gives a grid view the plain look of a sub-list: the application's font and no row
+        /// indicator.
+        /// </summary>
+        public static void StyleGridViewMinimal(GridView view)
+        {
+            StyleControl(view.GridControl);
+            view.OptionsView.ShowIndicator = false;
         }
     }
 }

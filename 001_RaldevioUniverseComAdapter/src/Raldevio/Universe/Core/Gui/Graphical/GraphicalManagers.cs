@@ -32,6 +32,18 @@ namespace Raldevio.Universe.Core.Gui.Graphical
             }
             Helper.ShowMessage(text, caption, msgType);
         }
+
+        /// <summary>
+        /// Asks a question with the given buttons and returns the button pressed.
+        /// </summary>
+        public static System.Windows.Forms.DialogResult ShowQuestion(string text, string caption, QuestionButtons questionBtn, DefaultButtons defaultBtn)
+        {
+            if (Helper == null)
+            {
+                throw new InvalidOperationException("No message box helper is registered.");
+            }
+            return Helper.ShowQuestion(text, caption, questionBtn, defaultBtn);
+        }
     }
 
     /// <summary>
@@ -83,6 +95,18 @@ namespace Raldevio.Universe.Core.Gui.Graphical
                 throw new InvalidOperationException("No GUI helper is registered.");
             }
             Helper.UpdateActionsMenu();
+        }
+
+        /// <summary>
+        /// Has the host show a list form in its main window.
+        /// </summary>
+        public static void ShowListForm(IListForm listForm)
+        {
+            if (Helper == null)
+            {
+                throw new InvalidOperationException("No GUI helper is registered.");
+            }
+            Helper.ShowListForm(listForm);
         }
     }
 

@@ -1,0 +1,245 @@
+using System.Collections;
+using System.Collections.Generic;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+
+namespace Raldevio.Universe.Core.Gui.Controls
+{
+    /// <summary>
+    /// When a column's cells can be edited in the grid.
+    /// </summary>
+    public enum ColumnInGridEditMode
+    {
+        /// <summary>Whenever the grid is editable.</summary>
+        Always
+    }
+
+    /// <summary>
+    /// How a column's values are edited: the editor its cells open.
+    /// </summary>
+    public abstract class ColumnEditInfo
+    {
+        protected ColumnEditInfo(bool allowEmpty)
+        {
+            AllowEmpty = allowEmpty;
+        }
+
+        /// <summary>
+        /// Whether a cell that holds a value may be emptied.
+        /// </summary>
+        internal bool AllowEmpty { get; }
+
+        internal abstract RepositoryItem CreateEditor(string fieldName);
+    }
+
+    /// <summary>
+    /// Text of at most maxLength characters.
+    /// </summary>
+    public class StringColumnEditInfo : ColumnEditInfo
+    {
+        private readonly int maxLength;
+
+        public StringColumnEditInfo(int maxLength) : this(true, maxLength, ColumnInGridEditMode.Always)
+        {
+        }
+
+        public StringColumnEditInfo(bool allowEmpty, int maxLength, ColumnInGridEditMode editMode) : base(allowEmpty)
+        {
+            this.maxLength = maxLength;
+        }
+
+        internal override RepositoryItem CreateEditor(string fieldName)
+        {
+            RepositoryItemTextEdit editor = new RepositoryItemTextEdit();
+            editor.MaxLength = maxLength;
+            editor.AllowNullInput = AllowEmpty;
+            return editor;
+        }
+    }
+
+    /// <summary>
+    /// A whole number from min to max.
+    /// </summary>
+    public class IntColumnEditInfo : ColumnEditInfo
+    {
+        private readonly int max;
+        private readonly int min;
+
+        public IntColumnEditInfo(bool allowEmpty, int max, int min, ColumnInGridEditMode editMode) : base(allowEmpty)
+        {
+            this.max = max;
+            this.min = min;
+        }
+
+        internal override RepositoryItem CreateEditor(string fieldName)
+        {
+            RepositoryItemSpinEdit editor = new RepositoryItemSpinEdit();
+            editor.MinValue = min;
+            editor.MaxValue = max;
+            editor.AllowNullInput = AllowEmpty;
+            return editor;
+        }
+    }
+
+    /// <summary>
+    /// A choice among items (key to caption), unless the column descriptor brings its own lookup
+    /// editor.
+    /// </summary>
+    public class LookupColumnEditInfo : ColumnEditInfo
+    {
+        private readonly Hashtable items;
+
+        public LookupColumnEditInfo(bool allowEmpty, Hashtable items, ColumnInGridEditMode editMode) : base(allowEmpty)
+        {
+            this.items = items;
+        }
+
+        internal override RepositoryItem CreateEditor(string fieldName)
+        {
+            RepositoryItem editor = CommonGridViewController.GetLookUpEdit(items, fieldName);
+            editor.AllowNullInput = AllowEmpty;
+            return editor;
+        }
+    }
+
+    /// <summary>
+    /// Describes a grid column: how it is edited, its caption, the field it shows and its name.
+    /// </summary>
+    public class GridColumnDescr
+    {
+        private readonly string caption;
+        private readonly string fieldName;
+        private readonly string name;
+        private readonly bool readOnly;
+
+        public GridColumnDescr(ColumnEditInfo editInfo, string caption, string fieldName, string name)
+            : this(editInfo, caption, fieldName, name, false)
+        {
+        }
+
+        public GridColumnDescr(ColumnEditInfo editInfo, string caption, string fieldName, string name, bool readOnly)
+        {
+            EditInfo = editInfo;
+            this.caption = caption;
+            this.fieldName = fieldName;
+            this.name = name;
+            this.readOnly = readOnly;
+        }
+
+        internal ColumnEditInfo EditInfo { get; }
+
+        /// <summary>
+        /// The shown column, with its editor; a read-only column opens none.
+        /// </summary>
+        internal virtual GridColumn CreateColumn()
+        {
+            GridColumn column = new GridColumn();
+            column.Name = name;
+            column.FieldName = fieldName;
+            column.Caption = caption;
+            column.ColumnEdit = CreateEditor();
+            column.OptionsColumn.ReadOnly = readOnly;
+            column.Visible = true;
+            return column;
+        }
+
+        internal virtual RepositoryItem CreateEditor()
+        {
+            return EditInfo.CreateEditor(fieldName);
+        }
+    }
+
+    /// <summary>
+    /// A number column shown with a .NET format string, or with precision decimals when there is
+    /// none (0: as is).
+    /// </summary>
+    public class GridColumnDescrNumber : GridColumnDescr
+    {
+        private readonly string displayFormat;
+        private readonly int precision;
+
+        public GridColumnDescrNumber(ColumnEditInfo editInfo, string caption, string fieldName, string name, bool readOnly, string displayFormat, int precision)
+            : base(editInfo, caption, fieldName, name, readOnly)
+        {
+            this.displayFormat = displayFormat;
+            this.precision = precision;
+        }
+
+        internal override GridColumn CreateColumn()
+        {
+            GridColumn column = base.CreateColumn();
+            column.DisplayFormat.FormatString = displayFormat ?? (precision > 0 ? "N" + precision : null);
+            return column;
+        }
+    }
+
+    /// <summary>
+    /// A column edited with the given lookup editor.
+    /// </summary>
+    public class GridColumnDescrCombo : GridColumnDescr
+    {
+        private readonly RepositoryItemLookUpEdit editor;
+
+        public GridColumnDescrCombo(ColumnEditInfo editInfo, string caption, string fieldName, string name, bool readOnly, RepositoryItemLookUpEdit editor)
+            : base(editInfo, caption, fieldName, name, readOnly)
+        {
+            this.editor = editor;
+        }
+
+        internal override RepositoryItem CreateEditor()
+        {
+            if (editor == null)
+            {
+                return base.CreateEditor();
+            }
+            editor.AllowNullInput = EditInfo.AllowEmpty;
+            return editor;
+        }
+    }
+
+    /// <summary>
+    /// The data columns of a view, built from descriptors and found by name.
+    /// </summary>
+    public class RaldevioGridColumnCollection
+    {
+        private readonly List<GridColumn> columns = new List<GridColumn>();
+
+        /// <summary>
+        /// The column of that name, or null.
+        /// </summary>
+        public GridColumn this[string columnName]
+        {
+            get { return columns.Find(c => c.Name == columnName); }
+        }
+
+        internal List<GridColumn> Columns
+        {
+            get { return columns; }
+        }
+
+        public GridColumn AppendString(GridColumnDescr descr)
+        {
+            return Append(descr);
+        }
+
+        public GridColumn AppendCombo(GridColumnDescrCombo descr)
+        {
+            return Append(descr);
+        }
+
+        public GridColumn AppendColumn(GridColumnDescr descr)
+        {
+            return Append(descr);
+        }
+
+        /// <summary>
+        /// Adds the described column, shown after the others, with the editor of its edit info.
+        /// </summary>
+        private GridColumn Append(GridColumnDescr descr)
+        {
+            GridColumn column = descr.CreateColumn();
+            columns.Add(column);
+            return column;
+        }
+    }
+}
