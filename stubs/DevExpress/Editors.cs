@@ -2,7 +2,10 @@
 // only the members the payment screens and the list framework use, handing on to the editing
 // controls of WinForms' DataGridView.
 using System;
+using System.Collections;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -190,6 +193,31 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         internal event EventHandler DataSourceChanged;
+
+        /// <summary>
+        /// The caption of the list item whose ValueMember equals the value (compared as text), or
+        /// NullText.
+        /// </summary>
+        internal string GetDisplayText(object value)
+        {
+            IList items = ListBindingHelper.GetList(DataSource) as IList;
+            string key = Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (items != null && value != null && !(value is DBNull))
+            {
+                foreach (object item in items)
+                {
+                    PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
+                    PropertyDescriptor valueProperty = properties.Find(ValueMember, true);
+                    PropertyDescriptor displayProperty = properties.Find(DisplayMember, true);
+                    if (valueProperty != null && displayProperty != null
+                        && Convert.ToString(valueProperty.GetValue(item), CultureInfo.InvariantCulture) == key)
+                    {
+                        return Convert.ToString(displayProperty.GetValue(item));
+                    }
+                }
+            }
+            return NullText;
+        }
 
         public override BaseEdit CreateEditor()
         {

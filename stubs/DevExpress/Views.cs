@@ -84,7 +84,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected BaseView(GridControl grid)
         {
             GridControl = grid;
-            Grid = new DataGridView();
+            Grid = new ViewGrid();
             Grid.Dock = DockStyle.Fill;
             Grid.AutoGenerateColumns = false;
             Grid.AllowUserToAddRows = false;
@@ -107,7 +107,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridControl GridControl { get; }
 
-        internal DataGridView Grid { get; }
+        internal ViewGrid Grid { get; }
 
         public event KeyPressEventHandler KeyPress;
 
@@ -162,29 +162,48 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     /// <summary>
-    /// A view of rows and columns. Leaving a modified row raises BeforeLeaveRow, then ValidateRow;
-    /// a refused row stays focused.
+    /// A view of rows and columns. An edit changes the data row at once, and the row counts as
+    /// modified until it is left or saved; cancelling restores its earlier values. Leaving a row
+    /// raises BeforeLeaveRow, then, for a modified row, ValidateRow: a refused row stays focused.
     /// </summary>
     public class ColumnView : BaseView
     {
+        /// <summary>
+        /// DataGridView on Mono re-sorts the columns by DisplayIndex after each change, ties in any
+        /// order, and accepts a value past the last; .NET's moves the one column and shifts the
+        /// others. Either way each column set in turn to the end ends up after the ones before it.
+        /// </summary>
+        private static readonly bool ResortsDisplayIndexes = Type.GetType("Mono.Runtime") != null;
+
         private readonly List<GridColumn> shownColumns = new List<GridColumn>();
         private readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
         private int columnErrorRow = GridControl.InvalidRowHandle;
         private object dataSource;
+        private DataTable watchedTable;
 
         /// <summary>
-        /// Set while the view binds its data: the DataGridView's events are not passed on then.
+        /// The row with changes not yet saved, and its values before them; the cell being edited
+        /// and its row's values when the editor opened.
+        /// </summary>
+        private DataRow editedRow;
+        private object[] editedRowValues;
+        private DataRow openedRow;
+        private object[] openedRowValues;
+
+        /// <summary>
+        /// Set while the view binds its data: no row is validated then.
         /// </summary>
         private int binding;
 
         protected ColumnView(GridControl grid) : base(grid)
         {
             Columns = new GridColumnCollection(this);
-            Grid.RowValidating += OnRowValidating;
+            Grid.CanLeaveRow = CanLeaveRow;
             Grid.CellBeginEdit += OnCellBeginEdit;
             Grid.EditingControlShowing += OnEditingControlShowing;
             Grid.CellEndEdit += OnCellEndEdit;
             Grid.CellValidating += OnCellValidating;
+            Grid.CellFormatting += OnCellFormatting;
             Grid.DataError += (sender, e) => e.ThrowException = false;
         }
 
@@ -294,8 +313,12 @@ namespace DevExpress.XtraGrid.Views.Base
             DataRowView row = GetRow(rowHandle) as DataRowView;
             if (row != null && row.DataView.Table.Columns.Contains(fieldName))
             {
-                row.BeginEdit();
-                row[fieldName] = value ?? DBNull.Value;
+                if (editedRow != row.Row)
+                {
+                    editedRow = row.Row;
+                    editedRowValues = row.Row.ItemArray;
+                }
+                row.Row[fieldName] = value ?? DBNull.Value;
                 Grid.InvalidateRow(rowHandle);
                 return;
             }
@@ -356,6 +379,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row != null)
             {
                 row.CancelEdit();
+                if (row.Row == editedRow)
+                {
+                    editedRow = null;
+                    row.Row.ItemArray = editedRowValues;
+                }
                 Grid.InvalidateRow(rowHandle);
             }
         }
@@ -369,11 +397,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int rowHandle = FocusedRowHandle;
             if (IsRowModified(rowHandle) && ValidateModifiedRow(rowHandle))
             {
-                DataRowView row = GetRow(rowHandle) as DataRowView;
-                if (row != null)
-                {
-                    row.EndEdit();
-                }
+                SaveRow(rowHandle);
             }
         }
 
@@ -430,6 +454,11 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 ClearColumnErrors();
                 ActiveEditor = null;
+                editedRow = null;
+                openedRow = null;
+                BindingSource bindingSource = source as BindingSource;
+                DataView view = (bindingSource != null ? bindingSource.DataSource : source) as DataView;
+                WatchTable(view != null ? view.Table : null);
                 dataSource = source;
                 Grid.DataSource = source;
                 ApplyEditable();
@@ -509,14 +538,11 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 shownColumns.Insert(Math.Min(index, shownColumns.Count), column);
             }
-            for (int i = 0; i < shownColumns.Count; i++)
+            List<GridColumn> hidden = Columns.Items.Where(c => c.Column != null && !shownColumns.Contains(c)).ToList();
+            foreach (GridColumn each in shownColumns.Concat(hidden))
             {
-                shownColumns[i].Column.DisplayIndex = i;
-                shownColumns[i].Column.Visible = true;
-            }
-            foreach (GridColumn hidden in Columns.Items.Where(c => c.Column != null && !shownColumns.Contains(c)))
-            {
-                hidden.Column.Visible = false;
+                each.Column.Visible = shownColumns.Contains(each);
+                each.Column.DisplayIndex = ResortsDisplayIndexes ? Grid.Columns.Count : Grid.Columns.Count - 1;
             }
             ApplyEditable();
         }
@@ -544,11 +570,87 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool IsRowModified(int rowHandle)
         {
             DataRowView row = GetRow(rowHandle) as DataRowView;
-            if (row != null && (row.IsEdit || row.IsNew))
+            return row != null && (row.Row == editedRow || row.IsEdit || row.IsNew);
+        }
+
+        /// <summary>
+        /// The row's changes are kept: it is no longer modified.
+        /// </summary>
+        private void SaveRow(int rowHandle)
+        {
+            DataRowView row = GetRow(rowHandle) as DataRowView;
+            if (row != null && row.IsEdit)
+            {
+                row.EndEdit();
+            }
+            editedRow = null;
+        }
+
+        /// <summary>
+        /// Asked before the focus leaves a row: BeforeLeaveRow, then the validation of a modified
+        /// row, which is saved when valid.
+        /// </summary>
+        private bool CanLeaveRow(int rowHandle)
+        {
+            if (binding > 0)
             {
                 return true;
             }
-            return rowHandle >= 0 && rowHandle == FocusedRowHandle && Grid.IsCurrentRowDirty;
+            RowAllowEventArgs leave = new RowAllowEventArgs(rowHandle, true);
+            BeforeLeaveRow?.Invoke(this, leave);
+            if (!leave.Allow || (IsRowModified(rowHandle) && !ValidateModifiedRow(rowHandle)))
+            {
+                return false;
+            }
+            if (IsRowModified(rowHandle))
+            {
+                SaveRow(rowHandle);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Follows the rows' table so that an open editor is closed, its text dropped, before
+        /// rows are removed or rolled back under it (DataGridView on Mono keeps a current cell on a
+        /// removed row otherwise).
+        /// </summary>
+        private void WatchTable(DataTable table)
+        {
+            if (watchedTable != null)
+            {
+                watchedTable.RowChanging -= OnRowChanging;
+                watchedTable.RowDeleting -= OnRowChanging;
+                watchedTable.TableClearing -= OnTableClearing;
+            }
+            watchedTable = table;
+            if (table != null)
+            {
+                table.RowChanging += OnRowChanging;
+                table.RowDeleting += OnRowChanging;
+                table.TableClearing += OnTableClearing;
+            }
+        }
+
+        private void OnRowChanging(object sender, DataRowChangeEventArgs e)
+        {
+            if (e.Action == DataRowAction.Delete || e.Action == DataRowAction.Rollback)
+            {
+                DropEditor();
+            }
+        }
+
+        private void OnTableClearing(object sender, DataTableClearEventArgs e)
+        {
+            DropEditor();
+        }
+
+        private void DropEditor()
+        {
+            if (Grid.IsCurrentCellInEditMode)
+            {
+                Grid.CancelEdit();
+                Grid.EndEdit();
+            }
         }
 
         private void SetCellError(int rowHandle, GridColumn column, string errorText)
@@ -594,25 +696,17 @@ namespace DevExpress.XtraGrid.Views.Base
             return false;
         }
 
-        private void OnRowValidating(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            if (binding > 0)
-            {
-                return;
-            }
-            RowAllowEventArgs leave = new RowAllowEventArgs(e.RowIndex, true);
-            BeforeLeaveRow?.Invoke(this, leave);
-            if (!leave.Allow || (IsRowModified(e.RowIndex) && !ValidateModifiedRow(e.RowIndex)))
-            {
-                e.Cancel = true;
-            }
-        }
-
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             CancelEventArgs args = new CancelEventArgs();
             ShowingEditor?.Invoke(this, args);
             e.Cancel = args.Cancel;
+            DataRow row = GetDataRow(e.RowIndex);
+            if (!e.Cancel && row != null && row != editedRow)
+            {
+                openedRow = row;
+                openedRowValues = row.ItemArray;
+            }
         }
 
         private void OnEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
@@ -631,8 +725,18 @@ namespace DevExpress.XtraGrid.Views.Base
             GridControl.RaiseEditorKeyPress(e);
         }
 
+        /// <summary>
+        /// A closed editor that changed its row makes the row modified.
+        /// </summary>
         private void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
+            if (openedRow != null && openedRow.RowState != DataRowState.Detached && openedRow.RowState != DataRowState.Deleted
+                && !openedRow.ItemArray.SequenceEqual(openedRowValues))
+            {
+                editedRow = openedRow;
+                editedRowValues = openedRowValues;
+            }
+            openedRow = null;
             ActiveEditor = null;
             HiddenEditor?.Invoke(this, EventArgs.Empty);
         }
@@ -667,6 +771,39 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 e.Cancel = true;
             }
+        }
+
+        /// <summary>
+        /// A lookup cell shows the caption of its value.
+        /// </summary>
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            GridColumn column = e.ColumnIndex >= 0 ? ColumnOf(Grid.Columns[e.ColumnIndex]) : null;
+            RepositoryItemLookUpEdit lookUp = column != null ? column.ColumnEdit as RepositoryItemLookUpEdit : null;
+            if (lookUp != null && e.RowIndex >= 0)
+            {
+                e.Value = lookUp.GetDisplayText(e.Value);
+                e.FormattingApplied = true;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The DataGridView of a view: before the focus moves to another row it asks whether the
+    /// current row may be left.
+    /// </summary>
+    internal class ViewGrid : DataGridView
+    {
+        internal Func<int, bool> CanLeaveRow { get; set; }
+
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            int current = CurrentCellAddress.Y;
+            if (rowIndex >= 0 && current >= 0 && current < Rows.Count && rowIndex != current && CanLeaveRow != null && !CanLeaveRow(current))
+            {
+                return false;
+            }
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
     }
 }

@@ -95,21 +95,30 @@ namespace Raldevio.Universe.Kernel.TaskManagement
             formController.TaskController = this;
             formController.EditMode = GetEditMode();
             ListFormController = formController;
-            ConfigureTaskListFormController(formController);
-
-            cardController = CreateCardController();
-            gridEditController = CreateGridEditController();
-            if (cardController != null)
+            try
             {
-                formController.ActNew.Execute += NewEntry;
-                formController.ActOpen.Execute += OpenEntries;
-                formController.ActEdit.Execute += EditEntries;
-                formController.ActDel.Execute += DeleteEntries;
-            }
+                ConfigureTaskListFormController(formController);
 
-            formController.LoadList(listIndex);
-            OnBeforeShowListForm();
-            GUIManager.ShowListForm(formController.ListForm);
+                cardController = CreateCardController();
+                gridEditController = CreateGridEditController();
+                if (cardController != null)
+                {
+                    formController.ActNew.Execute += NewEntry;
+                    formController.ActOpen.Execute += OpenEntries;
+                    formController.ActEdit.Execute += EditEntries;
+                    formController.ActDel.Execute += DeleteEntries;
+                }
+
+                formController.LoadList(listIndex);
+                OnBeforeShowListForm();
+                GUIManager.ShowListForm(formController.ListForm);
+            }
+            catch
+            {
+                // A list that could not be shown is not running: the next load starts afresh.
+                CloseList();
+                throw;
+            }
         }
 
         public void UnloadTask()
@@ -172,13 +181,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         /// </summary>
         public virtual void Dispose()
         {
-            if (ListFormController != null && ListFormController.ListForm != null)
-            {
-                ListFormController.ListForm.Dispose();
-            }
-            ListFormController = null;
-            cardController = null;
-            gridEditController = null;
+            CloseList();
         }
 
         /// <summary>
@@ -248,6 +251,28 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         protected CardBatchController GetCardBatchController(OpenMode mode)
         {
             return new CardBatchController(mode);
+        }
+
+        /// <summary>
+        /// Closes the form and drops its controllers and standard actions; the actions the task
+        /// added itself stay in the list.
+        /// </summary>
+        private void CloseList()
+        {
+            if (ListFormController != null)
+            {
+                if (ListFormController.ListForm != null)
+                {
+                    ListFormController.ListForm.Dispose();
+                }
+                foreach (Action action in ListFormController.StandardActions)
+                {
+                    actions?.Actions.Remove(action);
+                }
+            }
+            ListFormController = null;
+            cardController = null;
+            gridEditController = null;
         }
 
         private void NewEntry(object sender, EventArgs e)
