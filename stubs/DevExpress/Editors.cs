@@ -90,20 +90,14 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     /// <summary>
-    /// A column of a lookup's drop-down list.
+    /// A column of a lookup's drop-down list; the drop-down is as wide as its widest column.
     /// </summary>
     public class LookUpColumnInfo
     {
         public LookUpColumnInfo(string fieldName, string caption, int width)
         {
-            FieldName = fieldName;
-            Caption = caption;
             Width = width;
         }
-
-        public string FieldName { get; }
-
-        public string Caption { get; }
 
         public int Width { get; }
     }

@@ -821,16 +821,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// </summary>
     public class MasterRowCanExpandEventArgs : EventArgs
     {
-        internal MasterRowCanExpandEventArgs(int rowHandle, int relationIndex)
+        internal MasterRowCanExpandEventArgs()
         {
-            RowHandle = rowHandle;
-            RelationIndex = relationIndex;
             Allow = true;
         }
-
-        public int RowHandle { get; }
-
-        public int RelationIndex { get; }
 
         public bool Allow { get; set; }
     }
@@ -1067,7 +1061,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return;
             }
-            MasterRowCanExpandEventArgs args = new MasterRowCanExpandEventArgs(rowHandle, 0);
+            MasterRowCanExpandEventArgs args = new MasterRowCanExpandEventArgs();
             MasterRowExpanding?.Invoke(this, args);
             DataRelation relation = row.DataView.Table.ChildRelations[0];
             ColumnView detail = GridControl.LevelTree.Nodes.GetLevelTemplate(relation.RelationName) as ColumnView;
