@@ -1,8 +1,11 @@
 // Stands in for the VB6 host program: the host's part, in the order the host does it. It starts
-// the library, hands over its adapter in both phases, makes a few calls, and shuts down, printing
-// each answer and what IsLastCallExcepted reports after it.
+// the library, hands over its adapter in both phases, makes a few calls (among them opening a
+// list of the payment module), and shuts down, printing each answer and what IsLastCallExcepted
+// reports after it.
 using System;
+using System.Windows.Forms;
 using Raldevio.Universe.ComAdapter.Interop;
+using Raldevio.Universe.Core.Gui;
 using SolneVik;
 
 namespace Vb6Host
@@ -19,7 +22,8 @@ namespace Vb6Host
             Console.WriteLine("StartGui.Start(true): " + gui.Start(true));
 
             s_adapter = new ComAdapter();
-            INetAdapter host = new Host();
+            Host stub = new Host();
+            INetAdapter host = stub;
             s_adapter.setNetAdapter(ref host, true);
             failures += Report("setNetAdapter(initial: true)");
             s_adapter.setNetAdapter(ref host, false);
@@ -29,6 +33,21 @@ namespace Vb6Host
             failures += Report("GetLocalizedStringForVB");
             Console.WriteLine("GetLocalizedStringForVB(RALDEVIO_CS_NONE, 120): " + s_adapter.GetLocalizedStringForVB("RALDEVIO_CS_NONE", "120", ""));
             failures += Report("GetLocalizedStringForVB");
+
+            // The payment module's company suffix list (task PCS), opened and closed as the host
+            // does; it reads the program's database.
+            INetModuleAdapter module = new NetModuleAdapter();
+            IComModuleAdapter payment = s_adapter.createComModule("SCPAIE", ref module);
+            failures += Report("createComModule(SCPAIE)");
+            if (payment != null)
+            {
+                payment.loadTask("PCS");
+                failures += Report("loadTask(PCS)");
+                ListForm list = Control.FromHandle((IntPtr)stub.Gui.ActiveWindow) as ListForm;
+                Console.WriteLine("PCS list: " + (list != null ? list.MainGridView.RowCount + " rows" : "not shown"));
+                payment.unLoadTask("PCS");
+                failures += Report("unLoadTask(PCS)");
+            }
 
             s_adapter.disposeComponents();
             failures += Report("disposeComponents");

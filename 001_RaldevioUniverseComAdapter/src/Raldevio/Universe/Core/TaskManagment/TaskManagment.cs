@@ -33,9 +33,12 @@ namespace Raldevio.Universe.Core.TaskManagment
         /// </summary>
         internal string TaskCode { get; }
 
+        /// <summary>
+        /// The task's id, by which its module is found again (see BusinessComponentsManager).
+        /// </summary>
         public int TaskId
         {
-            get { throw new NotImplementedException("Task ids come with the task registry job."); }
+            get { return ComponentManagement.BusinessComponentsManager.Instance.GetTaskId(ModuleCode, TaskCode); }
         }
 
         /// <summary>

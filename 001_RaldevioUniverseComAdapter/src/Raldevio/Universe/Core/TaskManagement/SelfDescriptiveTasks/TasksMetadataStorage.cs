@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Raldevio.Universe.Core.ComponentManagement;
 using Raldevio.Universe.Core.Security.AdministrationManagement;
 
 namespace Raldevio.Universe.Core.TaskManagement.SelfDescriptiveTasks
@@ -100,8 +101,8 @@ namespace Raldevio.Universe.Core.TaskManagement.SelfDescriptiveTasks
 
     /// <summary>
     /// The descriptions of tasks, filter and report categories and report templates, by module
-    /// code. Init prepares the storage; filling it from the tasks' modules comes with the task
-    /// metadata job, so until then every module has no descriptions.
+    /// code. Init fills the task descriptions from the modules' component managers; no module
+    /// describes filter or report categories or report templates.
     /// </summary>
     public static class TasksMetadataStorage
     {
@@ -116,6 +117,16 @@ namespace Raldevio.Universe.Core.TaskManagement.SelfDescriptiveTasks
             filterCategoryDescriptions = new Dictionary<string, List<FilterCategoryDescription>>(StringComparer.OrdinalIgnoreCase);
             reportTemplateDescriptions = new Dictionary<string, List<ReportTemplateDescription>>(StringComparer.OrdinalIgnoreCase);
             reportCategoryDescriptions = new Dictionary<string, List<ReportCategoryDescription>>(StringComparer.OrdinalIgnoreCase);
+            foreach (TaskDescription description in BusinessComponentsManager.Instance.GetTaskDescriptions())
+            {
+                List<TaskDescription> descriptions;
+                if (!taskDescriptions.TryGetValue(description.ModuleCode, out descriptions))
+                {
+                    descriptions = new List<TaskDescription>();
+                    taskDescriptions.Add(description.ModuleCode, descriptions);
+                }
+                descriptions.Add(description);
+            }
         }
 
         public static IEnumerable<TaskDescription> TaskDescriptions(string module)

@@ -1,4 +1,4 @@
-using System;
+using Raldevio.Universe.Core.Gui;
 
 namespace Raldevio.Universe.Core.Technical.NotificationManagment
 {
@@ -33,11 +33,12 @@ namespace Raldevio.Universe.Core.Technical.NotificationManagment
         }
 
         /// <summary>
-        /// Shows a notification; a part written "&amp;&lt;MORE: … &gt;&amp;" is detail shown on demand.
+        /// Shows a notification in the host's message box, as an error or a warning; a part
+        /// written "&amp;&lt;MORE: … &gt;&amp;" is detail shown on demand (passed on as written).
         /// </summary>
         public void DoNotification(string text, string caption, NotificationTypes type)
         {
-            throw new NotImplementedException("Notifications are not available yet.");
+            Gui.Graphical.MessageBox.ShowMessage(text, caption, type == NotificationTypes.Error ? MessageBoxTypes.Error : MessageBoxTypes.Warning);
         }
     }
 }

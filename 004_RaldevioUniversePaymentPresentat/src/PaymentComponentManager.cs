@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using Raldevio.Universe.Core.ComponentManagement;
+using Raldevio.Universe.Core.Security.AdministrationManagement;
+using Raldevio.Universe.Core.TaskManagement.SelfDescriptiveTasks;
+using Raldevio.Universe.Core.TaskManagment;
+using Raldevio.Universe.Payment.Presentation.GUI;
+using Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers;
+using Raldevio.Universe.Payment.Services.CommonElements;
+
+namespace Raldevio.Universe.Payment.Presentation
+{
+    /// <summary>
+    /// The payment module's component manager: its tasks are the setup lists, PCS the company
+    /// suffixes. The lists' data is read once per session: closing the module forgets it.
+    /// </summary>
+    public class PaymentComponentManager : BaseComponentManager
+    {
+        public PaymentComponentManager(string name, string moduleCode) : base(name, moduleCode)
+        {
+        }
+
+        /// <summary>
+        /// Each task shows its caption in the host's menu and opens with the list's read right.
+        /// </summary>
+        internal override IEnumerable<TaskDescription> TaskDescriptions
+        {
+            get
+            {
+                yield return Describe("PCS", SR.CompanySuffixes, UserRightCodes.CompaniesSuffixReadOnly);
+            }
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+            CompanySuffixManager.ClearInstance();
+        }
+
+        protected override ITaskController CreateTaskController(TaskInfo taskInfo)
+        {
+            switch (taskInfo.TaskCode)
+            {
+                case "PCS":
+                    return new CompanySuffixListController(taskInfo, Name);
+                default:
+                    return null;
+            }
+        }
+
+        private TaskDescription Describe(string taskId, string caption, UserRightCodes readRight)
+        {
+            return new TaskDescription
+            {
+                ModuleCode = ModuleCode,
+                TaskId = taskId,
+                UserRightCode = readRight,
+                Localized = caption,
+                Licenses = new SolneVik.RALDEVIOLicensesEnum[0]
+            };
+        }
+    }
+}
