@@ -2,11 +2,15 @@ using System;
 using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
+using CFFMTMODLib;
+using DevExpress.XtraGrid.Views.Grid;
 using Raldevio.Universe.Core.Gui;
 using Raldevio.Universe.Core.Security.AdministrationManagement;
 using Raldevio.Universe.Core.Technical.ConfigurationManagment;
 using Raldevio.Universe.Kernel.Data;
+using Raldevio.Universe.Payment.Presentation.GUI.TransferManagement;
 using SolneVik;
+using VBA;
 using Vb6Host;
 using Xunit;
 
@@ -27,29 +31,76 @@ namespace Raldevio.Universe.Tests
         }
 
         /// <summary>
-        /// Runs SQL with string values for the "?" markers, outside any transaction.
+        /// A format code no other run uses.
         /// </summary>
-        private static void Execute(string sql, params string[] values)
+        private static int NewFormatCode()
+        {
+            return 1000000 + Math.Abs(Guid.NewGuid().GetHashCode() % 1000000000);
+        }
+
+        /// <summary>
+        /// Runs SQL with string and int values for the "?" markers, outside any transaction.
+        /// </summary>
+        private static void Execute(string sql, params object[] values)
         {
             DatabaseCommand command = Database.Instance.CreateCommand(sql);
             for (int i = 0; i < values.Length; i++)
             {
-                command.AppendInputNVarCharParameter("P" + i, 70);
+                if (values[i] is int)
+                    command.AppendInputInt32Parameter("P" + i);
+                else
+                    command.AppendInputNVarCharParameter("P" + i, 70);
                 command.SetParameterValue("P" + i, values[i]);
             }
             command.ExecuteNonQuery();
         }
 
-        private static object Scalar(string sql, string value)
+        /// <summary>
+        /// A domestic-transfer payment format with the code, named after it, and its sub-formats
+        /// by name, their codes following the format's.
+        /// </summary>
+        private static void InsertFormat(int code, params string[] subFormats)
         {
+            Execute("INSERT INTO PAY_FORMATS (MODULE_ID, TRANSACTION_TYPE, FORMAT_NAME, FORMAT_CODE, PROTOCOL_SET) VALUES (6, 2, ?, ?, 0)", "F" + code, code);
+            for (int i = 0; i < subFormats.Length; i++)
+            {
+                Execute("INSERT INTO PAY_SUB_FORMATS (PAY_FORMATS_ID, SUB_FORMAT_NAME, SUB_FORMAT_CODE) SELECT PAY_FORMATS_ID, ?, ? FROM PAY_FORMATS WHERE FORMAT_CODE = ?", subFormats[i], code + i + 1, code);
+            }
+        }
+
+        private static void DeleteFormat(int code)
+        {
+            Execute("DELETE FROM PAY_SUB_FORMATS WHERE PAY_FORMATS_ID IN (SELECT PAY_FORMATS_ID FROM PAY_FORMATS WHERE FORMAT_CODE = ?)", code);
+            Execute("DELETE FROM PAY_FORMATS WHERE FORMAT_CODE = ?", code);
+            Execute("DELETE FROM PAY_PROFILES WHERE FORMAT_CODE = ?", code);
+        }
+
+        /// <summary>
+        /// The first column of the rows the SQL selects, its "@P0" the value.
+        /// </summary>
+        private static object[] Column(string sql, object value)
+        {
+            var values = new System.Collections.Generic.List<object>();
             using (DbCommand command = Database.Instance.CreateDbCommand(sql))
             {
                 DbParameter parameter = command.CreateParameter();
                 parameter.ParameterName = "P0";
                 parameter.Value = value;
                 command.Parameters.Add(parameter);
-                return command.ExecuteScalar();
+                using (DbDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        values.Add(reader.GetValue(0));
+                    }
+                }
             }
+            return values.ToArray();
+        }
+
+        private static object[] SubFormatNames(int code)
+        {
+            return Column("SELECT SUB_FORMAT_NAME FROM PAY_SUB_FORMATS s JOIN PAY_FORMATS f ON f.PAY_FORMATS_ID = s.PAY_FORMATS_ID WHERE f.FORMAT_CODE = @P0 ORDER BY SUB_FORMAT_NAME", code);
         }
 
         /// <summary>
@@ -94,7 +145,12 @@ namespace Raldevio.Universe.Tests
 
         private static int RowOf(ListForm list, string field, object value)
         {
-            return Enumerable.Range(0, list.MainGridView.RowCount).Single(i => value.Equals(list.MainGridView.GetDataRow(i)[field]));
+            return RowOf(list.MainGridView, field, value);
+        }
+
+        private static int RowOf(GridView view, string field, object value)
+        {
+            return Enumerable.Range(0, view.RowCount).Single(i => value.Equals(view.GetDataRow(i)[field]));
         }
 
         [Fact]
@@ -150,7 +206,7 @@ namespace Raldevio.Universe.Tests
                 module.actionTask("PCS", edit);
 
                 program.AssertNoFailure();
-                Assert.Equal("After", Scalar("SELECT DESCRIPTION FROM PAY_SUFFIXES WHERE CMP_CODE = @P0", company));
+                Assert.Equal("After", Column("SELECT DESCRIPTION FROM PAY_SUFFIXES WHERE CMP_CODE = @P0", company).Single());
                 Assert.Equal("After", list.MainGridView.GetRowCellValue(RowOf(list, "CMP_CODE", company), "DESCRIPTION"));
             }
             finally
@@ -207,12 +263,194 @@ namespace Raldevio.Universe.Tests
                 CSuperCollection tasks = program.Adapter.getTaskDescriptionCache().GetTaskDescriptions(Payment);
 
                 program.AssertNoFailure();
-                ITaskDescription task = tasks.Cast<ITaskDescription>().Single(t => t.taskId == "PCS");
-                Assert.Equal(Payment, task.moduleCode);
-                Assert.Equal((int)UserRightCodes.CompaniesSuffixReadOnly, task.userRightCode);
+                Assert.All(tasks.Cast<ITaskDescription>(), t => Assert.Equal(Payment, t.moduleCode));
+                Assert.Equal(
+                    new[] { "FMT l:FormatSubFormats " + (int)UserRightCodes.FUNC_PMT_FMT_READONLY, "PCS l:CompanySuffixes " + (int)UserRightCodes.CompaniesSuffixReadOnly },
+                    tasks.Cast<ITaskDescription>().Select(t => t.taskId + " " + t.localized + " " + t.userRightCode).OrderBy(t => t));
             }
             finally
             {
+                Stop(program);
+            }
+        }
+
+        /// <summary>
+        /// The formats list opened in Edit state with the format's row expanded: its sub-formats'
+        /// view, focused (as a click in it would).
+        /// </summary>
+        private static GridView EditSubFormats(HostedProgram program, IComModuleAdapter module, int code)
+        {
+            module.loadTask("FMT");
+            int edit = ActionCode(program, module, "FMT", "l:ActEdit");
+            var list = (FormatsSetupListForm)ShownList(program);
+            int row = RowOf(list, "FORMAT_CODE", code);
+            list.gridView1.FocusedRowHandle = row;
+            module.actionTask("FMT", edit);
+            list.gridView1.ExpandMasterRow(row);
+            var subFormats = (GridView)list.gridView1.GetDetailView(row, list.gridView1.GetRelationIndex(row, "FK_FORMATS_PAY_FORMATS_ID"));
+            subFormats.ShowEditor();
+            subFormats.CloseEditor();
+            program.AssertNoFailure();
+            return subFormats;
+        }
+
+        private static string[] Names(GridView view, string field)
+        {
+            return Enumerable.Range(0, view.RowCount).Select(i => (string)view.GetRowCellValue(i, field)).OrderBy(n => n).ToArray();
+        }
+
+        [Fact]
+        public void TheFormatsListShowsTheFormatsWithTheirSubFormatsGroupedAndFlat()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            int code = NewFormatCode();
+            try
+            {
+                InsertFormat(code, "A", "B");
+
+                module.loadTask("FMT");
+                program.AssertNoFailure();
+
+                var list = (FormatsSetupListForm)ShownList(program);
+                Assert.Equal("l:FormatSubFormats", program.Host.Gui.Windows[program.Host.Gui.ActiveWindow]);
+                int row = RowOf(list, "FORMAT_CODE", code);
+                Assert.Equal("l:Payment", list.gridView1.GetRowCellDisplayText(row, list.gridView1.Columns["MODULE_ID"]));
+                Assert.Equal("l:DomesticTransfer", list.gridView1.GetRowCellDisplayText(row, list.gridView1.Columns["TRANSACTION_TYPE"]));
+                list.gridView1.ExpandMasterRow(row);
+                var subFormats = (GridView)list.gridView1.GetDetailView(row, list.gridView1.GetRelationIndex(row, "FK_FORMATS_PAY_FORMATS_ID"));
+                Assert.Equal(new[] { "A", "B" }, Names(subFormats, "SUB_FORMAT_NAME"));
+
+                list.gridView1.FocusedRowHandle = row;
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ChangeViewAction"));
+                program.AssertNoFailure();
+
+                int flatRow = RowOf(list, "SUB_FORMAT_NAME", "B");
+                Assert.Equal(code, list.gridView1.GetRowCellValue(flatRow, "FORMAT_CODE"));
+                Assert.Equal("l:DomesticTransfer", list.gridView1.GetRowCellDisplayText(flatRow, list.gridView1.Columns["TRANSACTION_TYPE"]));
+                Assert.Equal(code + 2, list.gridView1.GetRowCellValue(flatRow, "SUB_FORMAT_CODE"));
+            }
+            finally
+            {
+                DeleteFormat(code);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void ASubFormatAddedAndSavedIsStored()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            int code = NewFormatCode();
+            try
+            {
+                InsertFormat(code, "A");
+                GridView subFormats = EditSubFormats(program, module, code);
+
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActNew"));
+                subFormats.CloseEditor();
+                subFormats.SetRowCellValue(subFormats.FocusedRowHandle, "SUB_FORMAT_NAME", "C");
+                subFormats.SetRowCellValue(subFormats.FocusedRowHandle, "SUB_FORMAT_CODE", code + 9);
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActOK"));
+
+                program.AssertNoFailure();
+                Assert.Empty(program.Host.MessageBox.Shown);
+                Assert.Equal(new object[] { "A", "C" }, SubFormatNames(code));
+            }
+            finally
+            {
+                DeleteFormat(code);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void TheLastSubFormatOfAFormatIsNotDeleted()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            int code = NewFormatCode();
+            try
+            {
+                InsertFormat(code, "A");
+                GridView subFormats = EditSubFormats(program, module, code);
+                program.Host.MessageBox.NextAnswer = VbMsgBoxResult.vbYes;
+
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActDelete"));
+
+                program.AssertNoFailure();
+                Assert.Contains("scMbWarning: : l:ErrMsg_FormatHasOneSubFormat", program.Host.MessageBox.Shown);
+                Assert.Equal(new[] { "A" }, Names(subFormats, "SUB_FORMAT_NAME"));
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActOK"));
+                Assert.Equal(new object[] { "A" }, SubFormatNames(code));
+            }
+            finally
+            {
+                DeleteFormat(code);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void SubFormatsTheFormatEngineOrAPaymentProfileUsesAreReportedInUseAndKept()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            int code = NewFormatCode();
+            try
+            {
+                InsertFormat(code, "A", "B");
+                CFFmtRunClass.DefineWork("U2", "F" + code, "A");
+                GridView subFormats = EditSubFormats(program, module, code);
+                int delete = ActionCode(program, module, "FMT", "l:ActDelete");
+
+                subFormats.FocusedRowHandle = RowOf(subFormats, "SUB_FORMAT_NAME", "A");
+                program.Host.MessageBox.NextAnswer = VbMsgBoxResult.vbYes;
+                module.actionTask("FMT", delete);
+                Execute("INSERT INTO PAY_PROFILES (PROFILE_CODE, FORMAT_CODE) VALUES (?, ?)", "P" + code, code);
+                subFormats.FocusedRowHandle = RowOf(subFormats, "SUB_FORMAT_NAME", "B");
+                program.Host.MessageBox.NextAnswer = VbMsgBoxResult.vbYes;
+                module.actionTask("FMT", delete);
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActOK"));
+
+                program.AssertNoFailure();
+                Assert.Equal(2, program.Host.MessageBox.Shown.Count(m => m == "scMbWarning: : l:ErrMsg_FormatIsInUse"));
+                Assert.Equal(new object[] { "A", "B" }, SubFormatNames(code));
+            }
+            finally
+            {
+                DeleteFormat(code);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void AFormatChangedInTheTableMeanwhileIsNotOverwritten()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            int code = NewFormatCode();
+            try
+            {
+                InsertFormat(code, "A");
+                module.loadTask("FMT");
+                var list = (FormatsSetupListForm)ShownList(program);
+                int row = RowOf(list, "FORMAT_CODE", code);
+                list.gridView1.FocusedRowHandle = row;
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActEdit"));
+                list.gridView1.SetRowCellValue(row, "DESCRIPTION", "Mine");
+                Execute("UPDATE PAY_FORMATS SET DESCRIPTION = 'Theirs' WHERE FORMAT_CODE = ?", code);
+
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActOK"));
+
+                program.AssertNoFailure();
+                Assert.StartsWith("scMbError: l:FormatSubFormats: l:CannotCompleteOperation", program.Host.MessageBox.Shown.Single());
+                Assert.Equal("Theirs", Column("SELECT DESCRIPTION FROM PAY_FORMATS WHERE FORMAT_CODE = @P0", code).Single());
+            }
+            finally
+            {
+                DeleteFormat(code);
                 Stop(program);
             }
         }

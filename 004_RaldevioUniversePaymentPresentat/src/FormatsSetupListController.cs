@@ -1539,10 +1539,8 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
                 return res;
 			}
 
-			// Profiles are counted by the PAY_FORMATS_ID of the sub-format's parent, while
-			// IsFormatInUse counts them by FORMAT_CODE; both feed the same GetProfilesByFormat
-			// lookup.
-			if (IsProfileForFormatExist(detailRow.PAY_FORMATS_ID))
+			// Profiles name their format by its code, as IsFormatInUse looks them up.
+			if (IsProfileForFormatExist(masterRow.FORMAT_CODE))
 			{
                 res = true;
                 return res;

@@ -6,12 +6,14 @@ using Raldevio.Universe.Core.TaskManagment;
 using Raldevio.Universe.Payment.Presentation.GUI;
 using Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers;
 using Raldevio.Universe.Payment.Services.CommonElements;
+using Raldevio.Universe.Payment.Services.CommonElements.Formats;
 
 namespace Raldevio.Universe.Payment.Presentation
 {
     /// <summary>
     /// The payment module's component manager: its tasks are the setup lists, PCS the company
-    /// suffixes. The lists' data is read once per session: closing the module forgets it.
+    /// suffixes and FMT the payment formats. The lists' data is read once per session: closing
+    /// the module forgets it.
     /// </summary>
     public class PaymentComponentManager : BaseComponentManager
     {
@@ -27,6 +29,7 @@ namespace Raldevio.Universe.Payment.Presentation
             get
             {
                 yield return Describe("PCS", SR.CompanySuffixes, UserRightCodes.CompaniesSuffixReadOnly);
+                yield return Describe("FMT", SR.FormatSubFormats, UserRightCodes.FUNC_PMT_FMT_READONLY);
             }
         }
 
@@ -34,6 +37,7 @@ namespace Raldevio.Universe.Payment.Presentation
         {
             base.Dispose();
             CompanySuffixManager.ClearInstance();
+            FormatManager.ClearInstance();
         }
 
         protected override ITaskController CreateTaskController(TaskInfo taskInfo)
@@ -42,6 +46,8 @@ namespace Raldevio.Universe.Payment.Presentation
             {
                 case "PCS":
                     return new CompanySuffixListController(taskInfo, Name);
+                case "FMT":
+                    return new FormatsSetupListController(taskInfo, Name);
                 default:
                     return null;
             }

@@ -197,10 +197,11 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>
-        /// Shows an expanded detail view below the main view and announces it; the focus stays
-        /// where it is.
+        /// Shows an expanded detail view below the main view with its rows and announces it; the
+        /// focus stays where it is. The rows are bound once the view is on the grid (a
+        /// DataGridView not yet placed on a form makes no rows of them).
         /// </summary>
-        internal void ShowDetail(BaseView detail)
+        internal void ShowDetail(ColumnView detail, object rows)
         {
             detail.Grid.Dock = DockStyle.Bottom;
             detail.Grid.Height = Math.Max(Height / 3, 100);
@@ -209,6 +210,7 @@ namespace DevExpress.XtraGrid
                 Controls.Add(detail.Grid);
             }
             mainView.Grid.BringToFront();
+            detail.SetDataSource(rows);
             ViewRegistered?.Invoke(this, new ViewOperationEventArgs(detail));
         }
 

@@ -408,6 +408,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (Grid.IsCurrentCellInEditMode)
             {
+                KeepFocusInView();
                 Grid.EndEdit();
             }
         }
@@ -648,8 +649,26 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (Grid.IsCurrentCellInEditMode)
             {
+                KeepFocusInView();
                 Grid.CancelEdit();
                 Grid.EndEdit();
+            }
+        }
+
+        /// <summary>
+        /// Makes the view's DataGridView, not its editor, the active control before the editor
+        /// goes, as .NET's DataGridView does; on Mono the form would activate its next control
+        /// (another view) when the active editor is removed.
+        /// </summary>
+        private void KeepFocusInView()
+        {
+            for (Control parent = Grid.Parent; parent != null; parent = parent.Parent)
+            {
+                ContainerControl container = parent as ContainerControl;
+                if (container != null && container.ActiveControl != null && container.ActiveControl == Grid.EditingControl)
+                {
+                    container.ActiveControl = Grid;
+                }
             }
         }
 
@@ -1078,10 +1097,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             CollapseAllDetails();
             detail.SourceRowHandle = rowHandle;
             detail.SourceRow = row;
-            detail.SetDataSource(children);
             expandedRowHandle = rowHandle;
             expandedView = detail;
-            GridControl.ShowDetail(detail);
+            GridControl.ShowDetail(detail, children);
         }
 
         public void CollapseAllDetails()

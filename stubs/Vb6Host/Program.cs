@@ -1,6 +1,6 @@
 // Stands in for the VB6 host program: the host's part, in the order the host does it. It starts
-// the library, hands over its adapter in both phases, makes a few calls (among them opening a
-// list of the payment module), and shuts down, printing each answer and what IsLastCallExcepted
+// the library, hands over its adapter in both phases, makes a few calls (among them opening the
+// payment module's lists), and shuts down, printing each answer and what IsLastCallExcepted
 // reports after it.
 using System;
 using System.Windows.Forms;
@@ -34,19 +34,19 @@ namespace Vb6Host
             Console.WriteLine("GetLocalizedStringForVB(RALDEVIO_CS_NONE, 120): " + s_adapter.GetLocalizedStringForVB("RALDEVIO_CS_NONE", "120", ""));
             failures += Report("GetLocalizedStringForVB");
 
-            // The payment module's company suffix list (task PCS), opened and closed as the host
-            // does; it reads the program's database.
+            // The payment module's lists, the company suffixes (task PCS) and the payment formats
+            // (FMT), opened and closed as the host does; they read the program's database.
             INetModuleAdapter module = new NetModuleAdapter();
             IComModuleAdapter payment = s_adapter.createComModule("SCPAIE", ref module);
             failures += Report("createComModule(SCPAIE)");
-            if (payment != null)
+            foreach (string task in payment != null ? new[] { "PCS", "FMT" } : new string[0])
             {
-                payment.loadTask("PCS");
-                failures += Report("loadTask(PCS)");
+                payment.loadTask(task);
+                failures += Report("loadTask(" + task + ")");
                 ListForm list = Control.FromHandle((IntPtr)stub.Gui.ActiveWindow) as ListForm;
-                Console.WriteLine("PCS list: " + (list != null ? list.MainGridView.RowCount + " rows" : "not shown"));
-                payment.unLoadTask("PCS");
-                failures += Report("unLoadTask(PCS)");
+                Console.WriteLine(task + " list: " + (list != null ? list.MainGridView.RowCount + " rows" : "not shown"));
+                payment.unLoadTask(task);
+                failures += Report("unLoadTask(" + task + ")");
             }
 
             s_adapter.disposeComponents();

@@ -26,7 +26,8 @@ namespace Raldevio.Universe.Kernel.Data
 
         /// <summary>
         /// Fills the data table with the rows of a database table, all of them or those the
-        /// WHERE condition selects (null for all).
+        /// WHERE condition selects (null for all), and the data set's tables related to it as its
+        /// children (a typed data set's detail tables) with the rows of those parents.
         /// </summary>
         public void CreateAndFillDs(string dataTableName, string dbTableName, string where)
         {
@@ -85,6 +86,25 @@ namespace Raldevio.Universe.Kernel.Data
                 adapter.Fill(table);
             }
             _dbTableNames[table.TableName] = dbTableName;
+            FillChildren(table, sql);
+        }
+
+        /// <summary>
+        /// Fills each child table of the data table, from the database table of its name, with
+        /// the rows whose parent is among the rows the parent's SQL selects.
+        /// </summary>
+        private void FillChildren(DataTable table, string sql)
+        {
+            foreach (DataRelation relation in table.ChildRelations)
+            {
+                DataTable child = relation.ChildTable;
+                if (child == table)
+                {
+                    continue;
+                }
+                string join = string.Join(" AND ", relation.ParentColumns.Select((c, i) => "p." + c.ColumnName + " = c." + relation.ChildColumns[i].ColumnName));
+                Fill(child.TableName, child.TableName, "SELECT c.* FROM " + child.TableName + " c WHERE EXISTS (SELECT 1 FROM (" + sql + ") p WHERE " + join + ")");
+            }
         }
 
         private static void AddParentsFirst(DataTable table, List<DataTable> ordered)

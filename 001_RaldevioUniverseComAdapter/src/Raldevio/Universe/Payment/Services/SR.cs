@@ -23,11 +23,17 @@ namespace Raldevio.Universe.Payment.Services
             get { return Keys_SR.GetString(Keys_SR.Description); }
         }
 
+        internal static string ProtocolSetNull
+        {
+            get { return Keys_SR.GetString(Keys_SR.ProtocolSetNull); }
+        }
+
         internal class Keys_SR
         {
             internal const string Company = "Company";
             internal const string Suffix = "Suffix";
             internal const string Description = "Description";
+            internal const string ProtocolSetNull = "ProtocolSetNull";
             internal static System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager("Raldevio.Universe.Payment.Services.SR.srt", typeof(SR).Assembly);
 
             internal static string GetString(string key)
