@@ -41,6 +41,7 @@ namespace Vb6Host
         public TransCodeAdapter TransCodes { get; } = new TransCodeAdapter();
         public BAFormatAdapter BAFormats { get; } = new BAFormatAdapter();
         public ReportAdapter Reports { get; } = new ReportAdapter();
+        public ReportPublisher ReportPublisher { get; } = new ReportPublisher();
         public ImportExportAdapter ImportExport { get; } = new ImportExportAdapter();
         public AuditTrail AuditTrail { get; } = new AuditTrail();
         public PaymentAction PaymentActions { get; } = new PaymentAction();
@@ -94,10 +95,7 @@ namespace Vb6Host
 
         public IReportAdapter getReportAdapter() => Reports;
 
-        /// <summary>
-        /// The host's own report publisher: the .NET one, which the host hands back.
-        /// </summary>
-        public _IReportPublisher getReportPublisher() => Raldevio.Universe.ComAdapter.Interop.ComAdapter.Instance.getReportPublisher();
+        public _IReportPublisher getReportPublisher() => ReportPublisher;
 
         public IImportExportAdapter getImportExportAdapter() => ImportExport;
 

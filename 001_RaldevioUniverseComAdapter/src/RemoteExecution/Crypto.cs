@@ -14,7 +14,7 @@ namespace Raldevio.Universe.ComAdapter.RemoteExecution
 		/// <summary>
 		/// configuration file name
 		/// </summary>
-		private const String _configFileName = @"\Northwind\FRP\Treasury\configuration\XUExecutionService.config";
+		private static readonly String _configFileName = Path.Combine("Northwind", "FRP", "Treasury", "configuration", "XUExecutionService.config");
         
 		/// <summary>
 		/// XPath to required settings nodes
@@ -187,7 +187,7 @@ namespace Raldevio.Universe.ComAdapter.RemoteExecution
 			try
 			{
 				string allUsersProfile = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
-				string configFilePath = allUsersProfile + _configFileName;
+				string configFilePath = Path.Combine(allUsersProfile, _configFileName);
 
 				alg = CreateAlgorithm();
 			
@@ -218,7 +218,7 @@ namespace Raldevio.Universe.ComAdapter.RemoteExecution
 			RijndaelManaged alg = null;
 			try
 			{
-				var mainDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+				var mainDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
 				string path = Path.Combine(mainDirectory,_configFileName);
 
 				alg = CreateAlgorithm();

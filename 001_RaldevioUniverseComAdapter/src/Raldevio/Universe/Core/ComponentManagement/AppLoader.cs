@@ -40,11 +40,18 @@ namespace Raldevio.Universe.Core.ComponentManagement
         }
 
         /// <summary>
-        /// Loads the assembly with this full name unless it is already loaded in the process.
+        /// The module assemblies built into the program's own assembly: they are loaded with it.
+        /// </summary>
+        private static readonly string[] BuiltInAssemblies = { "Bank.Services", "Payment.Presentation", "Receipt.Presentation" };
+
+        /// <summary>
+        /// Loads the assembly with this full name unless it is already loaded in the process or
+        /// built into the program's assembly.
         /// </summary>
         public static void SureAsslemblyLoaded(string fullName)
         {
-            bool loaded = AppDomain.CurrentDomain.GetAssemblies().Any(a => string.Equals(a.FullName, fullName, StringComparison.OrdinalIgnoreCase));
+            bool loaded = AppDomain.CurrentDomain.GetAssemblies().Any(a => string.Equals(a.FullName, fullName, StringComparison.OrdinalIgnoreCase))
+                || BuiltInAssemblies.Contains(new AssemblyName(fullName).Name, StringComparer.OrdinalIgnoreCase);
             if (!loaded)
             {
                 Assembly.Load(fullName);

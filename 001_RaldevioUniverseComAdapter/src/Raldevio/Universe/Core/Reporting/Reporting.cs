@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Raldevio.Universe.Core.Reporting
@@ -31,6 +33,10 @@ namespace Raldevio.Universe.Core.Reporting
     /// </summary>
     public enum ReportParameterType
     {
+        String,
+        Number,
+        Date,
+        Boolean
     }
 
     /// <summary>
@@ -130,9 +136,25 @@ namespace Raldevio.Universe.Core.Reporting
     }
 
     /// <summary>
-    /// The report publishers by key ("module_task", case ignored), each kept once found. Finding
-    /// a publisher in the report assemblies comes with the reporting job; until then a key whose
-    /// publisher is not kept throws NotImplementedException.
+    /// Names a report a publisher class publishes: its key, "module_task" (e.g.
+    /// "SCPAIE_EDANREGL"); a class publishing several reports carries one per report.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class ReportPublisherAttribute : Attribute
+    {
+        public ReportPublisherAttribute(string key)
+        {
+            Key = key;
+        }
+
+        public string Key { get; }
+    }
+
+    /// <summary>
+    /// The report publishers by key ("module_task", case ignored), each kept once found. A
+    /// publisher is found in the loaded report assemblies (the platform's and those built on it):
+    /// the publisher class that names the key with <see cref="ReportPublisherAttribute"/>,
+    /// created through its parameterless constructor. A key no class names throws.
     /// </summary>
     public static class ReportPublisherStorage
     {
@@ -143,7 +165,18 @@ namespace Raldevio.Universe.Core.Reporting
             BaseReportPublisher publisher;
             if (!publishers.TryGetValue(key, out publisher))
             {
-                throw new NotImplementedException("Finding report publishers comes with the reporting job.");
+                Assembly platform = typeof(BaseReportPublisher).Assembly;
+                Type type = AppDomain.CurrentDomain.GetAssemblies()
+                    .Where(a => a == platform || a.GetReferencedAssemblies().Any(r => r.Name == platform.GetName().Name))
+                    .SelectMany(a => a.GetTypes())
+                    .FirstOrDefault(t => typeof(BaseReportPublisher).IsAssignableFrom(t) && !t.IsAbstract
+                        && t.GetCustomAttributes(typeof(ReportPublisherAttribute), false).Cast<ReportPublisherAttribute>().Any(r => string.Equals(r.Key, key, StringComparison.OrdinalIgnoreCase)));
+                if (type == null)
+                {
+                    throw new ArgumentException("No report publisher is known for the report " + key + ".", nameof(key));
+                }
+                publisher = (BaseReportPublisher)Activator.CreateInstance(type);
+                publishers.Add(key, publisher);
             }
             return publisher;
         }

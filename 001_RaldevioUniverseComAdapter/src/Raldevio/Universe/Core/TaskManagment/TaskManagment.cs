@@ -6,18 +6,25 @@ using Raldevio.Universe.Core.TaskManagment.FilterManagement;
 namespace Raldevio.Universe.Core.TaskManagment
 {
     /// <summary>
-    /// Identifies a task: its module and task codes and its numeric id. The task-info string
-    /// format and the task ids come with the task jobs; until then the members that need them
-    /// throw NotImplementedException.
+    /// Identifies a task: its module and task codes and its numeric id. The task ids come with
+    /// the task jobs; until then the members that need them throw NotImplementedException.
     /// </summary>
     public class TaskInfo
     {
         /// <summary>
-        /// Parses the task-info string the host passes (a malformed one throws).
+        /// Parses the task-info string the host passes: the module code, "_", the task code, as
+        /// in the report keys, e.g. "SCADMIN_START_BG_MONITOR" gives SCADMIN and
+        /// START_BG_MONITOR (module codes have no "_"). A string without both parts throws.
         /// </summary>
         public TaskInfo(string taskInfo)
         {
-            throw new NotImplementedException("The task-info string format comes with the execution-log job.");
+            int separator = taskInfo == null ? -1 : taskInfo.IndexOf('_');
+            if (separator <= 0 || separator == taskInfo.Length - 1)
+            {
+                throw new ArgumentException("The task info \"" + taskInfo + "\" is not of the form MODULE_TASK.", nameof(taskInfo));
+            }
+            ModuleCode = taskInfo.Substring(0, separator).Trim();
+            TaskCode = taskInfo.Substring(separator + 1).Trim();
         }
 
         public TaskInfo(string moduleCode, string taskCode)

@@ -1,0 +1,132 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using CrystalDecisions.CrystalReports.Engine;
+using log4net;
+using log4net.Appender;
+using Raldevio.Universe.Kernel.Data;
+using SolneVik;
+using Xunit;
+
+namespace Raldevio.Universe.Tests
+{
+    /// <summary>
+    /// The services the host gets from the adapter and that reach the platform: logs, requests,
+    /// UDF filters, transactions, third-party files, business objects, reports and dashboards.
+    /// </summary>
+    public class ServicesTests
+    {
+        /// <summary>
+        /// A text no other run uses.
+        /// </summary>
+        private static string Unique(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+        }
+
+        /// <summary>
+        /// The rows of a table the condition selects.
+        /// </summary>
+        private static DataRowCollection Rows(string table, string where)
+        {
+            DataSetHelper<DataSet> rows = new DataSetHelper<DataSet>();
+            rows.CreateAndFillDs("T", table, where);
+            return rows.Ds.Tables["T"].Rows;
+        }
+
+        [Fact]
+        public void AnExecutionLogEntryIsWrittenUnderTheCurrentRequest()
+        {
+            using (HostedProgram program = new HostedProgram())
+            {
+                string message = Unique("Imported ");
+                program.Adapter.setRequestId(42);
+                program.Adapter.putExecutionLog("SCADMIN_START_BG_MONITOR", message, 2, 1, "p=1");
+                program.AssertNoFailure();
+
+                DataRow entry = Rows("EXECUTION_LOG", "MESSAGE = '" + message + "'").Cast<DataRow>().Single();
+                Assert.Equal(42, entry["REQUEST_ID"]);
+                Assert.Equal("SCADMIN", entry["MODULE_CODE"]);
+                Assert.Equal("START_BG_MONITOR", entry["TASK_CODE"]);
+                Assert.Equal(2, entry["LOG_CATEGORY"]);
+                Assert.Equal(1, entry["LOG_TYPE"]);
+                Assert.Equal("p=1", entry["PARAMS"]);
+
+                program.Adapter.putExecutionLog("SCADMIN", message, 2, 1, "");
+                Assert.Contains("MODULE_TASK", program.LastFailure());
+            }
+        }
+
+        [Fact]
+        public void AnApplicationLogLineReachesTheLogFile()
+        {
+            using (HostedProgram program = new HostedProgram())
+            {
+                string description = Unique("Balance refreshed ");
+                program.Adapter.writeToAppLog(EventTypeEnum.WARNING, EventCategoryEnum.TASK_LOGIC, description, "SCCASH");
+                program.AssertNoFailure();
+
+                string file = LogManager.GetRepository().GetAppenders().OfType<FileAppender>().Single().File;
+                string line = File.ReadAllLines(file).Single(l => l.Contains(description));
+                Assert.Contains("WARN", line);
+                Assert.Contains("U2VB6", line);
+                Assert.EndsWith(description + " SRC:SCCASH", line);
+            }
+        }
+
+        [Fact]
+        public void ExecutionRequestsAreRecordedAndTakeTheActionsAskedFor()
+        {
+            using (HostedProgram program = new HostedProgram())
+            {
+                IExecRequestController requests = program.Adapter.getExecRequestController();
+                int first = requests.createExecRequest("Import statements", 2, (RequestPriorityEnum)1, "", "-task IMPORT", "", "xu");
+                int second = requests.createExecRequest("Export payments", 0, 0, "", "", "", "xu");
+                program.AssertNoFailure();
+                Assert.True(second > first);
+
+                requests.changeExecRequest((RequestActionEnum)3, first);
+                program.AssertNoFailure();
+                DataRow request = Rows("EXEC_REQUESTS", "REQ_ID = " + first).Cast<DataRow>().Single();
+                Assert.Equal("-task IMPORT", request["ARGS"]);
+                Assert.Equal(3, request["REQ_ACTION"]);
+
+                requests.changeExecRequest((RequestActionEnum)3, -1);
+                Assert.NotNull(program.LastFailure());
+            }
+        }
+
+        [Fact]
+        public void ACrystalReportIsShownWithTheParametersOfItsFilterAndQuery()
+        {
+            using (HostedProgram program = new HostedProgram())
+            {
+                Vb6Host.CashQueryBuilder query = new Vb6Host.CashQueryBuilder { Unit = "K" };
+                query.Accounts.Add("BNP-EUR");
+                query.Accounts.Add("SG-USD");
+                Vb6Host.CashReportFilter filter = new Vb6Host.CashReportFilter
+                {
+                    DateBegin = new DateTime(2024, 1, 1),
+                    DateEnd = new DateTime(2024, 3, 31),
+                    Decimale = 2,
+                    StcOutput = new ReportOutputType { printTo = new ReportPrinterType() }
+                };
+                program.Adapter.getCrystalReportPublisher().DisplayReport(query, filter, "SCBANK", "ACCREPORT");
+                program.AssertNoFailure();
+
+                ReportDocument report = (ReportDocument)program.Host.Reports.Viewer.ReportSource;
+                Assert.Equal(Path.Combine("reports", "SCBANK", "ACCREPORT.rpt"), report.FileName);
+                Assert.Equal(new DateTime(2024, 1, 1), report.ParameterValues["DateBegin"]);
+                Assert.Equal(new DateTime(2024, 3, 31), report.ParameterValues["DateEnd"]);
+                Assert.Equal(2, report.ParameterValues["DecimalDigits"]);
+                Assert.Equal("'BNP-EUR','SG-USD'", report.ParameterValues["Accounts"]);
+                Assert.Equal("K", report.ParameterValues["Unit"]);
+                Assert.Equal("ACCREPORT", program.Host.Reports.Header["taskNumber"]);
+
+                program.Adapter.getCrystalReportPublisher().DisplayReport(query, filter, "SCBANK", "NOREPORT");
+                Assert.NotNull(program.LastFailure());
+            }
+        }
+    }
+}
