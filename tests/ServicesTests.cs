@@ -35,6 +35,55 @@ namespace Raldevio.Universe.Tests
             return rows.Ds.Tables["T"].Rows;
         }
 
+        private static void Run(string sql)
+        {
+            Database.Instance.CreateCommand(sql).ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// The host's side of a UDF filter: entity, control and saved criteria.
+        /// </summary>
+        private class UdfFilterContext : IUdfFilterContext
+        {
+            private readonly int m_entity;
+            private readonly int m_hwnd;
+            private readonly string[] m_criteria;
+
+            public UdfFilterContext(int entity, int hwnd, params string[] criteria)
+            {
+                m_entity = entity;
+                m_hwnd = hwnd;
+                m_criteria = criteria;
+            }
+
+            public int getEntityCode() => m_entity;
+
+            public int getFilterControlHwnd() => m_hwnd;
+
+            public CSuperCollection getFilterParameter()
+            {
+                CSuperCollection values = new Vb6Host.SuperCollection();
+                foreach (object criterion in m_criteria)
+                {
+                    object value = criterion;
+                    values.add(ref value);
+                }
+                return values;
+            }
+        }
+
+        /// <summary>
+        /// The host's smart-tag search.
+        /// </summary>
+        private class BusinessObjectSearch : clsBusinessObjectSearch
+        {
+            public bool wholeWord { get; set; }
+
+            public bool caseSesitivity { get; set; }
+
+            public string pattern { get; set; }
+        }
+
         [Fact]
         public void AnExecutionLogEntryIsWrittenUnderTheCurrentRequest()
         {
@@ -126,6 +175,75 @@ namespace Raldevio.Universe.Tests
 
                 program.Adapter.getCrystalReportPublisher().DisplayReport(query, filter, "SCBANK", "NOREPORT");
                 Assert.NotNull(program.LastFailure());
+            }
+        }
+    
+        [Fact]
+        public void AUdfFilterControlShowsTheSavedCriteriaAndGivesTheSqlOfItsCriteria()
+        {
+            string north = Unique("A"), south = Unique("A");
+            using (HostedProgram program = new HostedProgram())
+            {
+                try
+                {
+                    Run("INSERT INTO USER_FIELDS (ENTITY_ID, UDF_CODE, UDF_CAPTION) SELECT 1, 'REGION', 'Region' WHERE NOT EXISTS (SELECT 1 FROM USER_FIELDS WHERE ENTITY_ID = 1 AND UDF_CODE = 'REGION')");
+                    Run("INSERT INTO ACCOUNTS (ACC_CODE) VALUES ('" + north + "'), ('" + south + "')");
+                    Run("INSERT INTO USER_FIELD_VALUES (ENTITY_ID, UDF_CODE, OBJECT_CODE, UDF_VALUE) VALUES (1, 'REGION', '" + north + "', 'North'), (1, 'REGION', '" + south + "', 'South')");
+
+                    IControlNet control = program.Adapter.getUdfFilterControlCreator().createControl();
+                    int hwnd = control.getHWnd();
+                    IUdfFilterContext context = new UdfFilterContext(1, hwnd, "REGION|=|North", "REMOVED|=|x");
+                    object host = control;
+                    IUdfFilterManagerAdapter filters = program.Adapter.getUdfFilterManager();
+                    filters.initControl(ref host, ref context);
+                    program.AssertNoFailure();
+
+                    Assert.Equal(new object[] { "REGION|=|North" }, filters.getFilterParameterFromControl(ref hwnd).Cast<object>().ToArray());
+                    string where = filters.getSqlWhere(ref context);
+                    program.AssertNoFailure();
+                    Assert.Equal(new object[] { north }, Rows("ACCOUNTS", where + " AND ACC_CODE IN ('" + north + "', '" + south + "')").Cast<DataRow>().Select(r => r["ACC_CODE"]).ToArray());
+
+                    IUdfFilterContext unknownEntity = new UdfFilterContext(7, hwnd);
+                    filters.initControl(ref host, ref unknownEntity);
+                    Assert.Equal("", filters.getSqlWhere(ref unknownEntity));
+                    program.AssertNoFailure();
+                }
+                finally
+                {
+                    Run("DELETE FROM USER_FIELD_VALUES WHERE OBJECT_CODE IN ('" + north + "', '" + south + "')");
+                    Run("DELETE FROM ACCOUNTS WHERE ACC_CODE IN ('" + north + "', '" + south + "')");
+                }
+            }
+        }
+
+        [Fact]
+        public void ABankIsFoundByItsNameAndNamedByItsCodeAndAnUnknownCodeHasNoName()
+        {
+            string code = Unique("B"), word = Unique("North");
+            using (HostedProgram program = new HostedProgram())
+            {
+                try
+                {
+                    Run("INSERT INTO BANKS (BANK_CODE, BANK_NAME) VALUES ('" + code + "', 'Bank of the " + word + "')");
+                    string module = "SCBANK";
+                    IBusinessObjects banks = program.Adapter.getBusinessObject(ref module);
+
+                    clsBusinessObjectSearch search = new BusinessObjectSearch { pattern = word.ToLowerInvariant() };
+                    clsBusinessObjectInfoClass found = (clsBusinessObjectInfoClass)banks.searchInObjects(ref search).Cast<object>().Single();
+                    Assert.Equal(code, found.objectID);
+                    Assert.Equal("Bank of the " + word, found.objectName);
+                    search = new BusinessObjectSearch { pattern = word.ToLowerInvariant(), caseSesitivity = true };
+                    Assert.Equal(0, banks.searchInObjects(ref search).count);
+
+                    string type = "BANK", unknown = Unique("B");
+                    Assert.Equal("Bank of the " + word, banks.getObjectName(ref type, ref code));
+                    Assert.Equal("", banks.getObjectName(ref type, ref unknown));
+                    program.AssertNoFailure();
+                }
+                finally
+                {
+                    Run("DELETE FROM BANKS WHERE BANK_CODE = '" + code + "'");
+                }
             }
         }
     }

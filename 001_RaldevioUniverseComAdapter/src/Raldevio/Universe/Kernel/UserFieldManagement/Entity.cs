@@ -5,6 +5,9 @@ namespace Raldevio.Universe.Kernel.UserFieldManagement
     /// </summary>
     public enum Entity
     {
-        None = 0
+        None = 0,
+
+        /// <summary>Bank accounts, by their code (ACC_CODE).</summary>
+        Account = 1
     }
 }
