@@ -246,5 +246,42 @@ namespace Raldevio.Universe.Tests
                 }
             }
         }
+    
+        [Fact]
+        public void MatricesCreateTheirTransfersAndAStandingOneRunsOnlyWhenDue()
+        {
+            string domestic = Unique("M"), standing = Unique("S");
+            using (HostedProgram program = new HostedProgram())
+            {
+                try
+                {
+                    Run("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, CREDIT_ACCOUNT, AMOUNT, CUR_CODE) VALUES ('" + domestic + "', '515', 'BNP-EUR', 'FR7630004000031234567890143', 1250.50, 'EUR')");
+                    Run("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, AMOUNT, CUR_CODE, NEXT_DATE, PERIOD_MONTHS) VALUES ('" + standing + "', '560', 'BNP-EUR', 800, 'EUR', CURRENT_DATE, 3)");
+                    ITrxCreationService transactions = program.Adapter.getTrxCreationService();
+
+                    Assert.True(transactions.ExecMatrix("515", domestic));
+                    DataRow transfer = Rows("TRANSFERS", "MATRIX_ID = '" + domestic + "'").Cast<DataRow>().Single();
+                    Assert.Equal(1250.50m, transfer["AMOUNT"]);
+                    Assert.Equal("FR7630004000031234567890143", transfer["CREDIT_ACCOUNT"]);
+                    Assert.Equal(DateTime.Today, transfer["VALUE_DATE"]);
+
+                    Assert.True(transactions.ExecMatrix("560", standing));
+                    Assert.False(transactions.ExecMatrix("560", standing));
+                    program.AssertNoFailure();
+                    Assert.Equal(DateTime.Today, Rows("TRANSFERS", "MATRIX_ID = '" + standing + "'").Cast<DataRow>().Single()["VALUE_DATE"]);
+                    Assert.Equal(DateTime.Today.AddMonths(3), Rows("PAYMENT_MATRICES", "MATRIX_ID = '" + standing + "'")[0]["NEXT_DATE"]);
+
+                    Assert.False(transactions.ExecMatrix("560", domestic));
+                    Assert.NotNull(program.LastFailure());
+                    Assert.False(transactions.ExecMatrix("999", domestic));
+                    Assert.NotNull(program.LastFailure());
+                }
+                finally
+                {
+                    Run("DELETE FROM TRANSFERS WHERE MATRIX_ID IN ('" + domestic + "', '" + standing + "')");
+                    Run("DELETE FROM PAYMENT_MATRICES WHERE MATRIX_ID IN ('" + domestic + "', '" + standing + "')");
+                }
+            }
+        }
     }
 }

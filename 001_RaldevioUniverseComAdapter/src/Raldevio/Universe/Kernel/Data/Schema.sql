@@ -82,3 +82,37 @@ CREATE TABLE IF NOT EXISTS USER_FIELD_VALUES
     UDF_VALUE VARCHAR(255),
     PRIMARY KEY (ENTITY_ID, UDF_CODE, OBJECT_CODE)
 );
+
+-- The payment matrices: models of a transfer by transaction kind (515 domestic, 560 domestic
+-- standing), a standing one with its next date and period in months.
+CREATE TABLE IF NOT EXISTS PAYMENT_MATRICES
+(
+    MATRIX_ID VARCHAR(20) NOT NULL PRIMARY KEY,
+    TRX_TYPE VARCHAR(3) NOT NULL,
+    DEBIT_ACCOUNT VARCHAR(20),
+    CREDIT_ACCOUNT VARCHAR(34),
+    PAYEE VARCHAR(70),
+    AMOUNT NUMERIC(18, 2) NOT NULL,
+    CUR_CODE VARCHAR(3),
+    DESCRIPTION VARCHAR(140),
+    NEXT_DATE DATE,
+    PERIOD_MONTHS INTEGER
+);
+
+-- The payments (transfers) of the workflow, and where each comes from: a matrix, or a cash flow
+-- (its transaction) of a site.
+CREATE TABLE IF NOT EXISTS TRANSFERS
+(
+    TRF_ID SERIAL PRIMARY KEY,
+    TRX_TYPE VARCHAR(3),
+    MATRIX_ID VARCHAR(20),
+    CASH_TRX VARCHAR(20),
+    SITE_NUMBER INTEGER,
+    DEBIT_ACCOUNT VARCHAR(20),
+    CREDIT_ACCOUNT VARCHAR(34),
+    PAYEE VARCHAR(70),
+    AMOUNT NUMERIC(18, 2) NOT NULL,
+    CUR_CODE VARCHAR(3),
+    VALUE_DATE DATE NOT NULL,
+    DESCRIPTION VARCHAR(140)
+);
