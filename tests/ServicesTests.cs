@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using log4net;
 using log4net.Appender;
@@ -82,6 +84,39 @@ namespace Raldevio.Universe.Tests
             public bool caseSesitivity { get; set; }
 
             public string pattern { get; set; }
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in AllControls(child))
+                {
+                    yield return grandChild;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The user of the next file dialog: he types the file name and accepts.
+        /// </summary>
+        private static Timer AnswerFileDialog(string fileName)
+        {
+            Timer user = new Timer { Interval = 100 };
+            user.Tick += (sender, e) =>
+            {
+                Form dialog = Form.ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault();
+                if (dialog?.AcceptButton == null)
+                {
+                    return;
+                }
+                user.Stop();
+                AllControls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+            user.Start();
+            return user;
         }
 
         [Fact]
@@ -280,6 +315,52 @@ namespace Raldevio.Universe.Tests
                 {
                     Run("DELETE FROM TRANSFERS WHERE MATRIX_ID IN ('" + domestic + "', '" + standing + "')");
                     Run("DELETE FROM PAYMENT_MATRICES WHERE MATRIX_ID IN ('" + domestic + "', '" + standing + "')");
+                }
+            }
+        }
+    
+        [Fact]
+        public void ThirdPartiesExportedToXmlAreImportedBack()
+        {
+            string acme = Unique("TP"), globex = Unique("TP");
+            string file = Path.Combine(Path.GetTempPath(), Unique("parties") + ".xml");
+            using (HostedProgram program = new HostedProgram())
+            {
+                try
+                {
+                    Run("INSERT INTO THIRD_PARTIES (TP_CODE, TP_NAME, CITY_ZIP, COUNTRY_CODE) VALUES ('" + acme + "', 'Acme', '75001 Paris', 'FR'), ('" + globex + "', 'Globex', NULL, 'US')");
+                    ITPXmlImportExport parties = program.Adapter.getTPXmlImportExportHelper();
+                    Array codes = new[] { acme, "", globex };
+                    using (AnswerFileDialog(file))
+                    {
+                        parties.TPXmlExportByBatch(ref codes);
+                    }
+                    program.AssertNoFailure();
+
+                    Run("DELETE FROM THIRD_PARTIES WHERE TP_CODE = '" + globex + "'");
+                    Run("UPDATE THIRD_PARTIES SET TP_NAME = 'Acme (old)', COUNTRY_CODE = NULL WHERE TP_CODE = '" + acme + "'");
+                    using (AnswerFileDialog(file))
+                    {
+                        parties.TPXmlImportFromFile();
+                    }
+                    program.AssertNoFailure();
+
+                    DataRow[] imported = Rows("THIRD_PARTIES", "TP_CODE IN ('" + acme + "', '" + globex + "') ORDER BY TP_NAME").Cast<DataRow>().ToArray();
+                    Assert.Equal(new object[] { "Acme", "Globex" }, imported.Select(r => r["TP_NAME"]).ToArray());
+                    Assert.Equal(new object[] { "75001 Paris", DBNull.Value }, imported.Select(r => r["CITY_ZIP"]).ToArray());
+                    Assert.Equal(new object[] { "FR", "US" }, imported.Select(r => r["COUNTRY_CODE"]).ToArray());
+
+                    File.WriteAllText(file, "<ThirdParties><ThirdParty><TP_NAME>No code</TP_NAME></ThirdParty></ThirdParties>");
+                    using (AnswerFileDialog(file))
+                    {
+                        parties.TPXmlImportFromFile();
+                    }
+                    Assert.NotNull(program.LastFailure());
+                }
+                finally
+                {
+                    File.Delete(file);
+                    Run("DELETE FROM THIRD_PARTIES WHERE TP_CODE IN ('" + acme + "', '" + globex + "')");
                 }
             }
         }
