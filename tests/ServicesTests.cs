@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using log4net;
 using log4net.Appender;
+using Raldevio.Universe.Core.Gui.GUI.PortletPanels;
+using Raldevio.Universe.Dashboards.Adapter;
 using Raldevio.Universe.Kernel.Data;
 using SolneVik;
 using Xunit;
@@ -84,6 +86,41 @@ namespace Raldevio.Universe.Tests
             public bool caseSesitivity { get; set; }
 
             public string pattern { get; set; }
+        }
+
+        /// <summary>
+        /// The host's context: one account on a period.
+        /// </summary>
+        private class ContextNotification : clsContextNotification
+        {
+            public string ContextName => "Cash position";
+
+            public int ContextType => 1;
+
+            public DateTime MinDate => new DateTime(2024, 1, 1);
+
+            public DateTime MaxDate => new DateTime(2024, 1, 31);
+
+            public enDateType DateType => enDateType.DTT_VALUE;
+
+            public enEntityType entityType => enEntityType.ENT_ACCOUNT;
+
+            public CSuperCollection Accounts
+            {
+                get
+                {
+                    CSuperCollection accounts = new Vb6Host.SuperCollection();
+                    object account = "BNP-EUR";
+                    accounts.add(ref account);
+                    return accounts;
+                }
+            }
+
+            public int FlowStatus => 10;
+
+            public string conversionCurrency => "EUR";
+
+            public string AdditionalCurrency => "";
         }
 
         private static IEnumerable<Control> AllControls(Control parent)
@@ -362,6 +399,21 @@ namespace Raldevio.Universe.Tests
                     File.Delete(file);
                     Run("DELETE FROM THIRD_PARTIES WHERE TP_CODE IN ('" + acme + "', '" + globex + "')");
                 }
+            }
+        }
+    
+        [Fact]
+        public void WithoutTheDashboardsLicenceNeitherTheContextNorTheFinancingRatesReachTheDashboards()
+        {
+            using (HostedProgram program = new HostedProgram())
+            {
+                Assert.Null(PortletPanelsLoader.Instance);
+                Assert.Null(DashboardsAdapter.Instance.FinRateDataLoader);
+
+                clsContextNotification context = new ContextNotification();
+                program.Adapter.getContextAdapter().ContextChanged(ref context);
+                program.AssertNoFailure();
+                Assert.Null(DashboardsAdapter.Instance.Context);
             }
         }
     }

@@ -9,10 +9,42 @@ namespace Raldevio.Universe.Dashboards.Adapter
     public delegate DataTable FinRateDataLoader(DateTime dateFrom, DateTime dateTo);
 
     /// <summary>
+    /// The host's current context as the dashboards take it: its name and type, the period and
+    /// which date it applies to, the currencies, the entity type with the permitted entity codes
+    /// (';'-terminated) and the flow status.
+    /// </summary>
+    public class DashboardContext
+    {
+        public string Name { get; set; }
+
+        public int Type { get; set; }
+
+        public DateTime MinDate { get; set; }
+
+        public DateTime MaxDate { get; set; }
+
+        public string DateType { get; set; }
+
+        public string Period { get; set; }
+
+        public string ConversionCurrency { get; set; }
+
+        public string AdditionalCurrency { get; set; }
+
+        public string EntityType { get; set; }
+
+        public string Accounts { get; set; }
+
+        public string FlowStatus { get; set; }
+
+        public string Extra { get; set; }
+    }
+
+    /// <summary>
     /// The dashboards (indicator panels) seen from the rest of the program: loaded and unloaded
     /// with the portlet panels, told the host's current context, and given the financing-rate
-    /// source. Only the loaded state and the source are kept here: the panels come with the
-    /// dashboards job.
+    /// source. The loaded state, the context and the source are kept here for the panels, which
+    /// come with the dashboards job.
     /// </summary>
     public class DashboardsAdapter
     {
@@ -29,6 +61,11 @@ namespace Raldevio.Universe.Dashboards.Adapter
 
         public FinRateDataLoader FinRateDataLoader { get; set; }
 
+        /// <summary>
+        /// The context the host last told; null before the first.
+        /// </summary>
+        public DashboardContext Context { get; private set; }
+
         public void Initialize()
         {
             Loaded = true;
@@ -41,11 +78,25 @@ namespace Raldevio.Universe.Dashboards.Adapter
 
         /// <summary>
         /// The host's current context: name and type, period, currencies, entity type and the
-        /// permitted entity codes (';'-terminated), flow status.
+        /// permitted entity codes (';'-terminated), flow status. It replaces the one kept.
         /// </summary>
         public void HandleContextMessage(string name, int type, DateTime minDate, DateTime maxDate, string dateType, string period, string conversionCurrency, string additionalCurrency, string entityType, string accounts, string flowStatus, string extra)
         {
-            throw new NotImplementedException("The dashboard panels come with the dashboards job.");
+            Context = new DashboardContext
+            {
+                Name = name,
+                Type = type,
+                MinDate = minDate,
+                MaxDate = maxDate,
+                DateType = dateType,
+                Period = period,
+                ConversionCurrency = conversionCurrency,
+                AdditionalCurrency = additionalCurrency,
+                EntityType = entityType,
+                Accounts = accounts,
+                FlowStatus = flowStatus,
+                Extra = extra
+            };
         }
     }
 }

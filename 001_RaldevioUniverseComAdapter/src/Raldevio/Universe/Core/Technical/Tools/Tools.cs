@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Raldevio.Universe.Core.Technical.Tools
 {
@@ -38,11 +40,15 @@ namespace Raldevio.Universe.Core.Technical.Tools
     public static class SerialHelper
     {
         /// <summary>
-        /// The data set a dump string (a binary serialized data set) holds.
+        /// The data set a dump string holds: the data set serialized by the binary formatter, in
+        /// Base64.
         /// </summary>
         public static DataSet DeserializeDataSetFromBinary(string dataSetDump)
         {
-            throw new NotImplementedException("Reading data set dumps is not available yet.");
+            using (MemoryStream stream = new MemoryStream(Convert.FromBase64String(dataSetDump)))
+            {
+                return (DataSet)new BinaryFormatter().Deserialize(stream);
+            }
         }
     }
 }
