@@ -1,14 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
+using Raldevio.Universe.Cash.Internal.CashLedgerManagement;
 
 namespace Raldevio.Universe.Cash.Presentation.Containers
 {
     /// <summary>
     /// The cash-ledger detail panel the host embeds in its frame: it shows the ledger entries of
-    /// the host's current filter, and its show/hide label folds the details. The panel keeps the
-    /// filter and the folded state; reading and showing the entries come with the cash-ledger
-    /// panel job, so OnInit and ReloadData throw NotImplementedException until then.
+    /// the transactions of the host's current filter (their cash-ledger keys), and its show/hide
+    /// label folds the details ("-" shown, "+" folded).
     /// </summary>
     public class ContainerDetailsCashLedger : UserControl
     {
@@ -17,26 +18,46 @@ namespace Raldevio.Universe.Cash.Presentation.Containers
         /// </summary>
         public Label lblShowHide;
 
+        private bool _detailsVisible;
+
+        private readonly DataGridView _entries = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+
         public ContainerDetailsCashLedger()
         {
             lblShowHide = new Label();
             lblShowHide.Dock = DockStyle.Top;
             Controls.Add(lblShowHide);
+            lblShowHide.Click += (sender, e) => DetailsVisible = !DetailsVisible;
         }
 
         /// <summary>
         /// Whether the details are shown.
         /// </summary>
-        public bool DetailsVisible { get; set; }
+        public bool DetailsVisible
+        {
+            get { return _detailsVisible; }
+            set
+            {
+                _detailsVisible = value;
+                _entries.Visible = value;
+                lblShowHide.Text = value ? "-" : "+";
+            }
+        }
 
         /// <summary>
-        /// The host's current filter criteria.
+        /// The host's current filter criteria: the keys of its transactions.
         /// </summary>
         internal List<object> Filter { get; private set; }
 
+        /// <summary>
+        /// Lays out the entries under the label, shown, and reads them.
+        /// </summary>
         public void OnInit()
         {
-            throw new NotImplementedException("The cash-ledger panel comes with its job.");
+            Controls.Add(_entries);
+            _entries.BringToFront();
+            DetailsVisible = true;
+            ReloadData();
         }
 
         /// <summary>
@@ -47,9 +68,27 @@ namespace Raldevio.Universe.Cash.Presentation.Containers
             Filter = filter;
         }
 
+        /// <summary>
+        /// Reads the ledger entries of the filter's transactions, in the filter's order: value
+        /// date, account, amount, currency and description.
+        /// </summary>
         public void ReloadData()
         {
-            throw new NotImplementedException("The cash-ledger panel comes with its job.");
+            DataTable entries = new DataTable();
+            entries.Columns.Add("VALUE_DATE", typeof(DateTime));
+            entries.Columns.Add("ACC_CODE", typeof(string));
+            entries.Columns.Add("AMOUNT", typeof(decimal));
+            entries.Columns.Add("CUR_CODE", typeof(string));
+            entries.Columns.Add("DESCRIPTION", typeof(string));
+            CashLedgerManager ledger = new CashLedgerManager();
+            foreach (object transaction in Filter ?? new List<object>())
+            {
+                foreach (CashLedger entry in ledger.GetTransactionCashFlows(Convert.ToString(transaction)))
+                {
+                    entries.Rows.Add(entry.ValueDate, entry.AccCode, entry.Amount, entry.CurCode, entry.Description);
+                }
+            }
+            _entries.DataSource = entries;
         }
     }
 }

@@ -1,4 +1,5 @@
-using System;
+using System.Text.RegularExpressions;
+using Raldevio.Universe.Core.Gui;
 
 namespace Raldevio.Universe.Core.Technical.NotificationManagment
 {
@@ -33,11 +34,18 @@ namespace Raldevio.Universe.Core.Technical.NotificationManagment
         }
 
         /// <summary>
+        /// A part of a notification's text that is detail shown on demand.
+        /// </summary>
+        private static readonly Regex MoreMarker = new Regex(@"&<MORE:.*?>&", RegexOptions.Singleline);
+
+        /// <summary>
         /// Shows a notification; a part written "&amp;&lt;MORE: … &gt;&amp;" is detail shown on demand.
+        /// The host's message box, which shows it, has no way to ask for more, so the detail is
+        /// left out.
         /// </summary>
         public void DoNotification(string text, string caption, NotificationTypes type)
         {
-            throw new NotImplementedException("Notifications are not available yet.");
+            Core.Gui.Graphical.MessageBox.ShowMessage(MoreMarker.Replace(text, string.Empty).Trim(), caption, type == NotificationTypes.Error ? MessageBoxTypes.Error : MessageBoxTypes.Warning);
         }
     }
 }
