@@ -167,7 +167,7 @@ namespace Raldevio.Universe.Core.Reporting
             {
                 Assembly platform = typeof(BaseReportPublisher).Assembly;
                 Type type = AppDomain.CurrentDomain.GetAssemblies()
-                    .Where(a => a == platform || a.GetReferencedAssemblies().Any(r => r.Name == platform.GetName().Name))
+                    .Where(a => a == platform || !a.IsDynamic && a.GetReferencedAssemblies().Any(r => r.Name == platform.GetName().Name))
                     .SelectMany(a => a.GetTypes())
                     .FirstOrDefault(t => typeof(BaseReportPublisher).IsAssignableFrom(t) && !t.IsAbstract
                         && t.GetCustomAttributes(typeof(ReportPublisherAttribute), false).Cast<ReportPublisherAttribute>().Any(r => string.Equals(r.Key, key, StringComparison.OrdinalIgnoreCase)));
