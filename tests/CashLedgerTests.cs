@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Linq;
 using Raldevio.Universe.Cash.Internal.BusinessLogic.CashLedger;
 using Raldevio.Universe.Cash.Services.CashFlowManagement;
@@ -76,6 +77,28 @@ namespace Raldevio.Universe.Tests
                 command.SetParameterValue("P" + i, values[i]);
             }
             command.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// The columns of the first row the SQL selects, its "@P0" the value; null when none.
+        /// </summary>
+        private static object[] Row(string sql, object value)
+        {
+            using (DbCommand command = Database.Instance.CreateDbCommand(sql))
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.ParameterName = "P0";
+                parameter.Value = value;
+                command.Parameters.Add(parameter);
+                using (DbDataReader reader = command.ExecuteReader())
+                {
+                    if (!reader.Read())
+                        return null;
+                    object[] row = new object[reader.FieldCount];
+                    reader.GetValues(row);
+                    return row;
+                }
+            }
         }
 
         /// <summary>
@@ -407,6 +430,69 @@ namespace Raldevio.Universe.Tests
                 Assert.Equal(couple.HoldingAccount, program.Host.CashFlows.Flows[(Site, 40, 101)].codCpt);
                 Assert.Equal(couple.FilialAccount, program.Host.CashFlows.Flows[(Site, 40, 102)].codCpt);
                 Assert.Equal(new[] { true }, program.Host.CashFlows.FlowChangedEvents);
+            }
+        }
+
+        [Fact]
+        public void AFlowWithABreakdownRuleIsKeptAsItsHeadAndRemoved()
+        {
+            using (var program = Start())
+            {
+                ICashLedgerAdapter ledger = program.Adapter.getCashLedgerController();
+                CashFlowLedgerEntry entry = Flow("ACC", "FC", HoldingTrxType.Normal);
+                entry.numloi = "R1";
+                HoldingInfo couple = new HoldingInfo();
+                Array dates = null;
+                Assert.Equal(new[] { "AddCashFlow 2/0/200", "AddBrokenDownFlow 2/0/200" }, Refreshes(ledger.createCashLedgerEntry(ref entry, ref couple, ref dates)));
+                program.AssertNoFailure();
+                CashFlowLedgerEntry head = program.Host.CashFlows.Flows[(Site, 0, 200)];
+                Assert.Equal("R1", head.numloi);
+
+                Assert.Equal(new[] { "RemoveCashFlow 2/0/200", "RemoveRetentionFlow 2/0/200" }, Refreshes(ledger.removeCashLedgerEntry(ref head)));
+                program.AssertNoFailure();
+                Assert.Empty(program.Host.CashFlows.Flows);
+                Assert.Equal(new[] { "Insert Creation BreakdownGroup 2/0/200", "Deletion Removal Cancel 2/0/200" }, program.Host.AuditEvents.Events);
+            }
+        }
+
+        [Fact]
+        public void APaymentIsCreatedFromTheFlowsOfACashTransactionOnTheSite()
+        {
+            using (var program = Start())
+            {
+                string transaction = NewCode();
+                CashFlowLedgerEntry first = Flow("ACC", "FC", HoldingTrxType.Normal, 0, 100);
+                first.keyExt = transaction;
+                first.codDev = "EUR";
+                first.montan = -1500;
+                CashFlowLedgerEntry second = first;
+                second.nummon = 101;
+                second.montan = -500;
+                second.datVal = new DateTime(2024, 6, 10);
+                CashFlowLedgerEntry otherSite = first;
+                otherSite.numsit = Site + 1;
+                Store(program, first);
+                Store(program, second);
+                Store(program, otherSite);
+                Store(program, Flow("ACC", "FC", HoldingTrxType.Normal, 0, 102));
+                ITrxCreationService transactions = program.Adapter.getTrxCreationService();
+                string code = transaction;
+                int site = Site;
+                try
+                {
+                    Assert.True(transactions.CreatePaiementFromCash(ref code, ref site));
+                    program.AssertNoFailure();
+                    Assert.Equal(new object[] { transaction, Site, "ACC", 2000m, "EUR", new DateTime(2024, 6, 3), "rent" },
+                        Row("SELECT CASH_TRX, SITE_NUMBER, DEBIT_ACCOUNT, AMOUNT, CUR_CODE, VALUE_DATE, DESCRIPTION FROM TRANSFERS WHERE TRF_ID = @P0", int.Parse(code)));
+
+                    string none = NewCode();
+                    Assert.False(transactions.CreatePaiementFromCash(ref none, ref site));
+                    program.AssertNoFailure();
+                }
+                finally
+                {
+                    Execute("DELETE FROM TRANSFERS WHERE CASH_TRX = ?", transaction);
+                }
             }
         }
 

@@ -11,13 +11,15 @@ namespace Vb6Host
     /// The host's ICashFlowAdapter. A saved flow is kept under its site, group and flow number; an
     /// inserted flow gets a new id, a modified one moves with its id to its key (its group may have
     /// changed), a removed one is dropped. Each save writes its audit event unless told not to.
-    /// Group 0 (no group) and int.MaxValue (retention lines) link no flows. The stand-in keeps no
-    /// GL entries and no breakdowns.
+    /// Group 0 (no group) and int.MaxValue (retention lines) link no flows. A flow with a
+    /// breakdown rule is kept as its breakdown head only: the stand-in breaks nothing down. It
+    /// keeps no GL entries.
     /// </summary>
     public class CashFlowAdapter : ICashFlowAdapter
     {
         private const short Duplicate = 2;
         private const short Mirror = 3;
+        private const short Actual = 0;
 
         private readonly AuditEventAdapter m_auditEvents;
         private int m_lastId;
@@ -46,6 +48,19 @@ namespace Vb6Host
 
         public void saveCashFlow(ref CashFlowLedgerEntry entry, string postFlowMode, short retention, short udfMode, short generateGL, short generateBudget, short reserved, clsUDFValuesContainer udfValues, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin, ErrorProcessingMode errorMode, bool generateInterco)
         {
+            Save(ref entry, modeSilent, noAudit, eventGroup, eventCode, eventOrigin);
+        }
+
+        /// <summary>
+        /// Saves the breakdown head as a flow, with the head's audit origin.
+        /// </summary>
+        public void saveBreakdownFlow(ref CashFlowLedgerEntry entry, string postFlowMode, short retention, short udfMode, short generateGL, short generateBudget, short reserved, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOriginHead, AuditCashEventOrigin eventOriginFlow)
+        {
+            Save(ref entry, modeSilent, noAudit, eventGroup, eventCode, eventOriginHead);
+        }
+
+        private void Save(ref CashFlowLedgerEntry entry, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin)
+        {
             if (eventCode == AuditCashEventCode.Removal)
             {
                 Flows.Remove(Key(entry));
@@ -68,24 +83,39 @@ namespace Vb6Host
                 m_auditEvents.addCashFlowAuditEvent(eventGroup, eventCode, eventOrigin, ref entry, modeSilent, null);
         }
 
-        public void saveBreakdownFlow(ref CashFlowLedgerEntry entry, string postFlowMode, short retention, short udfMode, short generateGL, short generateBudget, short reserved, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOriginHead, AuditCashEventOrigin eventOriginFlow)
-        {
-            throw new NotSupportedException();
-        }
-
+        /// <summary>
+        /// Whether an actual flow (nature 0) mirrors the transaction.
+        /// </summary>
         public bool hasActualTransCashFlows(string externalKey)
         {
-            throw new NotSupportedException();
+            return OfTransaction(externalKey).Any(f => f.nature == Actual);
         }
 
+        /// <summary>
+        /// The flows that mirror the transaction: those with its external key, by site, group and
+        /// number.
+        /// </summary>
         public void getTransCashFlows(string externalKey, ref Array cashFlows)
         {
-            throw new NotSupportedException();
+            cashFlows = OfTransaction(externalKey).ToArray();
         }
 
+        private IEnumerable<CashFlowLedgerEntry> OfTransaction(string externalKey)
+        {
+            return Flows.Where(f => f.Value.keyExt == externalKey).OrderBy(f => f.Key).Select(f => f.Value);
+        }
+
+        /// <summary>
+        /// The flow's breakdown head: the flow kept under its site, group and number when it has a
+        /// breakdown rule (the stand-in keeps heads only).
+        /// </summary>
         public bool getBreakdownHead(ref CashFlowLedgerEntry entry)
         {
-            throw new NotSupportedException();
+            CashFlowLedgerEntry head;
+            if (!Flows.TryGetValue(Key(entry), out head) || string.IsNullOrEmpty(head.numloi))
+                return false;
+            entry = head;
+            return true;
         }
 
         /// <summary>

@@ -28,6 +28,12 @@ namespace Raldevio.Universe.Cash.Internal.CashFlowManagement
         /// Looks the flow up by site, group and flow number and reloads it.
         /// </summary>
         bool FindCashFlow(ref CashFlow netFlow);
+
+        /// <summary>
+        /// The ledger's flows that mirror the transaction with this external key (the flows'
+        /// origin).
+        /// </summary>
+        void GetTransactionCashFlows(string externalKey, out ArrayList cashFlows);
     }
 
     /// <summary>
@@ -39,7 +45,8 @@ namespace Raldevio.Universe.Cash.Internal.CashFlowManagement
     }
 
     /// <summary>
-    /// Entry point of the cash-ledger engine: forwards to the processor the COM adapter registers.
+    /// Entry point of the cash-ledger engine: forwards to the processor the COM adapter registers,
+    /// which keeps the ledger in the host.
     /// </summary>
     public class CashFlowManager
     {
@@ -94,6 +101,11 @@ namespace Raldevio.Universe.Cash.Internal.CashFlowManagement
         public int GetGroupOfFlows(CashFlow parentFlow, out ArrayList groupOfFlows)
         {
             return Processor.GetGroupOfFlows(parentFlow, out groupOfFlows);
+        }
+
+        public void GetTransactionCashFlows(string externalKey, out ArrayList cashFlows)
+        {
+            Processor.GetTransactionCashFlows(externalKey, out cashFlows);
         }
 
         /// <summary>

@@ -1,5 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using Raldevio.Universe.Cash.Internal.CashFlowManagement;
+using Raldevio.Universe.Cash.Services.CashFlowManagement;
 
 namespace Raldevio.Universe.Cash.Internal.CashLedgerManagement
 {
@@ -112,16 +115,86 @@ namespace Raldevio.Universe.Cash.Internal.CashLedgerManagement
     }
 
     /// <summary>
-    /// Reads the cash ledger.
+    /// Reads the cash ledger. The ledger is the host's: its rows are read through the cash-flow
+    /// processor registered with <see cref="CashFlowManager"/>, which asks the host.
     /// </summary>
     public class CashLedgerManager
     {
         /// <summary>
-        /// The ledger rows that mirror the transaction with this external key.
+        /// The ledger rows that mirror the transaction with this external key, in the host's
+        /// order; none when the transaction has no flows.
         /// </summary>
         public List<CashLedger> GetTransactionCashFlows(string externalKey)
         {
-            throw new NotImplementedException("Reading the cash ledger is not implemented yet.");
+            ArrayList flows;
+            CashFlowManager.Instance.GetTransactionCashFlows(externalKey, out flows);
+            List<CashLedger> rows = new List<CashLedger>();
+            foreach (CashFlow flow in flows)
+            {
+                rows.Add(ToCashLedger(flow));
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// The row of a flow: each field in its column, flags as 1 or 0.
+        /// </summary>
+        private static CashLedger ToCashLedger(CashFlow flow)
+        {
+            return new CashLedger
+            {
+                CashLedgerId = flow.FlowID,
+                SiteNumber = flow.SiteNumber,
+                LogNumber = flow.GroupNumber,
+                MovementId = flow.FlowNumber,
+                AccCode = flow.AccountCode,
+                BankCode = flow.BankCode,
+                CmpCode = flow.CompanyCode,
+                FlowType = (short)flow.FlowType,
+                FlowCode = flow.FlowCode,
+                ValueDate = flow.ValueDate,
+                BookDate = flow.TransDate,
+                DiscountDate = flow.DiscountDate,
+                CurCode = flow.CurrCode,
+                Amount = flow.Amount,
+                TrnCurCode = flow.TransCurr,
+                TrnAmount = flow.TransAmount,
+                Nature = (short)flow.Status,
+                FeesAmount = flow.FeeAmount,
+                NumberMov = flow.UnitsNumber,
+                Description = flow.Description,
+                ReferenceNb = flow.Reference,
+                BudgetType = (short)flow.BudgetType,
+                BudgetCode = flow.BudgetCode,
+                IncInBalance = (short)(flow.InBalances ? 1 : 0),
+                IncInTurnover = (short)(flow.InQuota ? 1 : 0),
+                EntryDate = flow.CreatDate,
+                EntryTime = flow.CreatTime,
+                EntryUserId = flow.CreUserId,
+                UpdateDate = flow.ModifDate,
+                UpdateTime = flow.ModifTime,
+                UpdateUserId = flow.ModUserId,
+                HoldingFlag = (short)flow.Holding,
+                NetInterest = flow.FeeIsExcluded,
+                IncInFee1 = flow.InFee1,
+                IncInFee2 = flow.InFee2,
+                IncInFee3 = flow.InFee3,
+                IncInFee4 = flow.InFee4,
+                IncInFee5 = flow.InFee5,
+                UpdateMode = flow.ModMode,
+                AmountType = (short)flow.AmountType,
+                SplitLawCode = flow.BreakdownRule,
+                ExtKey = flow.Origin,
+                ExpFlag = flow.ExportedCashLedger,
+                Exported = flow.ExportedGL,
+                ExpBudgetFlag = flow.ExportedToBudget,
+                KeyLog = flow.MainGroupNumber,
+                RoleInTrx = (short)flow.TransRole,
+                ErpEntryId = flow.ErpEntryId,
+                Intraday = flow.Intraday,
+                NumOfStatement = flow.NumOfStatement,
+                NumOfSequence = flow.NumOfSequence
+            };
         }
     }
 }
