@@ -235,6 +235,43 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void AFilterTheHostRunsOpensTheListOnTheRowsItSelectsAndOneTheListRefusesLeavesItClosed()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            string company = NewCode();
+            try
+            {
+                Execute("INSERT INTO PAY_SUFFIXES (CMP_CODE, SUFFIX, DESCRIPTION) VALUES (?, 'S1', 'First'), (?, 'S2', 'Second')", company, company);
+                clsFilterInfo filter = new clsFilterInfoClass { patternCode = Payment + "_PCS", filterCode = "SECOND", filterID = 7 };
+                program.Host.Filter.saveFilterState(ref filter, false, "SUFFIX = 'S2'");
+
+                Assert.True(module.execFilter(ref filter));
+                program.AssertNoFailure();
+                ListForm list = ShownList(program);
+                Assert.All(Enumerable.Range(0, list.MainGridView.RowCount), i => Assert.Equal("S2", list.MainGridView.GetRowCellValue(i, "SUFFIX")));
+                Assert.Equal("Second", list.MainGridView.GetRowCellValue(RowOf(list, "CMP_CODE", company), "DESCRIPTION"));
+                Assert.Equal(7, filter.filterID);
+                int shown = program.Host.Gui.ActiveWindow;
+                module.unLoadTask("PCS");
+
+                clsFilterInfo unknownColumn = new clsFilterInfoClass { patternCode = Payment + "_PCS", filterCode = "BAD" };
+                program.Host.Filter.saveFilterState(ref unknownColumn, false, "NO_SUCH_COLUMN = 1");
+                Assert.False(module.execFilter(ref unknownColumn));
+                program.AssertNoFailure();
+                Assert.Equal(shown, program.Host.Gui.ActiveWindow);
+                module.loadTask("PCS");
+                list = ShownList(program);
+                Assert.Equal(2, Enumerable.Range(0, list.MainGridView.RowCount).Count(i => company.Equals(list.MainGridView.GetRowCellValue(i, "CMP_CODE"))));
+            }
+            finally
+            {
+                Execute("DELETE FROM PAY_SUFFIXES WHERE CMP_CODE = ?", company);
+                Stop(program);
+            }
+        }
+
+        [Fact]
         public void AnUnknownModuleOrTaskIsReported()
         {
             IComModuleAdapter module;

@@ -6,8 +6,7 @@ using Raldevio.Universe.Core.TaskManagment.FilterManagement;
 namespace Raldevio.Universe.Core.TaskManagment
 {
     /// <summary>
-    /// Identifies a task: its module and task codes and its numeric id. The task ids come with
-    /// the task jobs; until then the members that need them throw NotImplementedException.
+    /// Identifies a task: its module and task codes and its numeric id.
     /// </summary>
     public class TaskInfo
     {
@@ -49,11 +48,15 @@ namespace Raldevio.Universe.Core.TaskManagment
         }
 
         /// <summary>
-        /// The task code contained in a filter's pattern code.
+        /// The task code contained in a filter's pattern code. A filter's pattern is the task
+        /// whose list it filters, written as the task-info string: the module code, "_", the
+        /// task code, e.g. "SCPAIE_PCS" gives "PCS". A pattern code without a task part gives
+        /// the empty string.
         /// </summary>
         public static string ExtractTaskCode(string patternCode)
         {
-            throw new NotImplementedException("The pattern code format comes with the filter job.");
+            int separator = patternCode == null ? -1 : patternCode.IndexOf('_');
+            return separator < 0 ? string.Empty : patternCode.Substring(separator + 1).Trim();
         }
     }
 

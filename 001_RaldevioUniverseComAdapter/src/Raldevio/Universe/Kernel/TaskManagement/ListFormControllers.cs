@@ -197,6 +197,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
     public class TaskSingleListFormController : TaskListFormController
     {
         private ListIndex listIndex;
+        private string rowFilter;
 
         public TaskSingleListFormController(string listObjectID) : base(listObjectID)
         {
@@ -216,6 +217,26 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         public RaldevioGridView MainGridView
         {
             get { return ListForm != null ? ListForm.MainGridView : null; }
+        }
+
+        /// <summary>
+        /// Which rows the list shows: a DataView row filter over its columns, null or empty for
+        /// every row; kept when the data is read again. A filter the columns do not allow throws
+        /// InvalidExpressionException and the filter before stays.
+        /// </summary>
+        public string RowFilter
+        {
+            get { return rowFilter; }
+            set
+            {
+                System.Data.DataView view = DataGrid != null ? (DataGrid.DataSource as BindingSource)?.DataSource as System.Data.DataView : null;
+                if (view != null)
+                {
+                    view.RowFilter = value;
+                    RefreshActionsState();
+                }
+                rowFilter = value;
+            }
         }
 
         /// <summary>
@@ -250,8 +271,8 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         }
 
         /// <summary>
-        /// Binds the grid to the rows through a BindingSource over their DataView; the same view
-        /// again is only re-read, so the focus stays.
+        /// Binds the grid to the rows the row filter selects through a BindingSource over their
+        /// DataView; the same view again is only re-read, so the focus stays.
         /// </summary>
         private void ShowData(BaseListData data)
         {
@@ -266,6 +287,10 @@ namespace Raldevio.Universe.Kernel.TaskManagement
                 BindingSource bindingSource = new BindingSource();
                 bindingSource.DataSource = view;
                 DataGrid.DataSource = bindingSource;
+            }
+            if (view.RowFilter != (rowFilter ?? string.Empty))
+            {
+                view.RowFilter = rowFilter;
             }
             RefreshActionsState();
         }

@@ -81,6 +81,14 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         /// </summary>
         public void LoadTask()
         {
+            OpenList(null);
+        }
+
+        /// <summary>
+        /// Opens the list showing the rows of the row filter (null for every row).
+        /// </summary>
+        private void OpenList(string rowFilter)
+        {
             if (IsTaskRunning)
             {
                 return;
@@ -94,6 +102,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
             TaskSingleListFormController formController = (TaskSingleListFormController)CreateTaskListFormController();
             formController.TaskController = this;
             formController.EditMode = GetEditMode();
+            formController.RowFilter = rowFilter;
             ListFormController = formController;
             try
             {
@@ -161,11 +170,31 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         }
 
         /// <summary>
-        /// Lists take no filters: always false.
+        /// Opens the list showing the rows the filter selects, or filters the list already open.
+        /// The filter's state, as the host keeps it, is the list's row filter over its columns
+        /// (DataView expression syntax; an empty state selects every row). A state the list's
+        /// columns do not allow is refused: false, and the list is left as it was (a list not
+        /// open stays closed).
         /// </summary>
         public bool ExecuteFilter(ref FilterInfo filterInfo)
         {
-            return false;
+            string rowFilter = FilterManager.Instance.Helper.GetFilterState(ref filterInfo, false);
+            try
+            {
+                if (IsTaskRunning)
+                {
+                    ListFormController.RowFilter = rowFilter;
+                }
+                else
+                {
+                    OpenList(rowFilter);
+                }
+            }
+            catch (InvalidExpressionException)
+            {
+                return false;
+            }
+            return true;
         }
 
         /// <summary>
