@@ -67,11 +67,12 @@ namespace Raldevio.Universe.Core.ComponentManagement
         }
 
         /// <summary>
-        /// The module's import/export metadata (an IImportExportInfo).
+        /// The module's import/export metadata (an IImportExportInfo), read from the program's
+        /// database.
         /// </summary>
         public virtual object GetInterfacesManager()
         {
-            throw new NotImplementedException("The import/export metadata of module " + ModuleCode + " is not available.");
+            return new Integration.ImportExportInfo(ModuleCode);
         }
 
         /// <summary>
