@@ -4,8 +4,8 @@ namespace Raldevio.Universe.Core.Gui
 {
     /// <summary>
     /// The process-wide shield raised around windows that must not be seen while they flash by,
-    /// such as the address book's warm-up. Only the raised state is kept here: the shield window
-    /// comes with the address-book job.
+    /// such as the address book's warm-up. Only the raised state is kept: no shield window is
+    /// shown.
     /// </summary>
     public class ShieldWindowStarter : StartSimple
     {

@@ -114,8 +114,8 @@ namespace Raldevio.Universe.Core.TaskManagment
         }
 
         /// <summary>
-        /// Whether the form may unload. A form refuses through its task, and forms are not tied
-        /// to tasks here (that comes with the task jobs), so every form may unload.
+        /// Whether the form may unload. No task has a say in the unloading of its forms
+        /// (ITaskController has no such member), so every form may unload.
         /// </summary>
         public static bool DoFormRequestedForCanUnload(IForm form)
         {

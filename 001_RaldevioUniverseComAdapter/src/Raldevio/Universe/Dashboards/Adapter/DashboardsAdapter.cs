@@ -43,8 +43,8 @@ namespace Raldevio.Universe.Dashboards.Adapter
     /// <summary>
     /// The dashboards (indicator panels) seen from the rest of the program: loaded and unloaded
     /// with the portlet panels, told the host's current context, and given the financing-rate
-    /// source. The loaded state, the context and the source are kept here for the panels, which
-    /// come with the dashboards job.
+    /// source. It keeps the loaded state, the context and the source; it draws no panel of its
+    /// own.
     /// </summary>
     public class DashboardsAdapter
     {

@@ -12,8 +12,8 @@ namespace Raldevio.Universe.Kernel.FilterManagement
     }
 
     /// <summary>
-    /// The filter bar of a filtered form: the filters the user can choose from and the one chosen.
-    /// The bar's combo box comes with the filter job; here the filters are kept.
+    /// The filter bar of a filtered form: it keeps the filters the host offers for the form and
+    /// the id of the one last used; it draws no combo box of its own.
     /// </summary>
     public class FilterBarControl : UserControl
     {
