@@ -167,7 +167,7 @@ namespace Raldevio.Universe.Tests
                 try
                 {
                     var second = new DataSetHelper<CompaniesDataSet>();
-                    second.CreateAndFillDs("COMPANIES", "COMPANIES", "CMP_CODE = '" + code + "'");
+                    second.CreateAndFillDs("COMPANIES", "COMPANIES", null);
                     DataRow secondRow = second.Ds.Tables["COMPANIES"].Rows.Find(code);
                     Assert.Equal("AAA", secondRow["CMP_SHORT_CODE"]);
 
@@ -178,7 +178,7 @@ namespace Raldevio.Universe.Tests
                     Assert.Equal(DataRowState.Modified, secondRow.RowState);
 
                     var third = new DataSetHelper<CompaniesDataSet>();
-                    third.CreateAndFillDs("COMPANIES", "COMPANIES", "CMP_CODE = '" + code + "'");
+                    third.CreateAndFillDs("COMPANIES", "COMPANIES", null);
                     Assert.Equal("BBB", third.Ds.Tables["COMPANIES"].Rows.Find(code)["CMP_SHORT_CODE"]);
                 }
                 finally

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.IO;
 using System.Collections.Generic;
 using System.Linq;
@@ -30,18 +31,39 @@ namespace Raldevio.Universe.Tests
         }
 
         /// <summary>
-        /// The rows of a table the condition selects.
+        /// The command with string and int values for its "?" markers, in order.
         /// </summary>
-        private static DataRowCollection Rows(string table, string where)
+        private static DatabaseCommand Command(string sql, object[] values)
         {
-            DataSetHelper<DataSet> rows = new DataSetHelper<DataSet>();
-            rows.CreateAndFillDs("T", table, where);
-            return rows.Ds.Tables["T"].Rows;
+            DatabaseCommand command = Database.Instance.CreateCommand(sql);
+            for (int i = 0; i < values.Length; i++)
+            {
+                if (values[i] is int)
+                    command.AppendInputInt32Parameter("P" + i);
+                else
+                    command.AppendInputNVarCharParameter("P" + i, 255);
+                command.SetParameterValue("P" + i, values[i]);
+            }
+            return command;
         }
 
-        private static void Run(string sql)
+        /// <summary>
+        /// The rows the SQL selects, with values for its "?" markers.
+        /// </summary>
+        private static DataRowCollection Rows(string sql, params object[] values)
         {
-            Database.Instance.CreateCommand(sql).ExecuteNonQuery();
+            DataTable rows = new DataTable();
+            using (DbCommand command = Command(sql, values).CreateDbCommand())
+            using (DbDataReader reader = command.ExecuteReader())
+            {
+                rows.Load(reader);
+            }
+            return rows.Rows;
+        }
+
+        private static void Run(string sql, params object[] values)
+        {
+            Command(sql, values).ExecuteNonQuery();
         }
 
         /// <summary>
@@ -166,7 +188,7 @@ namespace Raldevio.Universe.Tests
                 program.Adapter.putExecutionLog("SCADMIN_START_BG_MONITOR", message, 2, 1, "p=1");
                 program.AssertNoFailure();
 
-                DataRow entry = Rows("EXECUTION_LOG", "MESSAGE = '" + message + "'").Cast<DataRow>().Single();
+                DataRow entry = Rows("SELECT * FROM EXECUTION_LOG WHERE MESSAGE = ?", message).Cast<DataRow>().Single();
                 Assert.Equal(42, entry["REQUEST_ID"]);
                 Assert.Equal("SCADMIN", entry["MODULE_CODE"]);
                 Assert.Equal("START_BG_MONITOR", entry["TASK_CODE"]);
@@ -209,7 +231,7 @@ namespace Raldevio.Universe.Tests
 
                 requests.changeExecRequest((RequestActionEnum)3, first);
                 program.AssertNoFailure();
-                DataRow request = Rows("EXEC_REQUESTS", "REQ_ID = " + first).Cast<DataRow>().Single();
+                DataRow request = Rows("SELECT * FROM EXEC_REQUESTS WHERE REQ_ID = ?", first).Cast<DataRow>().Single();
                 Assert.Equal("-task IMPORT", request["ARGS"]);
                 Assert.Equal(3, request["REQ_ACTION"]);
 
@@ -259,8 +281,8 @@ namespace Raldevio.Universe.Tests
                 try
                 {
                     Run("INSERT INTO USER_FIELDS (ENTITY_ID, UDF_CODE, UDF_CAPTION) SELECT 1, 'REGION', 'Region' WHERE NOT EXISTS (SELECT 1 FROM USER_FIELDS WHERE ENTITY_ID = 1 AND UDF_CODE = 'REGION')");
-                    Run("INSERT INTO ACCOUNTS (ACC_CODE) VALUES ('" + north + "'), ('" + south + "')");
-                    Run("INSERT INTO USER_FIELD_VALUES (ENTITY_ID, UDF_CODE, OBJECT_CODE, UDF_VALUE) VALUES (1, 'REGION', '" + north + "', 'North'), (1, 'REGION', '" + south + "', 'South')");
+                    Run("INSERT INTO ACCOUNTS (ACC_CODE) VALUES (?), (?)", north, south);
+                    Run("INSERT INTO USER_FIELD_VALUES (ENTITY_ID, UDF_CODE, OBJECT_CODE, UDF_VALUE) VALUES (1, 'REGION', ?, 'North'), (1, 'REGION', ?, 'South')", north, south);
 
                     IControlNet control = program.Adapter.getUdfFilterControlCreator().createControl();
                     int hwnd = control.getHWnd();
@@ -273,7 +295,7 @@ namespace Raldevio.Universe.Tests
                     Assert.Equal(new object[] { "REGION|=|North" }, filters.getFilterParameterFromControl(ref hwnd).Cast<object>().ToArray());
                     string where = filters.getSqlWhere(ref context);
                     program.AssertNoFailure();
-                    Assert.Equal(new object[] { north }, Rows("ACCOUNTS", where + " AND ACC_CODE IN ('" + north + "', '" + south + "')").Cast<DataRow>().Select(r => r["ACC_CODE"]).ToArray());
+                    Assert.Equal(new object[] { north }, Rows("SELECT ACC_CODE FROM ACCOUNTS WHERE " + where + " AND ACC_CODE IN (?, ?)", north, south).Cast<DataRow>().Select(r => r["ACC_CODE"]).ToArray());
 
                     IUdfFilterContext unknownEntity = new UdfFilterContext(7, hwnd);
                     filters.initControl(ref host, ref unknownEntity);
@@ -282,8 +304,8 @@ namespace Raldevio.Universe.Tests
                 }
                 finally
                 {
-                    Run("DELETE FROM USER_FIELD_VALUES WHERE OBJECT_CODE IN ('" + north + "', '" + south + "')");
-                    Run("DELETE FROM ACCOUNTS WHERE ACC_CODE IN ('" + north + "', '" + south + "')");
+                    Run("DELETE FROM USER_FIELD_VALUES WHERE OBJECT_CODE IN (?, ?)", north, south);
+                    Run("DELETE FROM ACCOUNTS WHERE ACC_CODE IN (?, ?)", north, south);
                 }
             }
         }
@@ -296,7 +318,7 @@ namespace Raldevio.Universe.Tests
             {
                 try
                 {
-                    Run("INSERT INTO BANKS (BANK_CODE, BANK_NAME) VALUES ('" + code + "', 'Bank of the " + word + "')");
+                    Run("INSERT INTO BANKS (BANK_CODE, BANK_NAME) VALUES (?, ?)", code, "Bank of the " + word);
                     string module = "SCBANK";
                     IBusinessObjects banks = program.Adapter.getBusinessObject(ref module);
 
@@ -314,7 +336,7 @@ namespace Raldevio.Universe.Tests
                 }
                 finally
                 {
-                    Run("DELETE FROM BANKS WHERE BANK_CODE = '" + code + "'");
+                    Run("DELETE FROM BANKS WHERE BANK_CODE = ?", code);
                 }
             }
         }
@@ -327,12 +349,12 @@ namespace Raldevio.Universe.Tests
             {
                 try
                 {
-                    Run("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, CREDIT_ACCOUNT, AMOUNT, CUR_CODE) VALUES ('" + domestic + "', '515', 'BNP-EUR', 'FR7630004000031234567890143', 1250.50, 'EUR')");
-                    Run("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, AMOUNT, CUR_CODE, NEXT_DATE, PERIOD_MONTHS) VALUES ('" + standing + "', '560', 'BNP-EUR', 800, 'EUR', CURRENT_DATE, 3)");
+                    Run("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, CREDIT_ACCOUNT, AMOUNT, CUR_CODE) VALUES (?, '515', 'BNP-EUR', 'FR7630004000031234567890143', 1250.50, 'EUR')", domestic);
+                    Run("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, AMOUNT, CUR_CODE, NEXT_DATE, PERIOD_MONTHS) VALUES (?, '560', 'BNP-EUR', 800, 'EUR', CURRENT_DATE, 3)", standing);
                     ITrxCreationService transactions = program.Adapter.getTrxCreationService();
 
                     Assert.True(transactions.ExecMatrix("515", domestic));
-                    DataRow transfer = Rows("TRANSFERS", "MATRIX_ID = '" + domestic + "'").Cast<DataRow>().Single();
+                    DataRow transfer = Rows("SELECT * FROM TRANSFERS WHERE MATRIX_ID = ?", domestic).Cast<DataRow>().Single();
                     Assert.Equal(1250.50m, transfer["AMOUNT"]);
                     Assert.Equal("FR7630004000031234567890143", transfer["CREDIT_ACCOUNT"]);
                     Assert.Equal(DateTime.Today, transfer["VALUE_DATE"]);
@@ -340,8 +362,8 @@ namespace Raldevio.Universe.Tests
                     Assert.True(transactions.ExecMatrix("560", standing));
                     Assert.False(transactions.ExecMatrix("560", standing));
                     program.AssertNoFailure();
-                    Assert.Equal(DateTime.Today, Rows("TRANSFERS", "MATRIX_ID = '" + standing + "'").Cast<DataRow>().Single()["VALUE_DATE"]);
-                    Assert.Equal(DateTime.Today.AddMonths(3), Rows("PAYMENT_MATRICES", "MATRIX_ID = '" + standing + "'")[0]["NEXT_DATE"]);
+                    Assert.Equal(DateTime.Today, Rows("SELECT * FROM TRANSFERS WHERE MATRIX_ID = ?", standing).Cast<DataRow>().Single()["VALUE_DATE"]);
+                    Assert.Equal(DateTime.Today.AddMonths(3), Rows("SELECT * FROM PAYMENT_MATRICES WHERE MATRIX_ID = ?", standing)[0]["NEXT_DATE"]);
 
                     Assert.False(transactions.ExecMatrix("560", domestic));
                     Assert.NotNull(program.LastFailure());
@@ -350,8 +372,8 @@ namespace Raldevio.Universe.Tests
                 }
                 finally
                 {
-                    Run("DELETE FROM TRANSFERS WHERE MATRIX_ID IN ('" + domestic + "', '" + standing + "')");
-                    Run("DELETE FROM PAYMENT_MATRICES WHERE MATRIX_ID IN ('" + domestic + "', '" + standing + "')");
+                    Run("DELETE FROM TRANSFERS WHERE MATRIX_ID IN (?, ?)", domestic, standing);
+                    Run("DELETE FROM PAYMENT_MATRICES WHERE MATRIX_ID IN (?, ?)", domestic, standing);
                 }
             }
         }
@@ -365,7 +387,7 @@ namespace Raldevio.Universe.Tests
             {
                 try
                 {
-                    Run("INSERT INTO THIRD_PARTIES (TP_CODE, TP_NAME, CITY_ZIP, COUNTRY_CODE) VALUES ('" + acme + "', 'Acme', '75001 Paris', 'FR'), ('" + globex + "', 'Globex', NULL, 'US')");
+                    Run("INSERT INTO THIRD_PARTIES (TP_CODE, TP_NAME, CITY_ZIP, COUNTRY_CODE) VALUES (?, 'Acme', '75001 Paris', 'FR'), (?, 'Globex', NULL, 'US')", acme, globex);
                     ITPXmlImportExport parties = program.Adapter.getTPXmlImportExportHelper();
                     Array codes = new[] { acme, "", globex };
                     using (AnswerFileDialog(file))
@@ -374,15 +396,15 @@ namespace Raldevio.Universe.Tests
                     }
                     program.AssertNoFailure();
 
-                    Run("DELETE FROM THIRD_PARTIES WHERE TP_CODE = '" + globex + "'");
-                    Run("UPDATE THIRD_PARTIES SET TP_NAME = 'Acme (old)', COUNTRY_CODE = NULL WHERE TP_CODE = '" + acme + "'");
+                    Run("DELETE FROM THIRD_PARTIES WHERE TP_CODE = ?", globex);
+                    Run("UPDATE THIRD_PARTIES SET TP_NAME = 'Acme (old)', COUNTRY_CODE = NULL WHERE TP_CODE = ?", acme);
                     using (AnswerFileDialog(file))
                     {
                         parties.TPXmlImportFromFile();
                     }
                     program.AssertNoFailure();
 
-                    DataRow[] imported = Rows("THIRD_PARTIES", "TP_CODE IN ('" + acme + "', '" + globex + "') ORDER BY TP_NAME").Cast<DataRow>().ToArray();
+                    DataRow[] imported = Rows("SELECT * FROM THIRD_PARTIES WHERE TP_CODE IN (?, ?) ORDER BY TP_NAME", acme, globex).Cast<DataRow>().ToArray();
                     Assert.Equal(new object[] { "Acme", "Globex" }, imported.Select(r => r["TP_NAME"]).ToArray());
                     Assert.Equal(new object[] { "75001 Paris", DBNull.Value }, imported.Select(r => r["CITY_ZIP"]).ToArray());
                     Assert.Equal(new object[] { "FR", "US" }, imported.Select(r => r["COUNTRY_CODE"]).ToArray());
@@ -397,7 +419,7 @@ namespace Raldevio.Universe.Tests
                 finally
                 {
                     File.Delete(file);
-                    Run("DELETE FROM THIRD_PARTIES WHERE TP_CODE IN ('" + acme + "', '" + globex + "')");
+                    Run("DELETE FROM THIRD_PARTIES WHERE TP_CODE IN (?, ?)", acme, globex);
                 }
             }
         }
