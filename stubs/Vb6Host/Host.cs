@@ -49,9 +49,9 @@ namespace Vb6Host
         public NotifyIconPart NotifyIcon { get; } = new NotifyIconPart();
 
         /// <summary>
-        /// The account-id manager reads the host's bank-account formats; the host's objects .NET
-        /// takes from its instance accessor are kept there under their keys with the ids of their
-        /// interfaces.
+        /// The account-id manager reads the host's bank-account formats, and the cash ledger writes
+        /// its audit events beside the program's; the host's objects .NET takes from its instance
+        /// accessor are kept there under their keys with the ids of their interfaces.
         /// </summary>
         public Host()
         {
