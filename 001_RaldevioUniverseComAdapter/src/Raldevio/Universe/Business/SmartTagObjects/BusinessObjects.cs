@@ -7,11 +7,16 @@ using Raldevio.Universe.Setup.Services;
 namespace Raldevio.Universe.Business.SmartTagObjects
 {
     /// <summary>
-    /// Smart-tag search over bank accounts (the ACCOUNTS table).
+    /// Smart-tag search over the rows of one setup table.
     /// </summary>
-    public class AccountBusinessObject
+    public abstract class SmartTagBusinessObject
     {
-        private readonly SmartTagTable _table = new SmartTagTable("ACCOUNT", "ACCOUNTS", "ACC_CODE", "ACC_DESCRIPTION");
+        private readonly SmartTagTable _table;
+
+        protected SmartTagBusinessObject(string objectType, string tableName, string codeColumn, string nameColumn)
+        {
+            _table = new SmartTagTable(objectType, tableName, codeColumn, nameColumn);
+        }
 
         public List<CBusinessObjectInfo> SerchInObjects(CBusinessObjectSearch search)
         {
@@ -36,72 +41,36 @@ namespace Raldevio.Universe.Business.SmartTagObjects
         public List<CBusinessObjectType> GetObjectTypes()
         {
             return _table.GetTypes();
+        }
+    }
+
+    /// <summary>
+    /// Smart-tag search over bank accounts (the ACCOUNTS table).
+    /// </summary>
+    public class AccountBusinessObject : SmartTagBusinessObject
+    {
+        public AccountBusinessObject() : base("ACCOUNT", "ACCOUNTS", "ACC_CODE", "ACC_DESCRIPTION")
+        {
         }
     }
 
     /// <summary>
     /// Smart-tag search over banks (the BANKS table).
     /// </summary>
-    public class BankBusinessObject
+    public class BankBusinessObject : SmartTagBusinessObject
     {
-        private readonly SmartTagTable _table = new SmartTagTable("BANK", "BANKS", "BANK_CODE", "BANK_NAME");
-
-        public List<CBusinessObjectInfo> SerchInObjects(CBusinessObjectSearch search)
+        public BankBusinessObject() : base("BANK", "BANKS", "BANK_CODE", "BANK_NAME")
         {
-            return _table.Search(search);
-        }
-
-        public string DoObjectAction(string objectCode, string objectID, string actionCode)
-        {
-            return _table.DoAction(actionCode);
-        }
-
-        public List<CBusinessObjectAction> GetObjectActions(string objectCode)
-        {
-            return new List<CBusinessObjectAction>();
-        }
-
-        public string GetObjectName(string objectType, string objectID)
-        {
-            return _table.GetName(objectType, objectID);
-        }
-
-        public List<CBusinessObjectType> GetObjectTypes()
-        {
-            return _table.GetTypes();
         }
     }
 
     /// <summary>
     /// Smart-tag search over bank branches (the BRANCHES table).
     /// </summary>
-    public class BranchBusinessObject
+    public class BranchBusinessObject : SmartTagBusinessObject
     {
-        private readonly SmartTagTable _table = new SmartTagTable("BRANCH", "BRANCHES", "BRA_CODE", "BRA_NAME");
-
-        public List<CBusinessObjectInfo> SerchInObjects(CBusinessObjectSearch search)
+        public BranchBusinessObject() : base("BRANCH", "BRANCHES", "BRA_CODE", "BRA_NAME")
         {
-            return _table.Search(search);
-        }
-
-        public string DoObjectAction(string objectCode, string objectID, string actionCode)
-        {
-            return _table.DoAction(actionCode);
-        }
-
-        public List<CBusinessObjectAction> GetObjectActions(string objectCode)
-        {
-            return new List<CBusinessObjectAction>();
-        }
-
-        public string GetObjectName(string objectType, string objectID)
-        {
-            return _table.GetName(objectType, objectID);
-        }
-
-        public List<CBusinessObjectType> GetObjectTypes()
-        {
-            return _table.GetTypes();
         }
     }
 

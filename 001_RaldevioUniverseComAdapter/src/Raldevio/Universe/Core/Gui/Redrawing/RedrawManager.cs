@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Raldevio.Universe.Core.Technical.PropertyAccessing;
 
 namespace Raldevio.Universe.Core.Gui.Redrawing
@@ -8,29 +7,12 @@ namespace Raldevio.Universe.Core.Gui.Redrawing
     /// host's instance accessor under "redrawing.01/01/manager/01", and both sides read and write
     /// its properties by id.
     /// </summary>
-    public class RedrawManager : PropertyAccessorI
+    public class RedrawManager : PropertyStore
     {
-        private readonly Dictionary<object, object> properties = new Dictionary<object, object>();
-
         private RedrawManager()
         {
         }
 
         public static RedrawManager Instance { get; } = new RedrawManager();
-
-        /// <summary>
-        /// The value last set for the id, or null when none was set.
-        /// </summary>
-        public object Get2(object propertyId)
-        {
-            object value;
-            properties.TryGetValue(propertyId, out value);
-            return value;
-        }
-
-        public void Set2(object propertyId, object propertyValue)
-        {
-            properties[propertyId] = propertyValue;
-        }
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Raldevio.Universe.Core.Technical.PropertyAccessing
 {
     /// <summary>
@@ -16,5 +18,28 @@ namespace Raldevio.Universe.Core.Technical.PropertyAccessing
     public static class PropertyAccessorManager
     {
         public static PropertyAccessorI Instance { get; set; }
+    }
+
+    /// <summary>
+    /// Properties kept by id, which .NET and the host both read and write.
+    /// </summary>
+    public abstract class PropertyStore : PropertyAccessorI
+    {
+        private readonly Dictionary<object, object> properties = new Dictionary<object, object>();
+
+        /// <summary>
+        /// The value last set for the id, or null when none was set.
+        /// </summary>
+        public object Get2(object propertyId)
+        {
+            object value;
+            properties.TryGetValue(propertyId, out value);
+            return value;
+        }
+
+        public void Set2(object propertyId, object propertyValue)
+        {
+            properties[propertyId] = propertyValue;
+        }
     }
 }
