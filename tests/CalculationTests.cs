@@ -17,14 +17,6 @@ namespace Raldevio.Universe.Tests
     public class CalculationTests
     {
         /// <summary>
-        /// A code no other run uses.
-        /// </summary>
-        private static string NewCode()
-        {
-            return "T" + Guid.NewGuid().ToString("N").Substring(0, 9).ToUpperInvariant();
-        }
-
-        /// <summary>
         /// Runs the host's SQL through its session, the "?" markers taking the values in order
         /// (text, int or date), and answers the rows affected.
         /// </summary>
@@ -262,8 +254,8 @@ namespace Raldevio.Universe.Tests
         {
             using (var program = new HostedProgram())
             {
-                string mandate = NewCode();
-                string debtor = NewCode();
+                string mandate = HostedProgram.NewCode();
+                string debtor = HostedProgram.NewCode();
                 Run(program, "INSERT INTO SEPA_MANDATES (MDT_REFERENCE, MDT_ACC_CODE, MDT_CMP_ACC_ID) VALUES (?, ?, ?)", mandate, debtor, 7);
                 try
                 {
@@ -305,8 +297,8 @@ namespace Raldevio.Universe.Tests
         {
             using (var program = new HostedProgram())
             {
-                string due = NewCode();
-                string later = NewCode();
+                string due = HostedProgram.NewCode();
+                string later = HostedProgram.NewCode();
                 Run(program, "INSERT INTO FX_COMMERCIAL_FORECASTS (CF_CODE, CF_DUE_DATE) VALUES (?, ?)", due, DateTime.Today.AddDays(-1));
                 Run(program, "INSERT INTO FX_COMMERCIAL_FORECASTS (CF_CODE, CF_DUE_DATE) VALUES (?, ?)", later, DateTime.Today.AddDays(1));
                 try
@@ -332,7 +324,7 @@ namespace Raldevio.Universe.Tests
         {
             using (var program = new HostedProgram())
             {
-                string code = NewCode();
+                string code = HostedProgram.NewCode();
                 Run(program, "INSERT INTO BRANCHES (BRA_CODE, BRA_CONTACT_NAME, BRA_STREET1, BRA_CITY_ZIP, BRA_COUNTRY_CODE) VALUES (?, ?, ?, ?, ?)",
                     code, "J. Martin", "12 rue de la Paix", "75002 Paris", "FR");
                 try
@@ -345,7 +337,7 @@ namespace Raldevio.Universe.Tests
                     Assert.Equal("FR", branches.AddressCountryCode(code));
                     program.AssertNoFailure();
 
-                    Assert.Equal("", branches.ContactName(NewCode()));
+                    Assert.Equal("", branches.ContactName(HostedProgram.NewCode()));
                     Assert.Contains("No branch", program.LastFailure());
                 }
                 finally

@@ -32,51 +32,29 @@ namespace Raldevio.Universe.Tests
         /// </summary>
         private class Couple
         {
-            public readonly string HoldingAccount = NewCode();
-            public readonly string HoldingFlow = NewCode();
-            public readonly string FilialAccount = NewCode();
-            public readonly string FilialFlow = NewCode();
-            public readonly string Bank = NewCode();
-            public readonly string Budget = NewCode();
-            public readonly string ExceptionBudget = NewCode();
+            public readonly string HoldingAccount = HostedProgram.NewCode();
+            public readonly string HoldingFlow = HostedProgram.NewCode();
+            public readonly string FilialAccount = HostedProgram.NewCode();
+            public readonly string FilialFlow = HostedProgram.NewCode();
+            public readonly string Bank = HostedProgram.NewCode();
+            public readonly string Budget = HostedProgram.NewCode();
+            public readonly string ExceptionBudget = HostedProgram.NewCode();
 
             public Couple()
             {
-                Execute("INSERT INTO ACCOUNTS (ACC_CODE, CUR_CODE, BANK_CODE, CMP_CODE) VALUES (?, 'EUR', ?, 'C1'), (?, 'USD', 'B2', 'C2')", HoldingAccount, Bank, FilialAccount);
-                Execute("INSERT INTO FLOW_CODES (FLOW_CODE, FLOW_TYPE, IN_QUOTA, IN_BALANCE, BUDGET_CODE) VALUES (?, 3, 1, 0, ?), (?, 4, 0, 1, ?)", HoldingFlow, Budget, FilialFlow, Budget);
-                Execute("INSERT INTO BUDGET_CODES (BUDGET_CODE, BUDGET_TYPE) VALUES (?, 1), (?, 2)", Budget, ExceptionBudget);
-                Execute("INSERT INTO BUDGET_CODE_EXCEPTIONS (FLOW_CODE, ACC_CODE, BUDGET_CODE) VALUES (?, ?, ?)", FilialFlow, FilialAccount, ExceptionBudget);
-                Execute("INSERT INTO AVAILABILITY_TERMS (FLOW_CODE, CMP_CODE, IN_FEE1) VALUES (?, 'C1', 1)", HoldingFlow);
-                Execute("INSERT INTO AVAILABILITY_TERMS (FLOW_CODE, BANK_CODE, IN_FEE1, IN_FEE3, IN_FEE5) VALUES (?, ?, 1, 1, 1)", HoldingFlow, Bank);
-                Execute("INSERT INTO AVAILABILITY_TERMS (FLOW_CODE, CMP_CODE, IN_FEE2) VALUES (?, 'C2', 1)", FilialFlow);
+                HostedProgram.Execute("INSERT INTO ACCOUNTS (ACC_CODE, CUR_CODE, BANK_CODE, CMP_CODE) VALUES (?, 'EUR', ?, 'C1'), (?, 'USD', 'B2', 'C2')", HoldingAccount, Bank, FilialAccount);
+                HostedProgram.Execute("INSERT INTO FLOW_CODES (FLOW_CODE, FLOW_TYPE, IN_QUOTA, IN_BALANCE, BUDGET_CODE) VALUES (?, 3, 1, 0, ?), (?, 4, 0, 1, ?)", HoldingFlow, Budget, FilialFlow, Budget);
+                HostedProgram.Execute("INSERT INTO BUDGET_CODES (BUDGET_CODE, BUDGET_TYPE) VALUES (?, 1), (?, 2)", Budget, ExceptionBudget);
+                HostedProgram.Execute("INSERT INTO BUDGET_CODE_EXCEPTIONS (FLOW_CODE, ACC_CODE, BUDGET_CODE) VALUES (?, ?, ?)", FilialFlow, FilialAccount, ExceptionBudget);
+                HostedProgram.Execute("INSERT INTO AVAILABILITY_TERMS (FLOW_CODE, CMP_CODE, IN_FEE1) VALUES (?, 'C1', 1)", HoldingFlow);
+                HostedProgram.Execute("INSERT INTO AVAILABILITY_TERMS (FLOW_CODE, BANK_CODE, IN_FEE1, IN_FEE3, IN_FEE5) VALUES (?, ?, 1, 1, 1)", HoldingFlow, Bank);
+                HostedProgram.Execute("INSERT INTO AVAILABILITY_TERMS (FLOW_CODE, CMP_CODE, IN_FEE2) VALUES (?, 'C2', 1)", FilialFlow);
             }
 
             public HoldingInfo ToCom()
             {
                 return new HoldingInfo { holdingAccount = HoldingAccount, holdingFlow = HoldingFlow, filialAccount = FilialAccount, filialFlow = FilialFlow };
             }
-        }
-
-        private static string NewCode()
-        {
-            return "T" + Guid.NewGuid().ToString("N").Substring(0, 9).ToUpperInvariant();
-        }
-
-        /// <summary>
-        /// Runs SQL with string and int values for the "?" markers, outside any transaction.
-        /// </summary>
-        private static void Execute(string sql, params object[] values)
-        {
-            DatabaseCommand command = Database.Instance.CreateCommand(sql);
-            for (int i = 0; i < values.Length; i++)
-            {
-                if (values[i] is int)
-                    command.AppendInputInt32Parameter("P" + i);
-                else
-                    command.AppendInputNVarCharParameter("P" + i, 40);
-                command.SetParameterValue("P" + i, values[i]);
-            }
-            command.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -109,8 +87,8 @@ namespace Raldevio.Universe.Tests
             var program = new HostedProgram(host => host.Configuration.GlobalAppSettings[1] = Site.ToString());
             try
             {
-                Execute("UPDATE COUNTERS SET CNT_VALUE = ? WHERE CNT_CODE = 'TRESNUM'", 199);
-                Execute("UPDATE COUNTERS SET CNT_VALUE = ? WHERE CNT_CODE = 'TRESNUL'", 49);
+                HostedProgram.Execute("UPDATE COUNTERS SET CNT_VALUE = ? WHERE CNT_CODE = 'TRESNUM'", 199);
+                HostedProgram.Execute("UPDATE COUNTERS SET CNT_VALUE = ? WHERE CNT_CODE = 'TRESNUL'", 49);
                 return program;
             }
             catch
@@ -243,7 +221,7 @@ namespace Raldevio.Universe.Tests
             using (var program = Start())
             {
                 CashFlowLedgerEntry entry = Flow("MAIN", "FM", HoldingTrxType.Duplicate);
-                HoldingInfo unknown = new HoldingInfo { holdingAccount = NewCode(), filialAccount = NewCode() };
+                HoldingInfo unknown = new HoldingInfo { holdingAccount = HostedProgram.NewCode(), filialAccount = HostedProgram.NewCode() };
                 Array dates = null;
                 ICashLedgerAdapter ledger = program.Adapter.getCashLedgerController();
                 Assert.Null(ledger.createCashLedgerEntry(ref entry, ref unknown, ref dates));
@@ -460,7 +438,7 @@ namespace Raldevio.Universe.Tests
         {
             using (var program = Start())
             {
-                string transaction = NewCode();
+                string transaction = HostedProgram.NewCode();
                 CashFlowLedgerEntry first = Flow("ACC", "FC", HoldingTrxType.Normal, 0, 100);
                 first.keyExt = transaction;
                 first.codDev = "EUR";
@@ -485,13 +463,13 @@ namespace Raldevio.Universe.Tests
                     Assert.Equal(new object[] { transaction, Site, "ACC", 2000m, "EUR", new DateTime(2024, 6, 3), "rent" },
                         Row("SELECT CASH_TRX, SITE_NUMBER, DEBIT_ACCOUNT, AMOUNT, CUR_CODE, VALUE_DATE, DESCRIPTION FROM TRANSFERS WHERE TRF_ID = @P0", int.Parse(code)));
 
-                    string none = NewCode();
+                    string none = HostedProgram.NewCode();
                     Assert.False(transactions.CreatePaiementFromCash(ref none, ref site));
                     program.AssertNoFailure();
                 }
                 finally
                 {
-                    Execute("DELETE FROM TRANSFERS WHERE CASH_TRX = ?", transaction);
+                    HostedProgram.Execute("DELETE FROM TRANSFERS WHERE CASH_TRX = ?", transaction);
                 }
             }
         }

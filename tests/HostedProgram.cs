@@ -1,4 +1,5 @@
 using System;
+using Raldevio.Universe.Kernel.Data;
 using SolneVik;
 using Vb6Host;
 using Xunit;
@@ -58,6 +59,39 @@ namespace Raldevio.Universe.Tests
         public void Dispose()
         {
             Adapter.disposeComponents();
+        }
+
+        /// <summary>
+        /// A code no other test uses.
+        /// </summary>
+        public static string NewCode()
+        {
+            return "T" + Guid.NewGuid().ToString("N").Substring(0, 7).ToUpperInvariant();
+        }
+
+        /// <summary>
+        /// A command of the program's database, with string and int values for its "?" markers.
+        /// </summary>
+        public static DatabaseCommand Command(string sql, params object[] values)
+        {
+            DatabaseCommand command = Database.Instance.CreateCommand(sql);
+            for (int i = 0; i < values.Length; i++)
+            {
+                if (values[i] is int)
+                    command.AppendInputInt32Parameter("P" + i);
+                else
+                    command.AppendInputNVarCharParameter("P" + i, 255);
+                command.SetParameterValue("P" + i, values[i]);
+            }
+            return command;
+        }
+
+        /// <summary>
+        /// Runs SQL with values for its "?" markers, outside any transaction.
+        /// </summary>
+        public static void Execute(string sql, params object[] values)
+        {
+            Command(sql, values).ExecuteNonQuery();
         }
     }
 }

@@ -15,28 +15,6 @@ namespace Raldevio.Universe.Tests
     {
         private const string Payment = "SCPAIE";
 
-        private static string NewCode()
-        {
-            return "T" + Guid.NewGuid().ToString("N").Substring(0, 9).ToUpperInvariant();
-        }
-
-        /// <summary>
-        /// Runs SQL with string and int values for the "?" markers, outside any transaction.
-        /// </summary>
-        private static void Execute(string sql, params object[] values)
-        {
-            DatabaseCommand command = Database.Instance.CreateCommand(sql);
-            for (int i = 0; i < values.Length; i++)
-            {
-                if (values[i] is int)
-                    command.AppendInputInt32Parameter("P" + i);
-                else
-                    command.AppendInputNVarCharParameter("P" + i, 40);
-                command.SetParameterValue("P" + i, values[i]);
-            }
-            command.ExecuteNonQuery();
-        }
-
         private static IComInterfacesAdapter Interfaces(HostedProgram program, string module)
         {
             INetModuleAdapter host = new NetModuleAdapter();
@@ -48,15 +26,15 @@ namespace Raldevio.Universe.Tests
         [Fact]
         public void TheHostReadsTheStructureOfAnImportTaskWithItsFieldsInTheirOrder()
         {
-            string structure = NewCode(), task = NewCode();
+            string structure = HostedProgram.NewCode(), task = HostedProgram.NewCode();
             using (var program = new HostedProgram())
             {
                 try
                 {
-                    Execute("INSERT INTO IE_STRUCTURES (MODULE_CODE, PROCESS_CODE, STRUCTURE_CODE, MODULE_ID, DESCRIPTION, IS_MULTI_LINE) VALUES (?, 'IMPPAY', ?, 6, 'Payments', 1)", Payment, structure);
-                    Execute("INSERT INTO IE_STRUCTURE_FIELDS (STRUCTURE_ID, FIELD_ORDER, FIELD_CODE, MAX_LENGTH, PARSING_RULE, IS_MANDATORY) SELECT STRUCTURE_ID, 2, 'AMOUNT', 18, '#0.00', 1 FROM IE_STRUCTURES WHERE STRUCTURE_CODE = ?", structure);
-                    Execute("INSERT INTO IE_STRUCTURE_FIELDS (STRUCTURE_ID, FIELD_ORDER, FIELD_CODE, MAX_LENGTH) SELECT STRUCTURE_ID, 1, 'ACCOUNT', 20 FROM IE_STRUCTURES WHERE STRUCTURE_CODE = ?", structure);
-                    Execute("INSERT INTO IE_TASKS (MODULE_CODE, TASK_CODE, MODULE_ID, PROCESS_CODE, STRUCTURE_CODE, REJECT_TASK_CODE) VALUES (?, ?, 6, 'IMPPAY', ?, ?)", Payment, task, structure, task + "R");
+                    HostedProgram.Execute("INSERT INTO IE_STRUCTURES (MODULE_CODE, PROCESS_CODE, STRUCTURE_CODE, MODULE_ID, DESCRIPTION, IS_MULTI_LINE) VALUES (?, 'IMPPAY', ?, 6, 'Payments', 1)", Payment, structure);
+                    HostedProgram.Execute("INSERT INTO IE_STRUCTURE_FIELDS (STRUCTURE_ID, FIELD_ORDER, FIELD_CODE, MAX_LENGTH, PARSING_RULE, IS_MANDATORY) SELECT STRUCTURE_ID, 2, 'AMOUNT', 18, '#0.00', 1 FROM IE_STRUCTURES WHERE STRUCTURE_CODE = ?", structure);
+                    HostedProgram.Execute("INSERT INTO IE_STRUCTURE_FIELDS (STRUCTURE_ID, FIELD_ORDER, FIELD_CODE, MAX_LENGTH) SELECT STRUCTURE_ID, 1, 'ACCOUNT', 20 FROM IE_STRUCTURES WHERE STRUCTURE_CODE = ?", structure);
+                    HostedProgram.Execute("INSERT INTO IE_TASKS (MODULE_CODE, TASK_CODE, MODULE_ID, PROCESS_CODE, STRUCTURE_CODE, REJECT_TASK_CODE) VALUES (?, ?, 6, 'IMPPAY', ?, ?)", Payment, task, structure, task + "R");
                     IComInterfacesAdapter interfaces = Interfaces(program, Payment);
 
                     clsBasicStructure read = interfaces.getBasicStructureByTaskName(task);
@@ -70,8 +48,8 @@ namespace Raldevio.Universe.Tests
                 }
                 finally
                 {
-                    Execute("DELETE FROM IE_TASKS WHERE TASK_CODE = ?", task);
-                    Execute("DELETE FROM IE_STRUCTURES WHERE STRUCTURE_CODE = ?", structure);
+                    HostedProgram.Execute("DELETE FROM IE_TASKS WHERE TASK_CODE = ?", task);
+                    HostedProgram.Execute("DELETE FROM IE_STRUCTURES WHERE STRUCTURE_CODE = ?", structure);
                 }
             }
         }
@@ -79,7 +57,7 @@ namespace Raldevio.Universe.Tests
         [Fact]
         public void AnUnknownStructureIsReported()
         {
-            string structure = NewCode();
+            string structure = HostedProgram.NewCode();
             using (var program = new HostedProgram())
             {
                 IComInterfacesAdapter interfaces = Interfaces(program, Payment);

@@ -25,11 +25,6 @@ namespace Raldevio.Universe.Tests
     {
         private const string Payment = "SCPAIE";
 
-        private static string NewCode()
-        {
-            return "T" + Guid.NewGuid().ToString("N").Substring(0, 7).ToUpperInvariant();
-        }
-
         /// <summary>
         /// A format code no other run uses.
         /// </summary>
@@ -39,40 +34,23 @@ namespace Raldevio.Universe.Tests
         }
 
         /// <summary>
-        /// Runs SQL with string and int values for the "?" markers, outside any transaction.
-        /// </summary>
-        private static void Execute(string sql, params object[] values)
-        {
-            DatabaseCommand command = Database.Instance.CreateCommand(sql);
-            for (int i = 0; i < values.Length; i++)
-            {
-                if (values[i] is int)
-                    command.AppendInputInt32Parameter("P" + i);
-                else
-                    command.AppendInputNVarCharParameter("P" + i, 70);
-                command.SetParameterValue("P" + i, values[i]);
-            }
-            command.ExecuteNonQuery();
-        }
-
-        /// <summary>
         /// A domestic-transfer payment format with the code, named after it, and its sub-formats
         /// by name, their codes following the format's.
         /// </summary>
         private static void InsertFormat(int code, params string[] subFormats)
         {
-            Execute("INSERT INTO PAY_FORMATS (MODULE_ID, TRANSACTION_TYPE, FORMAT_NAME, FORMAT_CODE, PROTOCOL_SET) VALUES (6, 2, ?, ?, 0)", "F" + code, code);
+            HostedProgram.Execute("INSERT INTO PAY_FORMATS (MODULE_ID, TRANSACTION_TYPE, FORMAT_NAME, FORMAT_CODE, PROTOCOL_SET) VALUES (6, 2, ?, ?, 0)", "F" + code, code);
             for (int i = 0; i < subFormats.Length; i++)
             {
-                Execute("INSERT INTO PAY_SUB_FORMATS (PAY_FORMATS_ID, SUB_FORMAT_NAME, SUB_FORMAT_CODE) SELECT PAY_FORMATS_ID, ?, ? FROM PAY_FORMATS WHERE FORMAT_CODE = ?", subFormats[i], code + i + 1, code);
+                HostedProgram.Execute("INSERT INTO PAY_SUB_FORMATS (PAY_FORMATS_ID, SUB_FORMAT_NAME, SUB_FORMAT_CODE) SELECT PAY_FORMATS_ID, ?, ? FROM PAY_FORMATS WHERE FORMAT_CODE = ?", subFormats[i], code + i + 1, code);
             }
         }
 
         private static void DeleteFormat(int code)
         {
-            Execute("DELETE FROM PAY_SUB_FORMATS WHERE PAY_FORMATS_ID IN (SELECT PAY_FORMATS_ID FROM PAY_FORMATS WHERE FORMAT_CODE = ?)", code);
-            Execute("DELETE FROM PAY_FORMATS WHERE FORMAT_CODE = ?", code);
-            Execute("DELETE FROM PAY_PROFILES WHERE FORMAT_CODE = ?", code);
+            HostedProgram.Execute("DELETE FROM PAY_SUB_FORMATS WHERE PAY_FORMATS_ID IN (SELECT PAY_FORMATS_ID FROM PAY_FORMATS WHERE FORMAT_CODE = ?)", code);
+            HostedProgram.Execute("DELETE FROM PAY_FORMATS WHERE FORMAT_CODE = ?", code);
+            HostedProgram.Execute("DELETE FROM PAY_PROFILES WHERE FORMAT_CODE = ?", code);
         }
 
         /// <summary>
@@ -158,10 +136,10 @@ namespace Raldevio.Universe.Tests
         {
             IComModuleAdapter module;
             HostedProgram program = Start(out module);
-            string company = NewCode();
+            string company = HostedProgram.NewCode();
             try
             {
-                Execute("INSERT INTO PAY_SUFFIXES (CMP_CODE, SUFFIX, DESCRIPTION) VALUES (?, 'S1', 'First'), (?, 'S2', 'Second')", company, company);
+                HostedProgram.Execute("INSERT INTO PAY_SUFFIXES (CMP_CODE, SUFFIX, DESCRIPTION) VALUES (?, 'S1', 'First'), (?, 'S2', 'Second')", company, company);
 
                 module.loadTask("PCS");
                 program.AssertNoFailure();
@@ -176,7 +154,7 @@ namespace Raldevio.Universe.Tests
             }
             finally
             {
-                Execute("DELETE FROM PAY_SUFFIXES WHERE CMP_CODE = ?", company);
+                HostedProgram.Execute("DELETE FROM PAY_SUFFIXES WHERE CMP_CODE = ?", company);
                 Stop(program);
             }
         }
@@ -186,10 +164,10 @@ namespace Raldevio.Universe.Tests
         {
             IComModuleAdapter module;
             HostedProgram program = Start(out module);
-            string company = NewCode();
+            string company = HostedProgram.NewCode();
             try
             {
-                Execute("INSERT INTO PAY_SUFFIXES (CMP_CODE, SUFFIX, DESCRIPTION) VALUES (?, 'S1', 'Before')", company);
+                HostedProgram.Execute("INSERT INTO PAY_SUFFIXES (CMP_CODE, SUFFIX, DESCRIPTION) VALUES (?, 'S1', 'Before')", company);
                 module.loadTask("PCS");
                 int edit = ActionCode(program, module, "PCS", "l:ActEdit");
                 ListForm list = ShownList(program);
@@ -211,7 +189,7 @@ namespace Raldevio.Universe.Tests
             }
             finally
             {
-                Execute("DELETE FROM PAY_SUFFIXES WHERE CMP_CODE = ?", company);
+                HostedProgram.Execute("DELETE FROM PAY_SUFFIXES WHERE CMP_CODE = ?", company);
                 Stop(program);
             }
         }
@@ -239,10 +217,10 @@ namespace Raldevio.Universe.Tests
         {
             IComModuleAdapter module;
             HostedProgram program = Start(out module);
-            string company = NewCode();
+            string company = HostedProgram.NewCode();
             try
             {
-                Execute("INSERT INTO PAY_SUFFIXES (CMP_CODE, SUFFIX, DESCRIPTION) VALUES (?, 'S1', 'First'), (?, 'S2', 'Second')", company, company);
+                HostedProgram.Execute("INSERT INTO PAY_SUFFIXES (CMP_CODE, SUFFIX, DESCRIPTION) VALUES (?, 'S1', 'First'), (?, 'S2', 'Second')", company, company);
                 clsFilterInfo filter = new clsFilterInfoClass { patternCode = Payment + "_PCS", filterCode = "SECOND", filterID = 7 };
                 program.Host.Filter.saveFilterState(ref filter, false, "SUFFIX = 'S2'");
 
@@ -266,7 +244,7 @@ namespace Raldevio.Universe.Tests
             }
             finally
             {
-                Execute("DELETE FROM PAY_SUFFIXES WHERE CMP_CODE = ?", company);
+                HostedProgram.Execute("DELETE FROM PAY_SUFFIXES WHERE CMP_CODE = ?", company);
                 Stop(program);
             }
         }
@@ -445,7 +423,7 @@ namespace Raldevio.Universe.Tests
                 subFormats.FocusedRowHandle = RowOf(subFormats, "SUB_FORMAT_NAME", "A");
                 program.Host.MessageBox.NextAnswer = VbMsgBoxResult.vbYes;
                 module.actionTask("FMT", delete);
-                Execute("INSERT INTO PAY_PROFILES (PROFILE_CODE, FORMAT_CODE) VALUES (?, ?)", "P" + code, code);
+                HostedProgram.Execute("INSERT INTO PAY_PROFILES (PROFILE_CODE, FORMAT_CODE) VALUES (?, ?)", "P" + code, code);
                 subFormats.FocusedRowHandle = RowOf(subFormats, "SUB_FORMAT_NAME", "B");
                 program.Host.MessageBox.NextAnswer = VbMsgBoxResult.vbYes;
                 module.actionTask("FMT", delete);
@@ -477,7 +455,7 @@ namespace Raldevio.Universe.Tests
                 list.gridView1.FocusedRowHandle = row;
                 module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActEdit"));
                 list.gridView1.SetRowCellValue(row, "DESCRIPTION", "Mine");
-                Execute("UPDATE PAY_FORMATS SET DESCRIPTION = 'Theirs' WHERE FORMAT_CODE = ?", code);
+                HostedProgram.Execute("UPDATE PAY_FORMATS SET DESCRIPTION = 'Theirs' WHERE FORMAT_CODE = ?", code);
 
                 module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActOK"));
 

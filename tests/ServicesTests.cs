@@ -31,39 +31,17 @@ namespace Raldevio.Universe.Tests
         }
 
         /// <summary>
-        /// The command with string and int values for its "?" markers, in order.
-        /// </summary>
-        private static DatabaseCommand Command(string sql, object[] values)
-        {
-            DatabaseCommand command = Database.Instance.CreateCommand(sql);
-            for (int i = 0; i < values.Length; i++)
-            {
-                if (values[i] is int)
-                    command.AppendInputInt32Parameter("P" + i);
-                else
-                    command.AppendInputNVarCharParameter("P" + i, 255);
-                command.SetParameterValue("P" + i, values[i]);
-            }
-            return command;
-        }
-
-        /// <summary>
         /// The rows the SQL selects, with values for its "?" markers.
         /// </summary>
         private static DataRowCollection Rows(string sql, params object[] values)
         {
             DataTable rows = new DataTable();
-            using (DbCommand command = Command(sql, values).CreateDbCommand())
+            using (DbCommand command = HostedProgram.Command(sql, values).CreateDbCommand())
             using (DbDataReader reader = command.ExecuteReader())
             {
                 rows.Load(reader);
             }
             return rows.Rows;
-        }
-
-        private static void Run(string sql, params object[] values)
-        {
-            Command(sql, values).ExecuteNonQuery();
         }
 
         /// <summary>
@@ -280,9 +258,9 @@ namespace Raldevio.Universe.Tests
             {
                 try
                 {
-                    Run("INSERT INTO USER_FIELDS (ENTITY_ID, UDF_CODE, UDF_CAPTION) SELECT 1, 'REGION', 'Region' WHERE NOT EXISTS (SELECT 1 FROM USER_FIELDS WHERE ENTITY_ID = 1 AND UDF_CODE = 'REGION')");
-                    Run("INSERT INTO ACCOUNTS (ACC_CODE) VALUES (?), (?)", north, south);
-                    Run("INSERT INTO USER_FIELD_VALUES (ENTITY_ID, UDF_CODE, OBJECT_CODE, UDF_VALUE) VALUES (1, 'REGION', ?, 'North'), (1, 'REGION', ?, 'South')", north, south);
+                    HostedProgram.Execute("INSERT INTO USER_FIELDS (ENTITY_ID, UDF_CODE, UDF_CAPTION) SELECT 1, 'REGION', 'Region' WHERE NOT EXISTS (SELECT 1 FROM USER_FIELDS WHERE ENTITY_ID = 1 AND UDF_CODE = 'REGION')");
+                    HostedProgram.Execute("INSERT INTO ACCOUNTS (ACC_CODE) VALUES (?), (?)", north, south);
+                    HostedProgram.Execute("INSERT INTO USER_FIELD_VALUES (ENTITY_ID, UDF_CODE, OBJECT_CODE, UDF_VALUE) VALUES (1, 'REGION', ?, 'North'), (1, 'REGION', ?, 'South')", north, south);
 
                     IControlNet control = program.Adapter.getUdfFilterControlCreator().createControl();
                     int hwnd = control.getHWnd();
@@ -304,8 +282,8 @@ namespace Raldevio.Universe.Tests
                 }
                 finally
                 {
-                    Run("DELETE FROM USER_FIELD_VALUES WHERE OBJECT_CODE IN (?, ?)", north, south);
-                    Run("DELETE FROM ACCOUNTS WHERE ACC_CODE IN (?, ?)", north, south);
+                    HostedProgram.Execute("DELETE FROM USER_FIELD_VALUES WHERE OBJECT_CODE IN (?, ?)", north, south);
+                    HostedProgram.Execute("DELETE FROM ACCOUNTS WHERE ACC_CODE IN (?, ?)", north, south);
                 }
             }
         }
@@ -318,7 +296,7 @@ namespace Raldevio.Universe.Tests
             {
                 try
                 {
-                    Run("INSERT INTO BANKS (BANK_CODE, BANK_NAME) VALUES (?, ?)", code, "Bank of the " + word);
+                    HostedProgram.Execute("INSERT INTO BANKS (BANK_CODE, BANK_NAME) VALUES (?, ?)", code, "Bank of the " + word);
                     string module = "SCBANK";
                     IBusinessObjects banks = program.Adapter.getBusinessObject(ref module);
 
@@ -336,7 +314,7 @@ namespace Raldevio.Universe.Tests
                 }
                 finally
                 {
-                    Run("DELETE FROM BANKS WHERE BANK_CODE = ?", code);
+                    HostedProgram.Execute("DELETE FROM BANKS WHERE BANK_CODE = ?", code);
                 }
             }
         }
@@ -349,8 +327,8 @@ namespace Raldevio.Universe.Tests
             {
                 try
                 {
-                    Run("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, CREDIT_ACCOUNT, AMOUNT, CUR_CODE) VALUES (?, '515', 'BNP-EUR', 'FR7630004000031234567890143', 1250.50, 'EUR')", domestic);
-                    Run("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, AMOUNT, CUR_CODE, NEXT_DATE, PERIOD_MONTHS) VALUES (?, '560', 'BNP-EUR', 800, 'EUR', CURRENT_DATE, 3)", standing);
+                    HostedProgram.Execute("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, CREDIT_ACCOUNT, AMOUNT, CUR_CODE) VALUES (?, '515', 'BNP-EUR', 'FR7630004000031234567890143', 1250.50, 'EUR')", domestic);
+                    HostedProgram.Execute("INSERT INTO PAYMENT_MATRICES (MATRIX_ID, TRX_TYPE, DEBIT_ACCOUNT, AMOUNT, CUR_CODE, NEXT_DATE, PERIOD_MONTHS) VALUES (?, '560', 'BNP-EUR', 800, 'EUR', CURRENT_DATE, 3)", standing);
                     ITrxCreationService transactions = program.Adapter.getTrxCreationService();
 
                     Assert.True(transactions.ExecMatrix("515", domestic));
@@ -372,8 +350,8 @@ namespace Raldevio.Universe.Tests
                 }
                 finally
                 {
-                    Run("DELETE FROM TRANSFERS WHERE MATRIX_ID IN (?, ?)", domestic, standing);
-                    Run("DELETE FROM PAYMENT_MATRICES WHERE MATRIX_ID IN (?, ?)", domestic, standing);
+                    HostedProgram.Execute("DELETE FROM TRANSFERS WHERE MATRIX_ID IN (?, ?)", domestic, standing);
+                    HostedProgram.Execute("DELETE FROM PAYMENT_MATRICES WHERE MATRIX_ID IN (?, ?)", domestic, standing);
                 }
             }
         }
@@ -387,7 +365,7 @@ namespace Raldevio.Universe.Tests
             {
                 try
                 {
-                    Run("INSERT INTO THIRD_PARTIES (TP_CODE, TP_NAME, CITY_ZIP, COUNTRY_CODE) VALUES (?, 'Acme', '75001 Paris', 'FR'), (?, 'Globex', NULL, 'US')", acme, globex);
+                    HostedProgram.Execute("INSERT INTO THIRD_PARTIES (TP_CODE, TP_NAME, CITY_ZIP, COUNTRY_CODE) VALUES (?, 'Acme', '75001 Paris', 'FR'), (?, 'Globex', NULL, 'US')", acme, globex);
                     ITPXmlImportExport parties = program.Adapter.getTPXmlImportExportHelper();
                     Array codes = new[] { acme, "", globex };
                     using (AnswerFileDialog(file))
@@ -396,8 +374,8 @@ namespace Raldevio.Universe.Tests
                     }
                     program.AssertNoFailure();
 
-                    Run("DELETE FROM THIRD_PARTIES WHERE TP_CODE = ?", globex);
-                    Run("UPDATE THIRD_PARTIES SET TP_NAME = 'Acme (old)', COUNTRY_CODE = NULL WHERE TP_CODE = ?", acme);
+                    HostedProgram.Execute("DELETE FROM THIRD_PARTIES WHERE TP_CODE = ?", globex);
+                    HostedProgram.Execute("UPDATE THIRD_PARTIES SET TP_NAME = 'Acme (old)', COUNTRY_CODE = NULL WHERE TP_CODE = ?", acme);
                     using (AnswerFileDialog(file))
                     {
                         parties.TPXmlImportFromFile();
@@ -419,7 +397,7 @@ namespace Raldevio.Universe.Tests
                 finally
                 {
                     File.Delete(file);
-                    Run("DELETE FROM THIRD_PARTIES WHERE TP_CODE IN (?, ?)", acme, globex);
+                    HostedProgram.Execute("DELETE FROM THIRD_PARTIES WHERE TP_CODE IN (?, ?)", acme, globex);
                 }
             }
         }
