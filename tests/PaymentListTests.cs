@@ -408,6 +408,35 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void TheLastRowOfTheSubFormatsViewDeletedIsDeletedOnSaving()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            int code = NewFormatCode();
+            try
+            {
+                InsertFormat(code, "A", "B");
+                GridView subFormats = EditSubFormats(program, module, code);
+                subFormats.FocusedRowHandle = subFormats.RowCount - 1;
+                string last = (string)subFormats.GetRowCellValue(subFormats.FocusedRowHandle, "SUB_FORMAT_NAME");
+                program.Host.MessageBox.NextAnswer = VbMsgBoxResult.vbYes;
+
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActDelete"));
+                subFormats.FocusedRowHandle = 0;
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActOK"));
+
+                program.AssertNoFailure();
+                Assert.Equal("scYesNo: : l:Msg_ConfirmDeletion", program.Host.MessageBox.Shown.Single());
+                Assert.Equal(new[] { "A", "B" }.Where(n => n != last), SubFormatNames(code));
+            }
+            finally
+            {
+                DeleteFormat(code);
+                Stop(program);
+            }
+        }
+
+        [Fact]
         public void SubFormatsTheFormatEngineOrAPaymentProfileUsesAreReportedInUseAndKept()
         {
             IComModuleAdapter module;

@@ -612,8 +612,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>
         /// Follows the rows' table so that an open editor is closed, its text dropped, before
-        /// rows are removed or rolled back under it (DataGridView on Mono keeps a current cell on a
-        /// removed row otherwise).
+        /// rows are removed or rolled back under it, and the current cell leaves a row before the
+        /// row is removed (DataGridView on Mono keeps a current cell on a removed row otherwise).
         /// </summary>
         private void WatchTable(DataTable table)
         {
@@ -637,6 +637,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.Action == DataRowAction.Delete || e.Action == DataRowAction.Rollback)
             {
                 DropEditor();
+                if ((e.Action == DataRowAction.Delete || e.Row.RowState == DataRowState.Added)
+                    && Grid.CurrentCell != null && GetDataRow(Grid.CurrentCell.RowIndex) == e.Row)
+                {
+                    SetCurrentCell(null);
+                }
             }
         }
 
