@@ -195,6 +195,42 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void ASuffixThatAlreadyExistsIsRefusedInItsCardAndTheUserIsTold()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            string company = HostedProgram.NewCode();
+            try
+            {
+                HostedProgram.Execute("INSERT INTO PAY_SUFFIXES (CMP_CODE, SUFFIX, DESCRIPTION) VALUES (?, 'S1', 'First')", company);
+                module.loadTask("PCS");
+                ListForm list = ShownList(program);
+                int create = ActionCode(program, module, "PCS", "l:ActNew");
+                program.Host.Gui.DialogUser = hwnd =>
+                {
+                    Control card = Control.FromHandle((IntPtr)hwnd);
+                    card.Controls["CMP_CODE"].Text = company;
+                    card.Controls["SUFFIX"].Text = "S1";
+                    clsMenuItemInfoContainer menu = new ActionMenu();
+                    program.Adapter.loadActionsForDialog(hwnd, ref menu);
+                    Assert.True(program.Adapter.processButtonClick(hwnd, ((ActionMenu)menu).Actions.Single(a => a.Key == "l:ActOK").Value));
+                };
+
+                module.actionTask("PCS", create);
+
+                program.AssertNoFailure();
+                Assert.StartsWith("scMbError: l:CompanySuffixes: l:CannotCompleteOperation", program.Host.MessageBox.Shown.Single());
+                Assert.Equal("First", Column("SELECT DESCRIPTION FROM PAY_SUFFIXES WHERE CMP_CODE = @P0", company).Single());
+                Assert.Equal(1, Enumerable.Range(0, list.MainGridView.RowCount).Count(i => company.Equals(list.MainGridView.GetRowCellValue(i, "CMP_CODE"))));
+            }
+            finally
+            {
+                HostedProgram.Execute("DELETE FROM PAY_SUFFIXES WHERE CMP_CODE = ?", company);
+                Stop(program);
+            }
+        }
+
+        [Fact]
         public void WithoutTheReadRightTheListDoesNotOpen()
         {
             IComModuleAdapter module;

@@ -58,7 +58,8 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
 
         /// <summary>
         /// Company, suffix and description in that order; an empty text is no value. A value the
-        /// table refuses, or a save the database refuses, is undone and the user is told.
+        /// table refuses, or a save the database refuses, is undone (a new row that the table did
+        /// not take has nothing to undo) and the user is told.
         /// </summary>
         private bool Save(DataRow row, string[] values)
         {
@@ -78,7 +79,10 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
             }
             catch (Exception ex)
             {
-                target.RejectChanges();
+                if (target.RowState != DataRowState.Detached)
+                {
+                    target.RejectChanges();
+                }
                 Notify(ex);
                 return false;
             }
@@ -89,9 +93,15 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
             return string.IsNullOrEmpty(text) ? (object)DBNull.Value : text;
         }
 
+        /// <summary>
+        /// Tells the user that the entry could not be saved, the exception's text and stack trace
+        /// as the notification's expandable detail ("&amp;&lt;MORE:...&gt;&amp;").
+        /// </summary>
         private void Notify(Exception ex)
         {
-            NotificationManager.Instance.DoNotification(ex.Message, _owner.GetTaskCaption(), NotificationTypes.Error);
+            string message = SR.CannotCompleteOperation + Environment.NewLine + SR.ErrorDuringSavingEntityToDatabase + Environment.NewLine
+                + "&<MORE:" + ex.Message + Environment.NewLine + ex.StackTrace + ">&";
+            NotificationManager.Instance.DoNotification(message, _owner.GetTaskCaption(), NotificationTypes.Error);
         }
     }
 }
