@@ -160,6 +160,31 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void AListTheHostUnloadsIsClosedAndTheNextLoadOpensItAgain()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            try
+            {
+                module.loadTask("PCS");
+                ListForm list = ShownList(program);
+                bool cancel = false;
+
+                program.Adapter.formUnload(list.Handle.ToInt32(), ref cancel);
+                module.loadTask("PCS");
+
+                program.AssertNoFailure();
+                Assert.True(list.IsDisposed);
+                Assert.NotSame(list, ShownList(program));
+                Assert.NotNull(ShownList(program));
+            }
+            finally
+            {
+                Stop(program);
+            }
+        }
+
+        [Fact]
         public void ASuffixChangedInItsCardAndSavedIsInTheTable()
         {
             IComModuleAdapter module;

@@ -123,13 +123,24 @@ namespace Raldevio.Universe.Core.TaskManagment
         }
 
         /// <summary>
-        /// The host unloads the form: it is no longer shown.
+        /// The host unloads the form: it is no longer shown. A list form's task is unloaded, as
+        /// the host's unLoadTask does (the form closes and the task stops running); another form,
+        /// a card, closes as its Cancel does, saving nothing.
         /// </summary>
         public static void DoFormRequestedForUnload(IForm form)
         {
             if (form != null)
             {
                 shownForms.Remove(form);
+                Gui.IListForm list = form as Gui.IListForm;
+                if (list != null)
+                {
+                    ComponentManagement.BusinessComponentsManager.Instance.GetComponentManager(list.TaskInfo.ModuleCode).GetTaskController(list.TaskInfo.TaskCode).UnloadTask();
+                }
+                else
+                {
+                    (form as System.Windows.Forms.Form)?.Close();
+                }
             }
         }
     }
