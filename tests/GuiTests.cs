@@ -8,8 +8,6 @@ using Raldevio.Universe.Core.Gui.Baring02;
 using Raldevio.Universe.Core.Gui.Graphical;
 using Raldevio.Universe.Core.Gui.HelpManagement;
 using Raldevio.Universe.Core.Gui.WinApi;
-using Raldevio.Universe.Core.TaskManagment.FilterManagement;
-using Raldevio.Universe.Kernel.FilterManagement;
 using SolneVik;
 using Vb6Host;
 using Xunit;
@@ -34,8 +32,6 @@ namespace Raldevio.Universe.Tests
                 {
                     helpId = program.Adapter.getHelpID(hwnd);
                     program.Adapter.loadActionsForDialog(hwnd, ref menu);
-                    Array filters = new clsFilterInfo[] { new clsFilterInfoClass { filterID = 4, filterCaption = "Due today" }, null };
-                    program.Adapter.fillComboFilters(hwnd, ref filters, 4);
                     clicked = program.Adapter.processButtonClick(hwnd, "7");
                 };
 
@@ -43,7 +39,6 @@ namespace Raldevio.Universe.Tests
 
                 Assert.Equal("payments.send", helpId);
                 Assert.Equal(new[] { new KeyValuePair<string, string>("Send", "7") }, ((ActionMenu)menu).Actions);
-                Assert.Equal("Due today", dialog.FilterBarControl.Filters.Cast<FilterInfo>().Single().FilterCaption);
                 Assert.True(clicked);
                 Assert.Equal(1, dialog.Sent);
                 Assert.False(program.Adapter.processButtonClick(dialog.Handle.ToInt32(), "7"));
@@ -241,9 +236,9 @@ namespace Raldevio.Universe.Tests
         }
 
         /// <summary>
-        /// A filtered dialog of the platform with one action, Send (tag 7), in its action menu.
+        /// A dialog of the platform with one action, Send (tag 7), in its action menu.
         /// </summary>
-        private class PaymentDialog : DialogForm, IFilteredForm
+        private class PaymentDialog : DialogForm
         {
             private readonly ActionList actions = new ActionList();
 
@@ -252,12 +247,9 @@ namespace Raldevio.Universe.Tests
                 var send = new Crad.Windows.Forms.Actions.Action { Text = "Send", Tag = 7, Order = TaskMenuManager.GetActDescr(ActionCategories.Edit, ActionSubCategories.Edit, 1) };
                 send.Execute += delegate { Sent++; };
                 actions.Actions.Add(send);
-                Controls.Add(FilterBarControl);
             }
 
             public int Sent { get; private set; }
-
-            public FilterBarControl FilterBarControl { get; } = new FilterBarControl();
 
             public override ActionList GetActionsForActionMenu()
             {

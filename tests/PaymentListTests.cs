@@ -311,6 +311,39 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void AFilterChosenInTheFilterBarTheHostFilledNarrowsTheList()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            string company = HostedProgram.NewCode();
+            try
+            {
+                HostedProgram.Execute("INSERT INTO PAY_SUFFIXES (CMP_CODE, SUFFIX, DESCRIPTION) VALUES (?, 'S1', 'First'), (?, 'S2', 'Second')", company, company);
+                clsFilterInfo second = new clsFilterInfoClass { patternCode = Payment + "_PCS", filterCode = "SECOND", filterCaption = "Second only", filterID = 7 };
+                program.Host.Filter.saveFilterState(ref second, false, "SUFFIX = 'S2'");
+                module.loadTask("PCS");
+                ListForm list = ShownList(program);
+                Array filters = new clsFilterInfo[] { new clsFilterInfoClass { patternCode = Payment + "_PCS", filterCode = "ALL", filterCaption = "All", filterID = 6 }, second };
+
+                program.Adapter.fillComboFilters(list.Handle.ToInt32(), ref filters, 6);
+                ComboBox combo = list.FilterBarControl.Controls.OfType<ComboBox>().Single();
+                Assert.Equal(new[] { "All", "Second only" }, combo.Items.Cast<object>().Select(combo.GetItemText));
+                Assert.Equal(2, Enumerable.Range(0, list.MainGridView.RowCount).Count(i => company.Equals(list.MainGridView.GetRowCellValue(i, "CMP_CODE"))));
+                combo.SelectedIndex = 1;
+
+                program.AssertNoFailure();
+                Assert.Equal(7, program.Host.Filter.SelectedFilterId);
+                Assert.All(Enumerable.Range(0, list.MainGridView.RowCount), i => Assert.Equal("S2", list.MainGridView.GetRowCellValue(i, "SUFFIX")));
+                Assert.Equal("Second", list.MainGridView.GetRowCellValue(RowOf(list, "CMP_CODE", company), "DESCRIPTION"));
+            }
+            finally
+            {
+                HostedProgram.Execute("DELETE FROM PAY_SUFFIXES WHERE CMP_CODE = ?", company);
+                Stop(program);
+            }
+        }
+
+        [Fact]
         public void AnUnknownModuleOrTaskIsReported()
         {
             IComModuleAdapter module;
@@ -341,8 +374,8 @@ namespace Raldevio.Universe.Tests
                 program.AssertNoFailure();
                 Assert.All(tasks.Cast<ITaskDescription>(), t => Assert.Equal(Payment, t.moduleCode));
                 Assert.Equal(
-                    new[] { "FMT l:FormatSubFormats " + (int)UserRightCodes.FUNC_PMT_FMT_READONLY, "PCS l:CompanySuffixes " + (int)UserRightCodes.CompaniesSuffixReadOnly },
-                    tasks.Cast<ITaskDescription>().Select(t => t.taskId + " " + t.localized + " " + t.userRightCode).OrderBy(t => t));
+                    new[] { "FMT l:FormatSubFormats " + (int)UserRightCodes.FUNC_PMT_FMT_READONLY + " True", "PCS l:CompanySuffixes " + (int)UserRightCodes.CompaniesSuffixReadOnly + " True" },
+                    tasks.Cast<ITaskDescription>().Select(t => t.taskId + " " + t.localized + " " + t.userRightCode + " " + t.filtered).OrderBy(t => t));
             }
             finally
             {

@@ -22,7 +22,8 @@ namespace Raldevio.Universe.Payment.Presentation
         }
 
         /// <summary>
-        /// Each task shows its caption in the host's menu and opens with the list's read right.
+        /// Each task shows its caption in the host's menu, opens with the list's read right and is
+        /// filtered (the host's execFilter, the list's filter bar).
         /// </summary>
         internal override IEnumerable<TaskDescription> TaskDescriptions
         {
@@ -61,6 +62,7 @@ namespace Raldevio.Universe.Payment.Presentation
                 TaskId = taskId,
                 UserRightCode = readRight,
                 Localized = caption,
+                Filtered = true,
                 Licenses = new SolneVik.RALDEVIOLicensesEnum[0]
             };
         }

@@ -10,15 +10,18 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Raldevio.Universe.Core.Gui.Controls;
 using Raldevio.Universe.Core.TaskManagment;
+using Raldevio.Universe.Core.TaskManagment.FilterManagement;
+using Raldevio.Universe.Kernel.FilterManagement;
 using Raldevio.Universe.Kernel.TaskManagement;
 
 namespace Raldevio.Universe.Core.Gui
 {
     /// <summary>
-    /// The form of a list task: a grid filling the form, whose main view shows the list. A double
-    /// click on a row runs the list's Open action.
+    /// The form of a list task: the filter bar above a grid filling the form, whose main view
+    /// shows the list. A double click on a row runs the list's Open action; a filter chosen in the
+    /// filter bar is selected in the host and applied to the list as the host's execFilter does.
     /// </summary>
-    public partial class ListForm : IListForm, IForm
+    public partial class ListForm : IListForm, IForm, IFilteredForm
     {
         /// <summary>
         /// isBanded asks for column bands, which the grid here does not have: the columns show
@@ -33,7 +36,16 @@ namespace Raldevio.Universe.Core.Gui
             DataGrid.Dock = DockStyle.Fill;
             MainGridView = new RaldevioGridView(DataGrid);
             DataGrid.MainView = MainGridView;
+            FilterBarControl = new FilterBarControl();
+            FilterBarControl.Dock = DockStyle.Top;
+            FilterBarControl.FilterChosen += (sender, e) =>
+            {
+                FilterInfo filter = FilterBarControl.ChosenFilter;
+                FilterManager.Instance.Helper.ProcessFilterSelect(filter.FilterId);
+                controller.TaskController.ExecuteFilter(ref filter);
+            };
             Controls.Add(DataGrid);
+            Controls.Add(FilterBarControl);
             MainGridView.DoubleClick += (sender, e) =>
             {
                 if (controller.ActOpen.Visible)
@@ -51,6 +63,8 @@ namespace Raldevio.Universe.Core.Gui
         public RaldevioGrid DataGrid { get; }
 
         public RaldevioGridView MainGridView { get; }
+
+        public FilterBarControl FilterBarControl { get; }
 
         /// <summary>
         /// Saves the shown columns and rows, as shown, to a CSV file the user picks (Excel opens

@@ -1,5 +1,7 @@
+using System;
 using System.Collections;
 using System.Windows.Forms;
+using Raldevio.Universe.Core.TaskManagment.FilterManagement;
 
 namespace Raldevio.Universe.Kernel.FilterManagement
 {
@@ -12,33 +14,66 @@ namespace Raldevio.Universe.Kernel.FilterManagement
     }
 
     /// <summary>
-    /// The filter bar of a filtered form: it keeps the filters the host offers for the form and
-    /// the id of the one last used; it draws no combo box of its own.
+    /// The filter bar of a filtered form: one drop-down of the filters the host offers for the
+    /// form, by their captions; the user's choice raises FilterChosen.
     /// </summary>
     public class FilterBarControl : UserControl
     {
-        private ArrayList filters = new ArrayList();
+        private readonly ComboBox _comboFilters = new ComboBox();
+        private bool _filling;
 
-        /// <summary>
-        /// The id of the filter last used.
-        /// </summary>
-        internal int LastFilterId { get; private set; }
-
-        /// <summary>
-        /// The filters offered, in order.
-        /// </summary>
-        internal ArrayList Filters
+        public FilterBarControl()
         {
-            get { return filters; }
+            _comboFilters.DropDownStyle = ComboBoxStyle.DropDownList;
+            _comboFilters.DisplayMember = "FilterCaption";
+            _comboFilters.Dock = DockStyle.Fill;
+            _comboFilters.SelectedIndexChanged += (sender, e) =>
+            {
+                if (!_filling && _comboFilters.SelectedItem != null)
+                {
+                    FilterChosen?.Invoke(this, EventArgs.Empty);
+                }
+            };
+            Controls.Add(_comboFilters);
+            Height = _comboFilters.PreferredHeight;
         }
 
         /// <summary>
-        /// Replaces the filters offered (the host's, as FilterInfo) and the one last used.
+        /// Raised when the user chooses a filter in the drop-down.
+        /// </summary>
+        public event EventHandler FilterChosen;
+
+        /// <summary>
+        /// The filter chosen in the drop-down.
+        /// </summary>
+        public FilterInfo ChosenFilter
+        {
+            get { return (FilterInfo)_comboFilters.SelectedItem; }
+        }
+
+        /// <summary>
+        /// Offers the filters (the host's, as FilterInfo) in order, the one last used chosen;
+        /// filling raises no FilterChosen.
         /// </summary>
         public void FillWithFilters(ArrayList filters, int lastFilterId)
         {
-            this.filters = filters;
-            LastFilterId = lastFilterId;
+            _filling = true;
+            try
+            {
+                _comboFilters.Items.Clear();
+                foreach (FilterInfo filter in filters)
+                {
+                    _comboFilters.Items.Add(filter);
+                    if (filter.FilterId == lastFilterId)
+                    {
+                        _comboFilters.SelectedIndex = _comboFilters.Items.Count - 1;
+                    }
+                }
+            }
+            finally
+            {
+                _filling = false;
+            }
         }
     }
 }
