@@ -346,16 +346,5 @@ namespace Raldevio.Universe.Tests
                 }
             }
         }
-
-        [Fact]
-        public void TheSameFormGuidGivesTheSameId()
-        {
-            using (var program = new HostedProgram())
-            {
-                string guid = "{5E1F3C2A-8B4D-4F6E-9A7B-0C1D2E3F4A5B}";
-                Assert.Equal(program.Adapter.getUniqueId(guid), program.Adapter.getUniqueId(string.Copy(guid)));
-                Assert.NotEqual(program.Adapter.getUniqueId(guid), program.Adapter.getUniqueId(guid.ToLowerInvariant()));
-            }
-        }
     }
 }

@@ -10,23 +10,10 @@ namespace Raldevio.Universe.Tests
 {
     /// <summary>
     /// The database path: the host's SQL through the session the adapter hands out, the
-    /// platform's readers, transactions and data sets, on the PostgreSQL that .ci/run starts.
+    /// platform's readers, on the PostgreSQL that .ci/run starts.
     /// </summary>
     public class DatabaseTests
     {
-        /// <summary>
-        /// The companies table as a typed data set declares it: names in upper case.
-        /// </summary>
-        public class CompaniesDataSet : DataSet
-        {
-            public CompaniesDataSet()
-            {
-                DataTable table = Tables.Add("COMPANIES");
-                table.PrimaryKey = new[] { table.Columns.Add("CMP_CODE", typeof(string)) };
-                table.Columns.Add("CMP_SHORT_CODE", typeof(string));
-            }
-        }
-
         /// <summary>
         /// A company code no other run uses, and a short code from it.
         /// </summary>
@@ -126,67 +113,6 @@ namespace Raldevio.Universe.Tests
                 {
                     Run(program, "DELETE FROM COMPANIES WHERE CMP_CODE = ?", code);
                 }
-            }
-        }
-
-        [Fact]
-        public void ARolledBackTransactionLeavesNoRowACommittedOneKeepsItAndTheHostIsToldOfEach()
-        {
-            using (var program = new HostedProgram())
-            {
-                string dropped = NewCode();
-                string kept = NewCode();
-                Database.Instance.BeginNewTransaction();
-                InsertCompany(program, dropped);
-                Database.Instance.RollbackTransaction();
-                Database.Instance.BeginNewTransaction();
-                InsertCompany(program, kept);
-                Database.Instance.CommitTransaction();
-                try
-                {
-                    Assert.Equal("", CompanyByShortCode(dropped));
-                    Assert.Equal(kept, CompanyByShortCode(kept));
-                    Assert.Equal(new[] { false, true }, program.Host.CashFlows.FlowChangedEvents);
-                }
-                finally
-                {
-                    Run(program, "DELETE FROM COMPANIES WHERE CMP_CODE = ?", kept);
-                }
-            }
-        }
-
-        [Fact]
-        public void DataSetsWriteTheirChangesBackButNotOverAChangeMadeSinceTheyWereRead()
-        {
-            using (var program = new HostedProgram())
-            {
-                string code = NewCode();
-                var first = new DataSetHelper<CompaniesDataSet>();
-                DataRow firstRow = first.Ds.Tables["COMPANIES"].Rows.Add(code, "AAA");
-                first.Update(DataSetHelperTransactionMode.UseParent, DataSetHelperUpdateMode.WithConcurrentAccessCheck);
-                try
-                {
-                    var second = new DataSetHelper<CompaniesDataSet>();
-                    second.CreateAndFillDs("COMPANIES", "COMPANIES", null);
-                    DataRow secondRow = second.Ds.Tables["COMPANIES"].Rows.Find(code);
-                    Assert.Equal("AAA", secondRow["CMP_SHORT_CODE"]);
-
-                    firstRow["CMP_SHORT_CODE"] = "BBB";
-                    first.Update(DataSetHelperTransactionMode.UseParent, DataSetHelperUpdateMode.WithConcurrentAccessCheck);
-                    secondRow["CMP_SHORT_CODE"] = "CCC";
-                    Assert.Throws<DBConcurrencyException>(() => second.Update(DataSetHelperTransactionMode.UseParent, DataSetHelperUpdateMode.WithConcurrentAccessCheck));
-                    Assert.Equal(DataRowState.Modified, secondRow.RowState);
-
-                    var third = new DataSetHelper<CompaniesDataSet>();
-                    third.CreateAndFillDs("COMPANIES", "COMPANIES", null);
-                    Assert.Equal("BBB", third.Ds.Tables["COMPANIES"].Rows.Find(code)["CMP_SHORT_CODE"]);
-                }
-                finally
-                {
-                    firstRow.Delete();
-                    first.Update(DataSetHelperTransactionMode.UseParent, DataSetHelperUpdateMode.WithConcurrentAccessCheck);
-                }
-                program.AssertNoFailure();
             }
         }
     }

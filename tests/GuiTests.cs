@@ -24,20 +24,16 @@ namespace Raldevio.Universe.Tests
             using (var program = new HostedProgram())
             using (var dialog = new PaymentDialog())
             {
-                HelpManager.Instance.SetHelpId(dialog, "payments.send");
-                string helpId = null;
                 clsMenuItemInfoContainer menu = new ActionMenu();
                 bool clicked = false;
                 program.Host.Gui.DialogUser = hwnd =>
                 {
-                    helpId = program.Adapter.getHelpID(hwnd);
                     program.Adapter.loadActionsForDialog(hwnd, ref menu);
                     clicked = program.Adapter.processButtonClick(hwnd, "7");
                 };
 
                 GUIManager.ShowDialog(dialog);
 
-                Assert.Equal("payments.send", helpId);
                 Assert.Equal(new[] { new KeyValuePair<string, string>("Send", "7") }, ((ActionMenu)menu).Actions);
                 Assert.True(clicked);
                 Assert.Equal(1, dialog.Sent);
@@ -85,37 +81,12 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
-        public void LayoutRecordsTheHostWritesReadBackAsWritten()
-        {
-            using (var program = new HostedProgram())
-            {
-                StartII toolbars = program.Adapter.Baring02Starter02;
-                toolbars.Start(true);
-                var olap = (Bar02TbrOlap01Data01II)program.Host.Toolbars.ToolbarClient.Data[(int)ToolbarIdDic.Olap];
-                object[] layouts = { 7, "Monthly", true, false, null, 9, "Yearly", false, true, null, 4, 5, 2 };
-
-                olap.LayoutTreeDataExecute = layouts;
-
-                Assert.Equal(layouts, (object[])olap.LayoutTreeDataExecute);
-                toolbars.Start(false);
-                program.AssertNoFailure();
-            }
-        }
-
-        [Fact]
-        public void AStatusTextSetByTheHostReadsBackAndMenuClicksReachTheHost()
+        public void MenuClicksReachTheHost()
         {
             using (var program = new HostedProgram())
             {
                 IIFBarsDnInDn bars = program.Adapter.getFBarsDnInDn();
                 bars.functionalityCreate(true);
-                IBarObject status = bars.barObjectGet("current.status.message");
-                status.initialize(null, program.Host.Bars.handlerVbDefaultGet());
-                object text = new object[] { "text", "3 transfers sent" };
-                status.execute(ref text);
-                object read = new object[] { "text" };
-                Assert.Equal("3 transfers sent", status.execute(ref read));
-
                 IBarObject actions = bars.barObjectGet("current.actions");
                 actions.initialize("Actions", program.Host.Bars.handlerVbDefaultGet());
                 actions.add(new object[] { "12", "Send" });

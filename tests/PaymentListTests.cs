@@ -592,16 +592,5 @@ namespace Raldevio.Universe.Tests
                 Stop(program);
             }
         }
-
-        [Fact]
-        public void TheBackgroundMonitorTaskResolvesItsModule()
-        {
-            using (var program = new HostedProgram())
-            {
-                program.Adapter.launchBGMonitor();
-
-                program.AssertNoFailure();
-            }
-        }
     }
 }

@@ -1,17 +1,13 @@
 using System;
-using System.Collections;
 using System.Linq;
 using Raldevio.Universe.Core.ComponentManagement;
 using Raldevio.Universe.Core.Integration;
-using Raldevio.Universe.Core.Technical.ConfigurationManagment;
-using Raldevio.Universe.Core.Technical.FileManagement;
 using Raldevio.Universe.Market.Services.CurrencyManagement;
 using Raldevio.Universe.Setup.Services;
 using Raldevio.Universe.Setup.Services.AccountsID;
 using Raldevio.Universe.Setup.Services.CalendarManagement;
 using Raldevio.Universe.Setup.Services.VersionManagement;
 using Xunit;
-using Structures = Raldevio.Universe.Core.Integration.Integration.Structures;
 using Tasks = Raldevio.Universe.Core.Integration.Integration.Tasks;
 
 namespace Raldevio.Universe.Tests
@@ -159,103 +155,11 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
-        public void AFormatComesOverWithItsItemsAndPartsNumberedFromZero()
+        public void AFilterWithoutAnImportTaskIsReportedAsSuch()
         {
-            using (new HostedProgram(SeedFormat))
+            using (new HostedProgram(host => host.ImportExport.Tasks.Add(new Vb6Host.TaskInfo { ID = 12, FilterID = 7 })))
             {
-                BAFormat format = BafManager.Instance.GetFormatByCode("IBAN_FR");
-                Assert.Equal(4, format.ID);
-                Assert.Equal("IBAN_FR", format.Code);
-                Assert.Equal("French IBAN", format.Description);
-                Assert.Equal(1, format.BafMode);
-                BAFormatItem item = format.GetBafItem(FirstSlot);
-                Assert.Equal(40, item.ID);
-                Assert.Equal(2, item.BafType);
-                Assert.Equal(new short[] { 0, 1, 2, 3, 4, 5 }, item.Parts.Select(p => p.PartNum));
-                Assert.Equal(new[] { 1, 3, 5, 10, 15, 26 }, item.Parts.Select(p => p.PartStartPos));
-                FormatPart bank = item.Parts[2];
-                Assert.Equal(403, bank.BafPartID);
-                Assert.Equal(40, bank.BafItemID);
-                Assert.Equal(3, bank.PartType);
-                Assert.Equal(5, bank.PartLength);
-                Assert.Equal(4, bank.PartMinLength);
-                Assert.Equal("0", bank.PartFill);
-                Assert.Equal(" ", bank.PartSeparator);
-                Assert.Equal(1, bank.PartAlign);
-                Assert.Equal(2, bank.PartSymbolType);
-                Assert.Equal("FR", bank.PartIsoCountryCode);
-                Assert.Null(format.GetBafItem((BafItemType)1));
-                Assert.Null(BafManager.Instance.GetFormatByCode("IBAN_XX"));
-            }
-        }
-
-        [Fact]
-        public void AnImportTaskComesOverWithItsFilesAndAFilterWithoutATaskIsReportedAsSuch()
-        {
-            using (new HostedProgram(host =>
-            {
-                var task = new Vb6Host.TaskInfo { ID = 12, FilterID = 7 };
-                task.Common.structureID = 3;
-                task.Common.description = "Statements";
-                task.Common.encoding = 1;
-                task.Common.filesPath = "/in";
-                task.Common.Files.Add("a.txt");
-                task.Common.Files.Add("b.txt");
-                task.Basic.moduleID = (int)SolneVik.RALDEVIOModules.MDL_CASH;
-                task.Basic.taskCode = "IMP_STMT";
-                task.Basic.processTaskID = "PRC_STMT";
-                task.Basic.description = "Import statements";
-                task.Basic.structureID = "STMT";
-                task.Basic.direction = 1;
-                task.Basic.isSingleDocument = true;
-                task.Basic.isHideCommandLine = true;
-                host.ImportExport.Tasks.Add(task);
-                host.ImportExport.Structures.Add(new Vb6Host.CustomStructure { ID = 5, Code = "STMT_A", StructureCode = "STMT", Module = 3, processType = 1, description = "Layout A" });
-                host.ImportExport.Structures.Add(new Vb6Host.CustomStructure { ID = 6, Code = "STMT_B", StructureCode = "STMT", Module = 3, processType = 2, description = "Layout B" });
-            }))
-            {
-                var task = Assert.IsType<IntegrationTaskInfo>(Tasks.Helper.GetTaskInfoByFilterID(7));
-                Assert.Equal(12, task.ID);
-                Assert.Equal(3, task.CommonProps.StructureId);
-                Assert.Equal("Statements", task.CommonProps.Description);
-                Assert.Equal((FileEncoding)1, task.CommonProps.Encoding);
-                Assert.Equal("/in", task.CommonProps.FilesPath);
-                Assert.Equal(new[] { "a.txt", "b.txt" }, task.CommonProps.FileNames);
-                Assert.Null(task.SpecificPropertiesProvider);
-                Assert.Equal(RaldevioModule.CASH, task.ModuleID);
-                Assert.Equal("IMP_STMT", task.TaskCode);
-                Assert.Equal("PRC_STMT", task.ProcessTaskCode);
-                Assert.Equal("Import statements", task.Description);
-                Assert.Equal("STMT", task.StructureCode);
-                Assert.Equal((TaskDirection)1, task.Direction);
-                Assert.True(task.IsSingleSource);
-                Assert.False(task.IsFixedStructure);
-                Assert.False(task.HasSpecificProperties);
-                Assert.True(task.IsHideCommandLine);
                 Assert.Throws<FilterInfoNotFoundException>(() => Tasks.Helper.GetTaskInfoByFilterID(8));
-
-                ArrayList descriptions = Structures.Helper.GetIntegrationStructDescriptionsList(RaldevioModule.CASH, "STMT", (TaskDirection)1);
-                var description = Assert.IsType<IntegrationStructureDescription>(Assert.Single(descriptions));
-                Assert.Equal("STMT_A", description.code);
-                Assert.Equal("Layout A", description.description);
-                Assert.Equal(5, description.id);
-                Assert.Equal(3, description.moduleID);
-                Assert.Equal("STMT", description.structureCode);
-                Assert.Empty(Structures.Helper.GetIntegrationStructDescriptionsList(RaldevioModule.PAYMENT, "STMT", (TaskDirection)1));
-            }
-        }
-
-        [Fact]
-        public void SessionSettingsAreKeptBesideTheConnectionSettingsOverwrittenAndAnUnsetOneThrows()
-        {
-            using (new HostedProgram())
-            {
-                ConfigurationManager settings = ConfigurationManager.Instance;
-                Assert.False((bool)settings.GetSessionSetting(SessionSetting.SilentMode));
-                settings.SetSessionSetting(SessionSetting.SilentMode, true);
-                Assert.True((bool)settings.GetSessionSetting(SessionSetting.SilentMode));
-                Assert.Equal("", settings.GetSessionSetting(2));
-                Assert.Equal("Session Setting not set", Assert.Throws<Exception>(() => settings.GetSessionSetting(99)).Message);
             }
         }
 

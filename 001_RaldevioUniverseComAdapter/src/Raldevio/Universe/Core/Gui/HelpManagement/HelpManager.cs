@@ -4,9 +4,8 @@ using System.Windows.Forms;
 namespace Raldevio.Universe.Core.Gui.HelpManagement
 {
     /// <summary>
-    /// The help topics of the .NET windows: a form or control is given its help id, and the host
-    /// asks for the help id of a window by its handle. The ids are kept as the help keywords of
-    /// one WinForms help provider.
+    /// The help topics of the .NET windows: the host asks for the help id of a window by its
+    /// handle. The ids are kept as the help keywords of one WinForms help provider.
     /// </summary>
     public class HelpManager
     {
@@ -17,11 +16,6 @@ namespace Raldevio.Universe.Core.Gui.HelpManagement
         }
 
         public static HelpManager Instance { get; } = new HelpManager();
-
-        public void SetHelpId(Control control, string helpId)
-        {
-            provider.SetHelpKeyword(control, helpId);
-        }
 
         /// <summary>
         /// The help id of the window with the handle: the one given to the window itself or, when

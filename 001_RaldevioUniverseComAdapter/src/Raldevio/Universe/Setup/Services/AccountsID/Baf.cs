@@ -41,15 +41,6 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
         {
             m_items[itemType] = item;
         }
-
-        /// <summary>
-        /// The item of a slot, or null when the format has none there.
-        /// </summary>
-        public BAFormatItem GetBafItem(BafItemType itemType)
-        {
-            BAFormatItem item;
-            return m_items.TryGetValue(itemType, out item) ? item : null;
-        }
     }
 
     /// <summary>
