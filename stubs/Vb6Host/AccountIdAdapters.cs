@@ -611,8 +611,9 @@ namespace Vb6Host
 
     /// <summary>
     /// The host's bank-account formats. calculateKey computes a key part by ISO 7064 MOD 97-10
-    /// (the IBAN rule): the other parts of the value, letters read as 10 (A) to 35 (Z), followed
-    /// by "00", taken modulo 97; the key is 98 minus that, written on the key part's length.
+    /// (the IBAN rule of ISO 13616): the parts after the key, then the parts before it (the
+    /// country), letters read as 10 (A) to 35 (Z), followed by "00", taken modulo 97; the key is
+    /// 98 minus that, written on the key part's length.
     /// </summary>
     public class BAFormatAdapter : IBAFormatAdapter
     {
@@ -640,7 +641,7 @@ namespace Vb6Host
             BAFormatPart key = item?.Parts.Where(p => p.PartType == (int)keyType).Skip(partIndex - 1).FirstOrDefault();
             if (key == null || value.Length < key.Start - 1 + key.Length)
                 return "";
-            string others = value.Remove(key.Start - 1, key.Length).ToUpperInvariant();
+            string others = (value.Substring(key.Start - 1 + key.Length) + value.Substring(0, key.Start - 1)).ToUpperInvariant();
             if (!others.All(char.IsLetterOrDigit))
                 return "";
             string digits = string.Concat(others.Select(c => char.IsDigit(c) ? c.ToString() : (c - 'A' + 10).ToString())) + "00";

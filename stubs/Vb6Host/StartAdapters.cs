@@ -3,6 +3,8 @@
 // in memory.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Raldevio.Universe.ComAdapter.Interop;
 using SolneVik;
 
 namespace Vb6Host
@@ -105,7 +107,15 @@ namespace Vb6Host
 
         public bool checkRight(int rightCode) => !DeniedRights.Contains(rightCode);
 
-        public bool checkRightByModuleCodeIDO(string moduleCode, string objectID) => true;
+        /// <summary>
+        /// A module's list object (a task's list, by the task's code) needs the read right the
+        /// program describes for that task; an object no task describes needs none.
+        /// </summary>
+        public bool checkRightByModuleCodeIDO(string moduleCode, string objectID)
+        {
+            ITaskDescription task = ComAdapter.Instance.getTaskDescriptionCache().GetTaskDescriptions(moduleCode).Cast<ITaskDescription>().FirstOrDefault(t => t.taskId == objectID);
+            return task == null || checkRight(task.userRightCode);
+        }
 
         public bool isFeatureNotLimited(RALDEVIOCountableLicensesEnum licenseKey, int eqValue) => false;
 
