@@ -334,6 +334,27 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void TheCopyOfARetentionLineTakesTheLinesData()
+        {
+            using (var program = Start())
+            {
+                CashFlowLedgerEntry flow = Flow("ACC", "FC", HoldingTrxType.Normal, 0, 100);
+                flow.montan = -2650;
+                flow.libell = "office rent (indexed)";
+                Store(program, flow);
+                CashFlowLedgerEntry line = Flow("ACC", "FC", HoldingTrxType.Normal, Retention, 100);
+                line.montan = -125;
+                line.libell = "rent retention";
+                Store(program, line);
+                program.Adapter.getCashLedgerController().copyCashLedgerEntry(ref flow);
+
+                program.AssertNoFailure();
+                CashFlowLedgerEntry copy = program.Host.CashFlows.Flows[(Site, Retention, 200)];
+                Assert.Equal(new object[] { -125.0, "rent retention" }, new object[] { copy.montan, copy.libell });
+            }
+        }
+
+        [Fact]
         public void RemovingAFunnelFlowAsksFirstAndRemovesItsWholeGroupUnlessCancelled()
         {
             using (var program = Start())

@@ -120,14 +120,21 @@ namespace Raldevio.Universe.Cash.Internal.CashFlowManagement
         }
 
         /// <summary>
-        /// Saves duplicateFlow as a new ledger entry copied from sourceFlow, with its user-defined
+        /// Saves a new ledger entry with the data of sourceFlow, read by its key, under the key
+        /// (site, group, flow number) and main group of duplicateFlow, with its user-defined
         /// field values processed unless the flow is a simple one. Nothing is generated and no
         /// audit event written: the caller copies the GL entries and writes the creation event.
         /// </summary>
         public void CopyCashFlow(CashFlow sourceFlow, CashFlow duplicateFlow, bool isSimpleCashFlow)
         {
             UDFProcessingMode udfMode = isSimpleCashFlow ? UDFProcessingMode.NoProcess : UDFProcessingMode.ProcessValuesOnly;
-            Processor.SaveCashFlow(duplicateFlow, PostFlowMode.Post, TreatmentRetention.NoTreatment, udfMode, false, false, false, false, true,
+            CashFlow copy = sourceFlow;
+            Processor.FindCashFlow(ref copy);
+            copy.SiteNumber = duplicateFlow.SiteNumber;
+            copy.GroupNumber = duplicateFlow.GroupNumber;
+            copy.FlowNumber = duplicateFlow.FlowNumber;
+            copy.MainGroupNumber = duplicateFlow.MainGroupNumber;
+            Processor.SaveCashFlow(copy, PostFlowMode.Post, TreatmentRetention.NoTreatment, udfMode, false, false, false, false, true,
                 AuditEventGroup.Insert, AuditCashEventCode.Creation, AuditCashEventOrigin.UI);
         }
 
