@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.Common;
 using System.Linq;
+using System.Windows.Forms;
 using Raldevio.Universe.Cash.Internal.BusinessLogic.CashLedger;
 using Raldevio.Universe.Cash.Services.CashFlowManagement;
+using Raldevio.Universe.ComAdapter.Interop;
 using Raldevio.Universe.Core.Security.SecurityManagement;
 using Raldevio.Universe.Kernel.Data;
 using SolneVik;
@@ -492,6 +495,29 @@ namespace Raldevio.Universe.Tests
                 {
                     HostedProgram.Execute("DELETE FROM TRANSFERS WHERE CASH_TRX = ?", transaction);
                 }
+            }
+        }
+
+        [Fact]
+        public void TheCashLedgerPanelReloadsWhenAFlowOfItsFilterChanges()
+        {
+            using (var program = Start())
+            {
+                string transaction = HostedProgram.NewCode();
+                IContainerDetailBase panel = program.Adapter.EmbedContainerIntoVB(1, false);
+                CSuperCollection filter = program.Host.createCollection();
+                object key = transaction;
+                filter.add(ref key);
+                panel.OnFilterChange(ref filter);
+                panel.OnInit();
+                CashFlowLedgerEntry flow = Flow("ACC", "FC", HoldingTrxType.Normal, 0, 100);
+                flow.keyExt = transaction;
+                Store(program, flow);
+                program.Adapter.cashFlowChanged("PR", transaction);
+                program.AssertNoFailure();
+                var grid = ((Control)((ContainerDetailsBaseHelper)panel).Helper).Controls.OfType<DataGridView>().Single();
+                Assert.Single(((DataTable)grid.DataSource).Rows);
+                program.Adapter.EmbedContainerIntoVB(1, true);
             }
         }
 

@@ -3,13 +3,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Raldevio.Universe.Cash.Internal.CashLedgerManagement;
+using Raldevio.Universe.Cash.Services.CashFlowManagement;
 
 namespace Raldevio.Universe.Cash.Presentation.Containers
 {
     /// <summary>
     /// The cash-ledger detail panel the host embeds in its frame: it shows the ledger entries of
     /// the transactions of the host's current filter (their cash-ledger keys), and its show/hide
-    /// label folds the details ("-" shown, "+" folded).
+    /// label folds the details ("-" shown, "+" folded). While it exists it reloads when the host
+    /// tells of a change to one of the filter's transactions or unlinks a flow it shows.
     /// </summary>
     public class ContainerDetailsCashLedger : UserControl
     {
@@ -22,12 +24,19 @@ namespace Raldevio.Universe.Cash.Presentation.Containers
 
         private readonly DataGridView _entries = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
 
+        /// <summary>
+        /// The site, group and flow number of each entry shown.
+        /// </summary>
+        private readonly HashSet<(int, int, int)> _shownFlows = new HashSet<(int, int, int)>();
+
         public ContainerDetailsCashLedger()
         {
             lblShowHide = new Label();
             lblShowHide.Dock = DockStyle.Top;
             Controls.Add(lblShowHide);
             lblShowHide.Click += (sender, e) => DetailsVisible = !DetailsVisible;
+            CashFlowNotificator.Instance.FlowChanged += OnFlowChanged;
+            CashFlowNotificator.Instance.UnlinkFlowChanged += OnUnlinkFlowChanged;
         }
 
         /// <summary>
@@ -81,14 +90,45 @@ namespace Raldevio.Universe.Cash.Presentation.Containers
             entries.Columns.Add("CUR_CODE", typeof(string));
             entries.Columns.Add("DESCRIPTION", typeof(string));
             CashLedgerManager ledger = new CashLedgerManager();
+            _shownFlows.Clear();
             foreach (object transaction in Filter ?? new List<object>())
             {
                 foreach (CashLedger entry in ledger.GetTransactionCashFlows(Convert.ToString(transaction)))
                 {
                     entries.Rows.Add(entry.ValueDate, entry.AccCode, entry.Amount, entry.CurCode, entry.Description);
+                    _shownFlows.Add((entry.SiteNumber, entry.LogNumber, entry.MovementId));
                 }
             }
             _entries.DataSource = entries;
+        }
+
+        private void OnFlowChanged(string flowOrigin, string trxNumber)
+        {
+            if (Filter != null && Filter.Exists(transaction => Convert.ToString(transaction) == trxNumber))
+            {
+                ReloadData();
+            }
+        }
+
+        private void OnUnlinkFlowChanged(int flowNumber, int groupNumber, int siteNumber)
+        {
+            if (_shownFlows.Contains((siteNumber, groupNumber, flowNumber)))
+            {
+                ReloadData();
+            }
+        }
+
+        /// <summary>
+        /// Stops listening to the host's notifications.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                CashFlowNotificator.Instance.FlowChanged -= OnFlowChanged;
+                CashFlowNotificator.Instance.UnlinkFlowChanged -= OnUnlinkFlowChanged;
+            }
+            base.Dispose(disposing);
         }
     }
 }
