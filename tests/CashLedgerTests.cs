@@ -230,6 +230,8 @@ namespace Raldevio.Universe.Tests
                 Assert.Null(ledger.createCashLedgerEntry(ref entry, ref unknown, ref dates));
                 Assert.Contains("No bank account", program.LastFailure());
                 Assert.Equal(new[] { false }, program.Host.CashFlows.FlowChangedEvents);
+                Assert.Empty(program.Host.CashFlows.Flows);
+                Assert.Empty(program.Host.AuditEvents.Events);
 
                 entry = Flow("ACC", "FC", HoldingTrxType.Normal);
                 Assert.Equal("AddCashFlow 2/0/200", Refreshes(ledger.createCashLedgerEntry(ref entry, ref unknown, ref dates))[0]);
@@ -401,7 +403,7 @@ namespace Raldevio.Universe.Tests
                 Assert.Null(program.Adapter.getCashLedgerController().removeCashLedgerEntry(ref funnel));
                 Assert.Contains(nameof(RestrictedBySecurityException), program.LastFailure());
                 Assert.Equal(new[] { false }, program.Host.CashFlows.FlowChangedEvents);
-                Assert.Equal(new[] { "2/40/102" }, Stored(program));
+                Assert.Equal(new[] { "2/40/100", "2/40/101", "2/40/102" }, Stored(program));
             }
         }
 

@@ -11,6 +11,8 @@ namespace Vb6Host
     /// The host's ICashFlowAdapter. A saved flow is kept under its site, group and flow number; an
     /// inserted flow gets a new id, a modified one moves with its id to its key (its group may have
     /// changed), a removed one is dropped. Each save writes its audit event unless told not to.
+    /// The saves and audit events since the last fireFlowChangedEvent are held: true keeps them,
+    /// false (the program rolled back) drops them.
     /// Group 0 (no group) and int.MaxValue (retention lines) link no flows. A flow with a
     /// breakdown rule is kept as its breakdown head only: the stand-in breaks nothing down. It
     /// keeps no GL entries.
@@ -23,6 +25,13 @@ namespace Vb6Host
 
         private readonly AuditEventAdapter m_auditEvents;
         private int m_lastId;
+
+        /// <summary>
+        /// The ledger and the audit trail's length as the last fireFlowChangedEvent left them;
+        /// null while no save is held.
+        /// </summary>
+        private Dictionary<(int Site, int Group, int Number), CashFlowLedgerEntry> _committedFlows;
+        private int _committedEvents;
 
         public CashFlowAdapter(AuditEventAdapter auditEvents)
         {
@@ -44,6 +53,14 @@ namespace Vb6Host
         public void fireFlowChangedEvent(bool isTrnComitted)
         {
             FlowChangedEvents.Add(isTrnComitted);
+            if (!isTrnComitted && _committedFlows != null)
+            {
+                Flows.Clear();
+                foreach (var flow in _committedFlows)
+                    Flows.Add(flow.Key, flow.Value);
+                m_auditEvents.Events.RemoveRange(_committedEvents, m_auditEvents.Events.Count - _committedEvents);
+            }
+            _committedFlows = null;
         }
 
         public void saveCashFlow(ref CashFlowLedgerEntry entry, string postFlowMode, short retention, short udfMode, short generateGL, short generateBudget, short reserved, clsUDFValuesContainer udfValues, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin, ErrorProcessingMode errorMode, bool generateInterco)
@@ -61,6 +78,11 @@ namespace Vb6Host
 
         private void Save(ref CashFlowLedgerEntry entry, bool modeSilent, bool noAudit, AuditEventGroup eventGroup, AuditCashEventCode eventCode, AuditCashEventOrigin eventOrigin)
         {
+            if (_committedFlows == null)
+            {
+                _committedFlows = new Dictionary<(int Site, int Group, int Number), CashFlowLedgerEntry>(Flows);
+                _committedEvents = m_auditEvents.Events.Count;
+            }
             if (eventCode == AuditCashEventCode.Removal)
             {
                 Flows.Remove(Key(entry));
