@@ -130,6 +130,17 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void AFailingCommandIsCountedInTheSessionsErrors()
+        {
+            using (var program = new HostedProgram())
+            {
+                IDb_Session session = program.Adapter.getDbSession();
+                Run(program, "SELECT FROM NOWHERE");
+                Assert.Equal(1, session.errorsCount);
+            }
+        }
+
+        [Fact]
         public void ARolledBackTransactionLeavesNoRowACommittedOneKeepsItAndTheHostIsToldOfEach()
         {
             using (var program = new HostedProgram())

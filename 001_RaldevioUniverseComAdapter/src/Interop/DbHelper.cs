@@ -51,6 +51,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
             if (m_dbSession == null)
             {
                 m_dbSession = new DbSessionAdapter();
+                Database.Instance.ErrorCollector = m_dbSession;
             }
             return m_dbSession;
         }

@@ -94,6 +94,11 @@ namespace Raldevio.Universe.Kernel.Data
         }
 
         /// <summary>
+        /// The session that the commands report their failures to, if any.
+        /// </summary>
+        public ICommandErrorCollector ErrorCollector { get; set; }
+
+        /// <summary>
         /// Keeps the session's connection data; the connection opens on first use.
         /// </summary>
         internal void Initialize(SupportedDbms dbms, string dataSource, string schemaName, string login, string password, string loginDba)

@@ -105,13 +105,22 @@ namespace Raldevio.Universe.Kernel.Data
         }
 
         /// <summary>
-        /// Runs the command in the current transaction and returns the number of rows affected.
+        /// Runs the command in the current transaction and returns the number of rows affected; a
+        /// failure is reported to the database's error collector, then thrown.
         /// </summary>
         public int ExecuteNonQuery()
         {
             using (DbCommand command = CreateDbCommand())
             {
-                return command.ExecuteNonQuery();
+                try
+                {
+                    return command.ExecuteNonQuery();
+                }
+                catch (DbException exception)
+                {
+                    Database.Instance.ErrorCollector?.AddError(exception.ErrorCode, exception.Message);
+                    throw;
+                }
             }
         }
 
