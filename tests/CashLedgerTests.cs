@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.Common;
 using System.Linq;
+using System.Windows.Forms;
 using Raldevio.Universe.Cash.Internal.BusinessLogic.CashLedger;
 using Raldevio.Universe.Cash.Services.CashFlowManagement;
+using Raldevio.Universe.ComAdapter.Interop;
 using Raldevio.Universe.Core.Security.SecurityManagement;
 using Raldevio.Universe.Kernel.Data;
 using SolneVik;
@@ -227,6 +230,8 @@ namespace Raldevio.Universe.Tests
                 Assert.Null(ledger.createCashLedgerEntry(ref entry, ref unknown, ref dates));
                 Assert.Contains("No bank account", program.LastFailure());
                 Assert.Equal(new[] { false }, program.Host.CashFlows.FlowChangedEvents);
+                Assert.Empty(program.Host.CashFlows.Flows);
+                Assert.Empty(program.Host.AuditEvents.Events);
 
                 entry = Flow("ACC", "FC", HoldingTrxType.Normal);
                 Assert.Equal("AddCashFlow 2/0/200", Refreshes(ledger.createCashLedgerEntry(ref entry, ref unknown, ref dates))[0]);
@@ -334,6 +339,27 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void TheCopyOfARetentionLineTakesTheLinesData()
+        {
+            using (var program = Start())
+            {
+                CashFlowLedgerEntry flow = Flow("ACC", "FC", HoldingTrxType.Normal, 0, 100);
+                flow.montan = -2650;
+                flow.libell = "office rent (indexed)";
+                Store(program, flow);
+                CashFlowLedgerEntry line = Flow("ACC", "FC", HoldingTrxType.Normal, Retention, 100);
+                line.montan = -125;
+                line.libell = "rent retention";
+                Store(program, line);
+                program.Adapter.getCashLedgerController().copyCashLedgerEntry(ref flow);
+
+                program.AssertNoFailure();
+                CashFlowLedgerEntry copy = program.Host.CashFlows.Flows[(Site, Retention, 200)];
+                Assert.Equal(new object[] { -125.0, "rent retention" }, new object[] { copy.montan, copy.libell });
+            }
+        }
+
+        [Fact]
         public void RemovingAFunnelFlowAsksFirstAndRemovesItsWholeGroupUnlessCancelled()
         {
             using (var program = Start())
@@ -377,7 +403,7 @@ namespace Raldevio.Universe.Tests
                 Assert.Null(program.Adapter.getCashLedgerController().removeCashLedgerEntry(ref funnel));
                 Assert.Contains(nameof(RestrictedBySecurityException), program.LastFailure());
                 Assert.Equal(new[] { false }, program.Host.CashFlows.FlowChangedEvents);
-                Assert.Equal(new[] { "2/40/102" }, Stored(program));
+                Assert.Equal(new[] { "2/40/100", "2/40/101", "2/40/102" }, Stored(program));
             }
         }
 
@@ -471,6 +497,29 @@ namespace Raldevio.Universe.Tests
                 {
                     HostedProgram.Execute("DELETE FROM TRANSFERS WHERE CASH_TRX = ?", transaction);
                 }
+            }
+        }
+
+        [Fact]
+        public void TheCashLedgerPanelReloadsWhenAFlowOfItsFilterChanges()
+        {
+            using (var program = Start())
+            {
+                string transaction = HostedProgram.NewCode();
+                IContainerDetailBase panel = program.Adapter.EmbedContainerIntoVB(1, false);
+                CSuperCollection filter = program.Host.createCollection();
+                object key = transaction;
+                filter.add(ref key);
+                panel.OnFilterChange(ref filter);
+                panel.OnInit();
+                CashFlowLedgerEntry flow = Flow("ACC", "FC", HoldingTrxType.Normal, 0, 100);
+                flow.keyExt = transaction;
+                Store(program, flow);
+                program.Adapter.cashFlowChanged("PR", transaction);
+                program.AssertNoFailure();
+                var grid = ((Control)((ContainerDetailsBaseHelper)panel).Helper).Controls.OfType<DataGridView>().Single();
+                Assert.Single(((DataTable)grid.DataSource).Rows);
+                program.Adapter.EmbedContainerIntoVB(1, true);
             }
         }
 
