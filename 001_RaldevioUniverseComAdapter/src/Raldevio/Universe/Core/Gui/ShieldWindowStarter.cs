@@ -9,7 +9,7 @@ namespace Raldevio.Universe.Core.Gui
     /// </summary>
     public class ShieldWindowStarter : StartSimple
     {
-        private static readonly ShieldWindowStarter instance = new ShieldWindowStarter();
+        private static readonly ShieldWindowStarter _instance = new ShieldWindowStarter();
 
         private ShieldWindowStarter()
         {
@@ -20,7 +20,7 @@ namespace Raldevio.Universe.Core.Gui
         /// </summary>
         public static object I
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         /// <summary>

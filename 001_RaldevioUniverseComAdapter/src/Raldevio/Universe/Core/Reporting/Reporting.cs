@@ -158,12 +158,12 @@ namespace Raldevio.Universe.Core.Reporting
     /// </summary>
     public static class ReportPublisherStorage
     {
-        private static readonly Dictionary<string, BaseReportPublisher> publishers = new Dictionary<string, BaseReportPublisher>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, BaseReportPublisher> _publishers = new Dictionary<string, BaseReportPublisher>(StringComparer.OrdinalIgnoreCase);
 
         public static BaseReportPublisher GetPublisher(string key)
         {
             BaseReportPublisher publisher;
-            if (!publishers.TryGetValue(key, out publisher))
+            if (!_publishers.TryGetValue(key, out publisher))
             {
                 Assembly platform = typeof(BaseReportPublisher).Assembly;
                 Type type = AppDomain.CurrentDomain.GetAssemblies()
@@ -176,7 +176,7 @@ namespace Raldevio.Universe.Core.Reporting
                     throw new ArgumentException("No report publisher is known for the report " + key + ".", nameof(key));
                 }
                 publisher = (BaseReportPublisher)Activator.CreateInstance(type);
-                publishers.Add(key, publisher);
+                _publishers.Add(key, publisher);
             }
             return publisher;
         }
@@ -191,7 +191,7 @@ namespace Raldevio.Universe.Core.Reporting
         /// </summary>
         public static void Dispose()
         {
-            publishers.Clear();
+            _publishers.Clear();
         }
     }
 }

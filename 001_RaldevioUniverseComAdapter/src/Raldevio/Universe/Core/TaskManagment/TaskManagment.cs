@@ -95,13 +95,13 @@ namespace Raldevio.Universe.Core.TaskManagment
     /// </summary>
     public static class TaskControllerFormsCollection
     {
-        private static readonly List<IForm> shownForms = new List<IForm>();
+        private static readonly List<IForm> _shownForms = new List<IForm>();
 
         public static void DoFormShown(IForm form)
         {
-            if (form != null && !shownForms.Contains(form))
+            if (form != null && !_shownForms.Contains(form))
             {
-                shownForms.Add(form);
+                _shownForms.Add(form);
             }
         }
 
@@ -109,7 +109,7 @@ namespace Raldevio.Universe.Core.TaskManagment
         {
             if (form != null)
             {
-                shownForms.Remove(form);
+                _shownForms.Remove(form);
             }
         }
 
@@ -131,7 +131,7 @@ namespace Raldevio.Universe.Core.TaskManagment
         {
             if (form != null)
             {
-                shownForms.Remove(form);
+                _shownForms.Remove(form);
                 Gui.IListForm list = form as Gui.IListForm;
                 if (list != null)
                 {

@@ -28,7 +28,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
     /// </summary>
     public class ListData : BaseListData
     {
-        private DataView dataView;
+        private DataView _dataView;
 
         public DataSet DataSet { get; set; }
 
@@ -45,11 +45,11 @@ namespace Raldevio.Universe.Kernel.TaskManagement
             {
                 throw new InvalidOperationException("The list's data set has no table " + DataMember + ".");
             }
-            if (dataView == null || dataView.Table != table)
+            if (_dataView == null || _dataView.Table != table)
             {
-                dataView = new DataView(table);
+                _dataView = new DataView(table);
             }
-            return dataView;
+            return _dataView;
         }
     }
 
@@ -76,20 +76,20 @@ namespace Raldevio.Universe.Kernel.TaskManagement
     /// </summary>
     public class InheritedEntitiesJoinView : DataView
     {
-        private readonly string mainTableName;
-        private readonly string columnList;
-        private readonly DataTable joinTable;
-        private readonly List<JoinedField> fields = new List<JoinedField>();
-        private DataTable childTable;
-        private DataRelation relation;
+        private readonly string _mainTableName;
+        private readonly string _columnList;
+        private readonly DataTable _joinTable;
+        private readonly List<JoinedField> _fields = new List<JoinedField>();
+        private DataTable _childTable;
+        private DataRelation _relation;
 
         public InheritedEntitiesJoinView(string mainTableName, DataTable childTable, string columnList)
         {
-            this.mainTableName = mainTableName;
-            this.columnList = columnList;
-            joinTable = new DataTable(mainTableName);
+            _mainTableName = mainTableName;
+            _columnList = columnList;
+            _joinTable = new DataTable(mainTableName);
             TrackSourceChanges = true;
-            base.Table = joinTable;
+            base.Table = _joinTable;
             Table = childTable;
         }
 
@@ -104,13 +104,13 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         /// </summary>
         public new DataTable Table
         {
-            get { return childTable; }
+            get { return _childTable; }
             set
             {
                 Listen(false);
-                childTable = value;
-                relation = value.ParentRelations.Cast<DataRelation>().FirstOrDefault(r => r.ParentTable.TableName == mainTableName);
-                if (joinTable.Columns.Count == 0)
+                _childTable = value;
+                _relation = value.ParentRelations.Cast<DataRelation>().FirstOrDefault(r => r.ParentTable.TableName == _mainTableName);
+                if (_joinTable.Columns.Count == 0)
                 {
                     CreateColumns();
                 }
@@ -125,67 +125,67 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         /// </summary>
         public void RefreshRowsBasedOnSource()
         {
-            joinTable.BeginLoadData();
+            _joinTable.BeginLoadData();
             try
             {
-                joinTable.Clear();
-                foreach (DataRow child in childTable.Rows)
+                _joinTable.Clear();
+                foreach (DataRow child in _childTable.Rows)
                 {
                     if (child.RowState == DataRowState.Deleted || child.RowState == DataRowState.Detached)
                     {
                         continue;
                     }
-                    DataRow parent = relation != null ? child.GetParentRow(relation) : null;
+                    DataRow parent = _relation != null ? child.GetParentRow(_relation) : null;
                     if (parent == null || parent.RowState == DataRowState.Deleted)
                     {
                         continue;
                     }
-                    joinTable.Rows.Add(fields.Select(f => f.FromMain ? parent[f.Source] : child[f.Source]).ToArray());
+                    _joinTable.Rows.Add(_fields.Select(f => f.FromMain ? parent[f.Source] : child[f.Source]).ToArray());
                 }
-                joinTable.AcceptChanges();
+                _joinTable.AcceptChanges();
             }
             finally
             {
-                joinTable.EndLoadData();
+                _joinTable.EndLoadData();
             }
         }
 
         private void CreateColumns()
         {
-            foreach (string item in columnList.Split(','))
+            foreach (string item in _columnList.Split(','))
             {
                 string[] parts = item.Trim().Split(' ');
                 string source = parts[0];
-                bool fromMain = source.StartsWith(mainTableName + ".", StringComparison.Ordinal);
+                bool fromMain = source.StartsWith(_mainTableName + ".", StringComparison.Ordinal);
                 if (fromMain)
                 {
-                    source = source.Substring(mainTableName.Length + 1);
+                    source = source.Substring(_mainTableName.Length + 1);
                 }
                 string name = parts.Length > 1 ? parts[parts.Length - 1] : source;
-                if (joinTable.Columns.Contains(name))
+                if (_joinTable.Columns.Contains(name))
                 {
                     continue;
                 }
-                if (fromMain && relation == null)
+                if (fromMain && _relation == null)
                 {
-                    throw new InvalidOperationException("Table " + childTable.TableName + " has no parent table " + mainTableName + ".");
+                    throw new InvalidOperationException("Table " + _childTable.TableName + " has no parent table " + _mainTableName + ".");
                 }
-                DataTable sourceTable = fromMain ? relation.ParentTable : childTable;
-                joinTable.Columns.Add(name, sourceTable.Columns[source].DataType);
-                fields.Add(new JoinedField(fromMain, source));
+                DataTable sourceTable = fromMain ? _relation.ParentTable : _childTable;
+                _joinTable.Columns.Add(name, sourceTable.Columns[source].DataType);
+                _fields.Add(new JoinedField(fromMain, source));
             }
         }
 
         private void Listen(bool on)
         {
             List<DataTable> tables = new List<DataTable>();
-            if (childTable != null)
+            if (_childTable != null)
             {
-                tables.Add(childTable);
+                tables.Add(_childTable);
             }
-            if (relation != null)
+            if (_relation != null)
             {
-                tables.Add(relation.ParentTable);
+                tables.Add(_relation.ParentTable);
             }
             foreach (DataTable table in tables)
             {

@@ -68,7 +68,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
     /// </summary>
     public abstract class TaskListFormController
     {
-        private ListEditState editState;
+        private ListEditState _editState;
 
         protected TaskListFormController(string listObjectID)
         {
@@ -137,10 +137,10 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         /// </summary>
         public ListEditState EditState
         {
-            get { return editState; }
+            get { return _editState; }
             set
             {
-                editState = value;
+                _editState = value;
                 if (ListForm != null)
                 {
                     ListForm.MainGridView.OptionsBehavior.Editable = value != ListEditState.Browse;
@@ -196,8 +196,8 @@ namespace Raldevio.Universe.Kernel.TaskManagement
     /// </summary>
     public class TaskSingleListFormController : TaskListFormController
     {
-        private ListIndex listIndex;
-        private string rowFilter;
+        private ListIndex _listIndex;
+        private string _rowFilter;
 
         public TaskSingleListFormController(string listObjectID) : base(listObjectID)
         {
@@ -226,7 +226,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         /// </summary>
         public string RowFilter
         {
-            get { return rowFilter; }
+            get { return _rowFilter; }
             set
             {
                 System.Data.DataView view = DataGrid != null ? (DataGrid.DataSource as BindingSource)?.DataSource as System.Data.DataView : null;
@@ -235,7 +235,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
                     view.RowFilter = value;
                     RefreshActionsState();
                 }
-                rowFilter = value;
+                _rowFilter = value;
             }
         }
 
@@ -246,7 +246,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         {
             if (ListForm != null)
             {
-                ShowData(TaskController.GetDataForList(listIndex, true));
+                ShowData(TaskController.GetDataForList(_listIndex, true));
             }
         }
 
@@ -260,7 +260,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
 
         internal override void LoadList(ListIndex index)
         {
-            listIndex = index;
+            _listIndex = index;
             ListForm = CreateSingleForm();
             CommonGridViewController viewController = ListForm.MainGridView.ViewController;
             bool supportBatch = false;
@@ -288,9 +288,9 @@ namespace Raldevio.Universe.Kernel.TaskManagement
                 bindingSource.DataSource = view;
                 DataGrid.DataSource = bindingSource;
             }
-            if (view.RowFilter != (rowFilter ?? string.Empty))
+            if (view.RowFilter != (_rowFilter ?? string.Empty))
             {
-                view.RowFilter = rowFilter;
+                view.RowFilter = _rowFilter;
             }
             RefreshActionsState();
         }

@@ -21,10 +21,10 @@ namespace Raldevio.Universe.Kernel.TaskManagement
     /// </summary>
     public abstract class ListTaskControllerSingle : ITaskController, IDisposable
     {
-        private readonly ListIndex listIndex = new ListIndex();
-        private ActionList actions;
-        private EntryCardControllerBase cardController;
-        private EntryGridEditControllerBase gridEditController;
+        private readonly ListIndex _listIndex = new ListIndex();
+        private ActionList _actions;
+        private EntryCardControllerBase _cardController;
+        private EntryGridEditControllerBase _gridEditController;
 
         /// <summary>
         /// appName names the application the task belongs to; the host runs one, so it is not
@@ -60,12 +60,12 @@ namespace Raldevio.Universe.Kernel.TaskManagement
 
         internal bool HasCardController
         {
-            get { return cardController != null; }
+            get { return _cardController != null; }
         }
 
         internal bool HasGridEditController
         {
-            get { return gridEditController != null; }
+            get { return _gridEditController != null; }
         }
 
         public abstract string GetTaskCaption();
@@ -108,9 +108,9 @@ namespace Raldevio.Universe.Kernel.TaskManagement
             {
                 ConfigureTaskListFormController(formController);
 
-                cardController = CreateCardController();
-                gridEditController = CreateGridEditController();
-                if (cardController != null)
+                _cardController = CreateCardController();
+                _gridEditController = CreateGridEditController();
+                if (_cardController != null)
                 {
                     formController.ActNew.Execute += NewEntry;
                     formController.ActOpen.Execute += OpenEntries;
@@ -118,7 +118,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
                     formController.ActDel.Execute += DeleteEntries;
                 }
 
-                formController.LoadList(listIndex);
+                formController.LoadList(_listIndex);
                 OnBeforeShowListForm();
                 GUIManager.ShowListForm(formController.ListForm);
             }
@@ -140,20 +140,20 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         /// </summary>
         public ActionList GetActions()
         {
-            if (actions == null)
+            if (_actions == null)
             {
-                actions = new ActionList();
+                _actions = new ActionList();
             }
-            DoGetActions(ref actions);
-            int tag = actions.Actions.Select(a => a.Tag as int? ?? 0).DefaultIfEmpty(0).Max();
-            foreach (Action action in actions.Actions)
+            DoGetActions(ref _actions);
+            int tag = _actions.Actions.Select(a => a.Tag as int? ?? 0).DefaultIfEmpty(0).Max();
+            foreach (Action action in _actions.Actions)
             {
                 if (action.Tag == null)
                 {
                     action.Tag = ++tag;
                 }
             }
-            return actions;
+            return _actions;
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         /// </summary>
         public void ActionTask(int actionCode)
         {
-            Action action = actions != null ? actions.Actions.FirstOrDefault(a => a.Tag is int && (int)a.Tag == actionCode) : null;
+            Action action = _actions != null ? _actions.Actions.FirstOrDefault(a => a.Tag is int && (int)a.Tag == actionCode) : null;
             if (action == null)
             {
                 throw new ArgumentException("The list " + ListObjectId + " has no action " + actionCode + ".", nameof(actionCode));
@@ -296,17 +296,17 @@ namespace Raldevio.Universe.Kernel.TaskManagement
                 }
                 foreach (Action action in ListFormController.StandardActions)
                 {
-                    actions?.Actions.Remove(action);
+                    _actions?.Actions.Remove(action);
                 }
             }
             ListFormController = null;
-            cardController = null;
-            gridEditController = null;
+            _cardController = null;
+            _gridEditController = null;
         }
 
         private void NewEntry(object sender, EventArgs e)
         {
-            if (cardController.OpenCard(null, OpenMode.New))
+            if (_cardController.OpenCard(null, OpenMode.New))
             {
                 OnEndDataModification();
             }
@@ -330,7 +330,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
 
         private bool OpenEntry(object dataRow, BatchController controller)
         {
-            if (cardController.OpenCard((DataRow)dataRow, ((CardBatchController)controller).Mode))
+            if (_cardController.OpenCard((DataRow)dataRow, ((CardBatchController)controller).Mode))
             {
                 OnEndDataModification();
             }
@@ -339,7 +339,7 @@ namespace Raldevio.Universe.Kernel.TaskManagement
 
         private bool DeleteEntry(object dataRow, BatchController controller)
         {
-            bool deleted = cardController.DeleteEntry((DataRow)dataRow);
+            bool deleted = _cardController.DeleteEntry((DataRow)dataRow);
             if (deleted)
             {
                 OnEndDataModification();

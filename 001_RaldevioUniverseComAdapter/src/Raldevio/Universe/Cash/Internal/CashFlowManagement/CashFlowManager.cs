@@ -50,7 +50,7 @@ namespace Raldevio.Universe.Cash.Internal.CashFlowManagement
     /// </summary>
     public class CashFlowManager
     {
-        private static readonly CashFlowManager instance = new CashFlowManager();
+        private static readonly CashFlowManager _instance = new CashFlowManager();
 
         private static ICashFlowProcessorInternal s_processor;
 
@@ -60,7 +60,7 @@ namespace Raldevio.Universe.Cash.Internal.CashFlowManagement
 
         public static CashFlowManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         public static void SetHelper(ICashFlowProcessorInternal processor)

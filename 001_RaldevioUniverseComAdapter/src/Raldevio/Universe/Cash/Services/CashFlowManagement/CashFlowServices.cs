@@ -58,7 +58,7 @@ namespace Raldevio.Universe.Cash.Services.CashFlowManagement
     /// </summary>
     public class CashFlowNotificator
     {
-        private static readonly CashFlowNotificator instance = new CashFlowNotificator();
+        private static readonly CashFlowNotificator _instance = new CashFlowNotificator();
 
         private CashFlowNotificator()
         {
@@ -66,7 +66,7 @@ namespace Raldevio.Universe.Cash.Services.CashFlowManagement
 
         public static CashFlowNotificator Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         /// <summary>

@@ -42,8 +42,8 @@ namespace Raldevio.Universe.Core.Gui.ApplicationNotifyIcon
         /// </summary>
         public const string DnInVbKey = "application.01/01/notify.icon.01/01";
 
-        private ApplicationNotifyIconDnInVbI dnInVb;
-        private NotifyIcon icon;
+        private ApplicationNotifyIconDnInVbI _dnInVb;
+        private NotifyIcon _icon;
 
         /// <summary>
         /// True between Start(true) and Start(false).
@@ -54,21 +54,21 @@ namespace Raldevio.Universe.Core.Gui.ApplicationNotifyIcon
         {
             if (yes)
             {
-                dnInVb = (ApplicationNotifyIconDnInVbI)InstanceAccessorManager.Instance.Get(DnInVbKey);
-                icon = new NotifyIcon { Icon = SystemIcons.Application, ContextMenuStrip = new ContextMenuStrip() };
-                icon.ContextMenuStrip.Opening += delegate { IconRefresh(); };
-                icon.DoubleClick += delegate { dnInVb.Window02Visible = !dnInVb.Window02Visible; };
+                _dnInVb = (ApplicationNotifyIconDnInVbI)InstanceAccessorManager.Instance.Get(DnInVbKey);
+                _icon = new NotifyIcon { Icon = SystemIcons.Application, ContextMenuStrip = new ContextMenuStrip() };
+                _icon.ContextMenuStrip.Opening += delegate { IconRefresh(); };
+                _icon.DoubleClick += delegate { _dnInVb.Window02Visible = !_dnInVb.Window02Visible; };
                 SystemEvents.SessionEnding += SessionEnding;
                 IconRefresh();
             }
-            else if (icon != null)
+            else if (_icon != null)
             {
                 SystemEvents.SessionEnding -= SessionEnding;
-                icon.Visible = false;
-                icon.ContextMenuStrip.Dispose();
-                icon.Dispose();
-                icon = null;
-                dnInVb = null;
+                _icon.Visible = false;
+                _icon.ContextMenuStrip.Dispose();
+                _icon.Dispose();
+                _icon = null;
+                _dnInVb = null;
             }
             Started = yes;
         }
@@ -90,20 +90,20 @@ namespace Raldevio.Universe.Core.Gui.ApplicationNotifyIcon
         /// </summary>
         private void IconRefresh()
         {
-            string caption = dnInVb.Window02Caption ?? string.Empty;
-            icon.Text = caption.Length > 63 ? caption.Substring(0, 63) : caption;
-            ToolStripItemCollection items = icon.ContextMenuStrip.Items;
+            string caption = _dnInVb.Window02Caption ?? string.Empty;
+            _icon.Text = caption.Length > 63 ? caption.Substring(0, 63) : caption;
+            ToolStripItemCollection items = _icon.ContextMenuStrip.Items;
             items.Clear();
-            foreach (string current in new[] { dnInVb.UserCurrentCaption, dnInVb.ConnectionCurrentCaption, dnInVb.TaskCurrentCaption })
+            foreach (string current in new[] { _dnInVb.UserCurrentCaption, _dnInVb.ConnectionCurrentCaption, _dnInVb.TaskCurrentCaption })
             {
                 items.Add(new ToolStripMenuItem(current) { Enabled = false });
             }
-            icon.Visible = dnInVb.IconVisible;
+            _icon.Visible = _dnInVb.IconVisible;
         }
 
         private void SessionEnding(object sender, SessionEndingEventArgs e)
         {
-            dnInVb.CommandExitApplicationPost(false);
+            _dnInVb.CommandExitApplicationPost(false);
         }
     }
 }

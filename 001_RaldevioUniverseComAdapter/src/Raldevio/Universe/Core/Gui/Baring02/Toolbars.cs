@@ -122,12 +122,12 @@ namespace Raldevio.Universe.Core.Gui.Baring02
     /// </summary>
     public class ToolbarOlap : Toolbar<IToolbarOlapHandler>, IToolbarOlapControl, IToolbarOlapData
     {
-        private readonly ToolStripComboBox layouts;
+        private readonly ToolStripComboBox _layouts;
 
         public ToolbarOlap()
             : base(ToolbarIdDic.Olap)
         {
-            layouts = AddComboBox("Layout", key => LayoutIdSelected = key);
+            _layouts = AddComboBox("Layout", key => LayoutIdSelected = key);
             AddButton("LayoutApply", () => Handler.LayoutApplyClick());
             AddButton("LayoutAdd", () => Handler.LayoutAddClick());
             AddButton("LayoutDelete", () => Handler.LayoutDeleteClick());
@@ -152,7 +152,7 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public override void ViewControlRefresh()
         {
             base.ViewControlRefresh();
-            FillComboBox(layouts, LayoutComboboxData, layout => layout.Name, LayoutIdSelected);
+            FillComboBox(_layouts, LayoutComboboxData, layout => layout.Name, LayoutIdSelected);
         }
     }
 
@@ -161,19 +161,19 @@ namespace Raldevio.Universe.Core.Gui.Baring02
     /// </summary>
     public class ToolbarPage : Toolbar<IToolbarPageHandler>, IToolbarPageControl, IToolbarPageData
     {
-        private readonly ToolStripButton first;
-        private readonly ToolStripButton previous;
-        private readonly ToolStripButton next;
-        private readonly ToolStripButton last;
+        private readonly ToolStripButton _first;
+        private readonly ToolStripButton _previous;
+        private readonly ToolStripButton _next;
+        private readonly ToolStripButton _last;
 
         public ToolbarPage()
             : base(ToolbarIdDic.Page)
         {
-            first = AddButton("PageFirst", () => Handler.PageFirstClick());
-            previous = AddButton("PagePrevious", () => Handler.PagePreviousClick());
+            _first = AddButton("PageFirst", () => Handler.PageFirstClick());
+            _previous = AddButton("PagePrevious", () => Handler.PagePreviousClick());
             AddButton("PageApply", () => Handler.PageApplyClick());
-            next = AddButton("PageNext", () => Handler.PageNextClick());
-            last = AddButton("PageLast", () => Handler.PageLastClick());
+            _next = AddButton("PageNext", () => Handler.PageNextClick());
+            _last = AddButton("PageLast", () => Handler.PageLastClick());
         }
 
         public object PageIdSelected { get; set; }
@@ -189,8 +189,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public override void ViewControlRefresh()
         {
             base.ViewControlRefresh();
-            first.Enabled = previous.Enabled = PageExistY && !PageFirstY;
-            next.Enabled = last.Enabled = PageExistY && !PageLastY;
+            _first.Enabled = _previous.Enabled = PageExistY && !PageFirstY;
+            _next.Enabled = _last.Enabled = PageExistY && !PageLastY;
         }
     }
 
@@ -200,17 +200,17 @@ namespace Raldevio.Universe.Core.Gui.Baring02
     /// </summary>
     public class ToolbarFind : Toolbar<IToolbarFindHandler>, IToolbarFindControl, IToolbarFindData
     {
-        private readonly ToolStripTextBox find;
-        private readonly ToolStripTextBox replace;
+        private readonly ToolStripTextBox _find;
+        private readonly ToolStripTextBox _replace;
 
         public ToolbarFind()
             : base(ToolbarIdDic.Find)
         {
-            find = AddTextBox("FindExpression", text => FindExpression = text);
+            _find = AddTextBox("FindExpression", text => FindExpression = text);
             AddButton("FindPrevious", () => Handler.FindPreviousClick());
             AddButton("FindNext", () => Handler.FindNextClick());
             AddButton("FindAll", () => Handler.FindAllClick());
-            replace = AddTextBox("ReplaceExpression", text => ReplaceExpression = text);
+            _replace = AddTextBox("ReplaceExpression", text => ReplaceExpression = text);
             AddButton("ReplacePrevious", () => Handler.ReplacePreviousClick());
             AddButton("ReplaceNext", () => Handler.ReplaceNextClick());
             AddButton("ReplaceAll", () => Handler.ReplaceAllClick());
@@ -231,8 +231,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public override void ViewControlRefresh()
         {
             base.ViewControlRefresh();
-            find.Text = FindExpression ?? string.Empty;
-            replace.Text = ReplaceExpression ?? string.Empty;
+            _find.Text = FindExpression ?? string.Empty;
+            _replace.Text = ReplaceExpression ?? string.Empty;
         }
     }
 
@@ -241,12 +241,12 @@ namespace Raldevio.Universe.Core.Gui.Baring02
     /// </summary>
     public class ToolbarCulture : Toolbar<IToolbarCultureHandler>, IToolbarCultureControl, IToolbarCultureData
     {
-        private readonly ToolStripComboBox cultures;
+        private readonly ToolStripComboBox _cultures;
 
         public ToolbarCulture()
             : base(ToolbarIdDic.Culture)
         {
-            cultures = AddComboBox("Culture", key => CultureIdSelected = key);
+            _cultures = AddComboBox("Culture", key => CultureIdSelected = key);
             AddButton("CultureApply", () => Handler.CultureApplyClick());
         }
 
@@ -261,7 +261,7 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public override void ViewControlRefresh()
         {
             base.ViewControlRefresh();
-            FillComboBox(cultures, CultureTreeComboboxData, culture => culture.IdXxxx, CultureIdSelected);
+            FillComboBox(_cultures, CultureTreeComboboxData, culture => culture.IdXxxx, CultureIdSelected);
         }
     }
 
@@ -270,13 +270,13 @@ namespace Raldevio.Universe.Core.Gui.Baring02
     /// </summary>
     public class ToolbarZoom : Toolbar<IToolbarZoomHandler>, IToolbarZoomControl, IToolbarZoomData
     {
-        private readonly ToolStripComboBox values;
+        private readonly ToolStripComboBox _values;
 
         public ToolbarZoom()
             : base(ToolbarIdDic.Zoom)
         {
             AddButton("ZoomMinus", () => Handler.ZoomMinusClick());
-            values = AddComboBox("ZoomValue", key => ZoomValue = ZoomComboboxData[(int)key]);
+            _values = AddComboBox("ZoomValue", key => ZoomValue = ZoomComboboxData[(int)key]);
             AddButton("ZoomPlus", () => Handler.ZoomPlusClick());
             AddButton("ZoomApply", () => Handler.ZoomApplyClick());
         }
@@ -298,7 +298,7 @@ namespace Raldevio.Universe.Core.Gui.Baring02
                     selected = i;
                 }
             }
-            FillComboBox(values, byPosition, value => value.ToString(), selected);
+            FillComboBox(_values, byPosition, value => value.ToString(), selected);
         }
     }
 
@@ -365,15 +365,15 @@ namespace Raldevio.Universe.Core.Gui.Baring02
     /// </summary>
     public class ToolbarSearch : Toolbar<IToolbarSearchHandler>, IToolbarSearchControl, IToolbarSearchData
     {
-        private readonly ToolStripTextBox expression;
-        private readonly ToolStripComboBox columns;
+        private readonly ToolStripTextBox _expression;
+        private readonly ToolStripComboBox _columns;
 
         public ToolbarSearch()
             : base(ToolbarIdDic.Search)
         {
             AddButton("SearchSwitch", () => Handler.SearchSwitchClick());
-            expression = AddTextBox("SearchExpression", text => SearchExpression = text);
-            columns = AddComboBox("SearchColumn", key => SearchColumnId = key);
+            _expression = AddTextBox("SearchExpression", text => SearchExpression = text);
+            _columns = AddComboBox("SearchColumn", key => SearchColumnId = key);
             AddButton("SearchAdd", () => Handler.SearchAddClick());
         }
 
@@ -396,9 +396,9 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public override void ViewControlRefresh()
         {
             base.ViewControlRefresh();
-            expression.Text = SearchExpression ?? string.Empty;
-            FillComboBox(columns, SearchColumnComboboxData, column => column.Caption, SearchColumnId);
-            columns.Enabled = !SearchColumnAll;
+            _expression.Text = SearchExpression ?? string.Empty;
+            FillComboBox(_columns, SearchColumnComboboxData, column => column.Caption, SearchColumnId);
+            _columns.Enabled = !SearchColumnAll;
         }
     }
 
@@ -407,12 +407,12 @@ namespace Raldevio.Universe.Core.Gui.Baring02
     /// </summary>
     public class ToolbarFilter : Toolbar<IToolbarFilterHandler>, IToolbarFilterControl, IToolbarFilterData
     {
-        private readonly ToolStripComboBox filters;
+        private readonly ToolStripComboBox _filters;
 
         public ToolbarFilter()
             : base(ToolbarIdDic.Filter)
         {
-            filters = AddComboBox("Filter", key => FilterIdSelected = key);
+            _filters = AddComboBox("Filter", key => FilterIdSelected = key);
             AddButton("FilterApply", () => Handler.FilterApplyClick());
             AddButton("FilterAdd", () => Handler.FilterAddClick());
             AddButton("FilterDelete", () => Handler.FilterDeleteClick());
@@ -434,7 +434,7 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public override void ViewControlRefresh()
         {
             base.ViewControlRefresh();
-            FillComboBox(filters, FilterComboboxData, filter => filter.Caption, FilterIdSelected);
+            FillComboBox(_filters, FilterComboboxData, filter => filter.Caption, FilterIdSelected);
         }
     }
 }

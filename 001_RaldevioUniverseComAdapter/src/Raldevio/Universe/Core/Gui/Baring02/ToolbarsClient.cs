@@ -193,8 +193,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         /// </summary>
         public const string SupportKey = "baring.02/01/support/01";
 
-        private readonly List<Action> stops = new List<Action>();
-        private bool started;
+        private readonly List<Action> _stops = new List<Action>();
+        private bool _started;
 
         public void Start(bool yes)
         {
@@ -209,18 +209,18 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             }
             else
             {
-                for (int i = stops.Count - 1; i >= 0; i--)
+                for (int i = _stops.Count - 1; i >= 0; i--)
                 {
-                    stops[i]();
+                    _stops[i]();
                 }
-                stops.Clear();
+                _stops.Clear();
             }
-            started = yes;
+            _started = yes;
         }
 
         public bool Started()
         {
-            return started;
+            return _started;
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         /// </summary>
         public void StartIf(bool yes)
         {
-            if (started != yes)
+            if (_started != yes)
             {
                 Start(yes);
             }
@@ -304,7 +304,7 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             handlerStart();
             toolbar.Handler = handler();
             dataStart();
-            stops.Add(delegate
+            _stops.Add(delegate
             {
                 dataStop();
                 handlerStop();

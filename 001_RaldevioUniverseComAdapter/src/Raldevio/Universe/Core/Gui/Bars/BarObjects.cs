@@ -20,11 +20,11 @@ namespace Raldevio.Universe.Core.Gui.Bars
     /// </summary>
     public abstract class BarObjectBase : RefresherI
     {
-        private static readonly Dictionary<string, BarObjectBase> initialized = new Dictionary<string, BarObjectBase>();
+        private static readonly Dictionary<string, BarObjectBase> _initialized = new Dictionary<string, BarObjectBase>();
 
-        private readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
-        private readonly List<KeyValuePair<string, string>> defaultItems = new List<KeyValuePair<string, string>>();
-        private bool updateMode;
+        private readonly List<KeyValuePair<string, string>> _items = new List<KeyValuePair<string, string>>();
+        private readonly List<KeyValuePair<string, string>> _defaultItems = new List<KeyValuePair<string, string>>();
+        private bool _updateMode;
 
         protected BarObjectBase(Control element)
         {
@@ -66,11 +66,11 @@ namespace Raldevio.Universe.Core.Gui.Bars
         {
             get
             {
-                foreach (KeyValuePair<string, string> item in defaultItems)
+                foreach (KeyValuePair<string, string> item in _defaultItems)
                 {
                     yield return item;
                 }
-                foreach (KeyValuePair<string, string> item in items)
+                foreach (KeyValuePair<string, string> item in _items)
                 {
                     yield return item;
                 }
@@ -84,11 +84,11 @@ namespace Raldevio.Universe.Core.Gui.Bars
         {
             get
             {
-                return updateMode;
+                return _updateMode;
             }
             set
             {
-                updateMode = value;
+                _updateMode = value;
                 if (!value)
                 {
                     ShowItems();
@@ -102,7 +102,7 @@ namespace Raldevio.Universe.Core.Gui.Bars
         internal static BarObjectBase FindById(string id)
         {
             BarObjectBase barObject;
-            initialized.TryGetValue(id, out barObject);
+            _initialized.TryGetValue(id, out barObject);
             return barObject;
         }
 
@@ -111,7 +111,7 @@ namespace Raldevio.Universe.Core.Gui.Bars
         /// </summary>
         internal static void DisposeAll()
         {
-            foreach (BarObjectBase barObject in new List<BarObjectBase>(initialized.Values))
+            foreach (BarObjectBase barObject in new List<BarObjectBase>(_initialized.Values))
             {
                 barObject.dispose();
             }
@@ -123,7 +123,7 @@ namespace Raldevio.Universe.Core.Gui.Bars
             Caption = parameters as string ?? string.Empty;
             if (Id != null)
             {
-                initialized[Id] = this;
+                _initialized[Id] = this;
             }
             return null;
         }
@@ -135,25 +135,25 @@ namespace Raldevio.Universe.Core.Gui.Bars
         {
             if (Id != null && FindById(Id) == this)
             {
-                initialized.Remove(Id);
+                _initialized.Remove(Id);
             }
             Handler = null;
-            items.Clear();
-            defaultItems.Clear();
+            _items.Clear();
+            _defaultItems.Clear();
             Element.Dispose();
             return null;
         }
 
         public object add(object parameters)
         {
-            items.Add(ItemOf(parameters));
+            _items.Add(ItemOf(parameters));
             ShowItemsIf();
             return null;
         }
 
         public object addDefault(object parameters)
         {
-            defaultItems.Add(ItemOf(parameters));
+            _defaultItems.Add(ItemOf(parameters));
             ShowItemsIf();
             return null;
         }
@@ -163,7 +163,7 @@ namespace Raldevio.Universe.Core.Gui.Bars
         /// </summary>
         public object deleteAll(object parameters)
         {
-            items.Clear();
+            _items.Clear();
             ShowItemsIf();
             return null;
         }
@@ -177,8 +177,8 @@ namespace Raldevio.Universe.Core.Gui.Bars
             object[] pairs = (object[])parameters;
             for (int i = 0; i + 1 < pairs.Length; i += 2)
             {
-                Recaption(items, (string)pairs[i], (string)pairs[i + 1]);
-                Recaption(defaultItems, (string)pairs[i], (string)pairs[i + 1]);
+                Recaption(_items, (string)pairs[i], (string)pairs[i + 1]);
+                Recaption(_defaultItems, (string)pairs[i], (string)pairs[i + 1]);
             }
             ShowItemsIf();
             return null;
@@ -202,7 +202,7 @@ namespace Raldevio.Universe.Core.Gui.Bars
         public object serialize(object parameters)
         {
             var pairs = new List<object>();
-            foreach (KeyValuePair<string, string> item in items)
+            foreach (KeyValuePair<string, string> item in _items)
             {
                 pairs.Add(item.Key);
                 pairs.Add(item.Value);
@@ -302,7 +302,7 @@ namespace Raldevio.Universe.Core.Gui.Bars
 
         private void ShowItemsIf()
         {
-            if (!updateMode)
+            if (!_updateMode)
             {
                 ShowItems();
             }
@@ -351,12 +351,12 @@ namespace Raldevio.Universe.Core.Gui.Bars
     /// </summary>
     public class BarObjectMenu : BarObjectBase
     {
-        private readonly ToolStripMenuItem menu = new ToolStripMenuItem();
+        private readonly ToolStripMenuItem _menu = new ToolStripMenuItem();
 
         public BarObjectMenu()
             : base(new MenuStrip())
         {
-            ((MenuStrip)Element).Items.Add(menu);
+            ((MenuStrip)Element).Items.Add(_menu);
         }
 
         public string CommandId { get; set; }
@@ -389,8 +389,8 @@ namespace Raldevio.Universe.Core.Gui.Bars
 
         protected override string Caption
         {
-            get { return menu.Text; }
-            set { menu.Text = value; }
+            get { return _menu.Text; }
+            set { _menu.Text = value; }
         }
 
         /// <summary>
@@ -400,20 +400,20 @@ namespace Raldevio.Universe.Core.Gui.Bars
         {
             if (yes)
             {
-                menu.DropDown.Show(x, y);
+                _menu.DropDown.Show(x, y);
             }
             else
             {
-                menu.DropDown.Close();
+                _menu.DropDown.Close();
             }
         }
 
         protected override void ShowItems()
         {
-            menu.DropDownItems.Clear();
+            _menu.DropDownItems.Clear();
             foreach (KeyValuePair<string, string> item in AllItems)
             {
-                menu.DropDownItems.Add(CreateItem(item, true));
+                _menu.DropDownItems.Add(CreateItem(item, true));
             }
         }
     }

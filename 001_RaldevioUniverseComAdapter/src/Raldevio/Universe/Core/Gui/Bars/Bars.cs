@@ -37,21 +37,21 @@ namespace Raldevio.Universe.Core.Gui.Bars
     /// </summary>
     public class Assistant03Controller : Assistant03ControllerI
     {
-        private Form dialog;
-        private int childWindowHandle;
-        private string dialogCaption = string.Empty;
-        private Padding margin;
+        private Form _dialog;
+        private int _childWindowHandle;
+        private string _dialogCaption = string.Empty;
+        private Padding _margin;
 
         public int ChildWindowHandle
         {
             get
             {
-                return childWindowHandle;
+                return _childWindowHandle;
             }
             set
             {
-                childWindowHandle = value;
-                if (dialog != null)
+                _childWindowHandle = value;
+                if (_dialog != null)
                 {
                     ChildPlace(true);
                 }
@@ -62,14 +62,14 @@ namespace Raldevio.Universe.Core.Gui.Bars
         {
             get
             {
-                return dialogCaption;
+                return _dialogCaption;
             }
             set
             {
-                dialogCaption = value;
-                if (dialog != null)
+                _dialogCaption = value;
+                if (_dialog != null)
                 {
-                    dialog.Text = value;
+                    _dialog.Text = value;
                 }
             }
         }
@@ -82,10 +82,10 @@ namespace Raldevio.Universe.Core.Gui.Bars
         {
             if (yes)
             {
-                dialog = new Form
+                _dialog = new Form
                 {
-                    Text = dialogCaption,
-                    Padding = margin,
+                    Text = _dialogCaption,
+                    Padding = _margin,
                     FormBorderStyle = FormBorderStyle.FixedDialog,
                     MinimizeBox = false,
                     MaximizeBox = false,
@@ -97,8 +97,8 @@ namespace Raldevio.Universe.Core.Gui.Bars
             else
             {
                 ChildPlace(false);
-                dialog.Dispose();
-                dialog = null;
+                _dialog.Dispose();
+                _dialog = null;
             }
         }
 
@@ -109,20 +109,20 @@ namespace Raldevio.Universe.Core.Gui.Bars
         {
             if (yes)
             {
-                dialog.ShowDialog();
+                _dialog.ShowDialog();
             }
             else
             {
-                dialog.Hide();
+                _dialog.Hide();
             }
         }
 
         public void ChildMarginSet(int left, int top, int right, int bottom)
         {
-            margin = new Padding(left, top, right, bottom);
-            if (dialog != null)
+            _margin = new Padding(left, top, right, bottom);
+            if (_dialog != null)
             {
-                dialog.Padding = margin;
+                _dialog.Padding = _margin;
             }
         }
 
@@ -132,11 +132,11 @@ namespace Raldevio.Universe.Core.Gui.Bars
         /// </summary>
         private void ChildPlace(bool yes)
         {
-            if (childWindowHandle == 0)
+            if (_childWindowHandle == 0)
             {
                 return;
             }
-            Control child = Control.FromHandle((IntPtr)childWindowHandle);
+            Control child = Control.FromHandle((IntPtr)_childWindowHandle);
             if (child == null)
             {
                 throw new InvalidOperationException("The child window is not a window of this program.");
@@ -149,11 +149,11 @@ namespace Raldevio.Universe.Core.Gui.Bars
                     childForm.TopLevel = false;
                     childForm.FormBorderStyle = FormBorderStyle.None;
                 }
-                child.Parent = dialog;
+                child.Parent = _dialog;
                 child.Dock = DockStyle.Fill;
                 child.Visible = true;
             }
-            else if (child.Parent == dialog)
+            else if (child.Parent == _dialog)
             {
                 child.Dock = DockStyle.None;
                 child.Parent = null;

@@ -37,7 +37,7 @@ namespace Raldevio.Universe.Core.Gui.Controls
     /// </summary>
     public class StringColumnEditInfo : ColumnEditInfo
     {
-        private readonly int maxLength;
+        private readonly int _maxLength;
 
         public StringColumnEditInfo(int maxLength) : this(true, maxLength, ColumnInGridEditMode.Always)
         {
@@ -45,13 +45,13 @@ namespace Raldevio.Universe.Core.Gui.Controls
 
         public StringColumnEditInfo(bool allowEmpty, int maxLength, ColumnInGridEditMode editMode) : base(allowEmpty)
         {
-            this.maxLength = maxLength;
+            _maxLength = maxLength;
         }
 
         internal override RepositoryItem CreateEditor(string fieldName)
         {
             RepositoryItemTextEdit editor = new RepositoryItemTextEdit();
-            editor.MaxLength = maxLength;
+            editor.MaxLength = _maxLength;
             editor.AllowNullInput = AllowEmpty;
             return editor;
         }
@@ -62,20 +62,20 @@ namespace Raldevio.Universe.Core.Gui.Controls
     /// </summary>
     public class IntColumnEditInfo : ColumnEditInfo
     {
-        private readonly int max;
-        private readonly int min;
+        private readonly int _max;
+        private readonly int _min;
 
         public IntColumnEditInfo(bool allowEmpty, int max, int min, ColumnInGridEditMode editMode) : base(allowEmpty)
         {
-            this.max = max;
-            this.min = min;
+            _max = max;
+            _min = min;
         }
 
         internal override RepositoryItem CreateEditor(string fieldName)
         {
             RepositoryItemSpinEdit editor = new RepositoryItemSpinEdit();
-            editor.MinValue = min;
-            editor.MaxValue = max;
+            editor.MinValue = _min;
+            editor.MaxValue = _max;
             editor.AllowNullInput = AllowEmpty;
             return editor;
         }
@@ -87,16 +87,16 @@ namespace Raldevio.Universe.Core.Gui.Controls
     /// </summary>
     public class LookupColumnEditInfo : ColumnEditInfo
     {
-        private readonly Hashtable items;
+        private readonly Hashtable _items;
 
         public LookupColumnEditInfo(bool allowEmpty, Hashtable items, ColumnInGridEditMode editMode) : base(allowEmpty)
         {
-            this.items = items;
+            _items = items;
         }
 
         internal override RepositoryItem CreateEditor(string fieldName)
         {
-            RepositoryItem editor = CommonGridViewController.GetLookUpEdit(items, fieldName);
+            RepositoryItem editor = CommonGridViewController.GetLookUpEdit(_items, fieldName);
             editor.AllowNullInput = AllowEmpty;
             return editor;
         }
@@ -107,10 +107,10 @@ namespace Raldevio.Universe.Core.Gui.Controls
     /// </summary>
     public class GridColumnDescr
     {
-        private readonly string caption;
-        private readonly string fieldName;
-        private readonly string name;
-        private readonly bool readOnly;
+        private readonly string _caption;
+        private readonly string _fieldName;
+        private readonly string _name;
+        private readonly bool _readOnly;
 
         public GridColumnDescr(ColumnEditInfo editInfo, string caption, string fieldName, string name)
             : this(editInfo, caption, fieldName, name, false)
@@ -120,10 +120,10 @@ namespace Raldevio.Universe.Core.Gui.Controls
         public GridColumnDescr(ColumnEditInfo editInfo, string caption, string fieldName, string name, bool readOnly)
         {
             EditInfo = editInfo;
-            this.caption = caption;
-            this.fieldName = fieldName;
-            this.name = name;
-            this.readOnly = readOnly;
+            _caption = caption;
+            _fieldName = fieldName;
+            _name = name;
+            _readOnly = readOnly;
         }
 
         internal ColumnEditInfo EditInfo { get; }
@@ -134,18 +134,18 @@ namespace Raldevio.Universe.Core.Gui.Controls
         internal virtual GridColumn CreateColumn()
         {
             GridColumn column = new GridColumn();
-            column.Name = name;
-            column.FieldName = fieldName;
-            column.Caption = caption;
+            column.Name = _name;
+            column.FieldName = _fieldName;
+            column.Caption = _caption;
             column.ColumnEdit = CreateEditor();
-            column.OptionsColumn.ReadOnly = readOnly;
+            column.OptionsColumn.ReadOnly = _readOnly;
             column.Visible = true;
             return column;
         }
 
         internal virtual RepositoryItem CreateEditor()
         {
-            return EditInfo.CreateEditor(fieldName);
+            return EditInfo.CreateEditor(_fieldName);
         }
     }
 
@@ -155,20 +155,20 @@ namespace Raldevio.Universe.Core.Gui.Controls
     /// </summary>
     public class GridColumnDescrNumber : GridColumnDescr
     {
-        private readonly string displayFormat;
-        private readonly int precision;
+        private readonly string _displayFormat;
+        private readonly int _precision;
 
         public GridColumnDescrNumber(ColumnEditInfo editInfo, string caption, string fieldName, string name, bool readOnly, string displayFormat, int precision)
             : base(editInfo, caption, fieldName, name, readOnly)
         {
-            this.displayFormat = displayFormat;
-            this.precision = precision;
+            _displayFormat = displayFormat;
+            _precision = precision;
         }
 
         internal override GridColumn CreateColumn()
         {
             GridColumn column = base.CreateColumn();
-            column.DisplayFormat.FormatString = displayFormat ?? (precision > 0 ? "N" + precision : null);
+            column.DisplayFormat.FormatString = _displayFormat ?? (_precision > 0 ? "N" + _precision : null);
             return column;
         }
     }
@@ -178,22 +178,22 @@ namespace Raldevio.Universe.Core.Gui.Controls
     /// </summary>
     public class GridColumnDescrCombo : GridColumnDescr
     {
-        private readonly RepositoryItemLookUpEdit editor;
+        private readonly RepositoryItemLookUpEdit _editor;
 
         public GridColumnDescrCombo(ColumnEditInfo editInfo, string caption, string fieldName, string name, bool readOnly, RepositoryItemLookUpEdit editor)
             : base(editInfo, caption, fieldName, name, readOnly)
         {
-            this.editor = editor;
+            _editor = editor;
         }
 
         internal override RepositoryItem CreateEditor()
         {
-            if (editor == null)
+            if (_editor == null)
             {
                 return base.CreateEditor();
             }
-            editor.AllowNullInput = EditInfo.AllowEmpty;
-            return editor;
+            _editor.AllowNullInput = EditInfo.AllowEmpty;
+            return _editor;
         }
     }
 
@@ -202,19 +202,19 @@ namespace Raldevio.Universe.Core.Gui.Controls
     /// </summary>
     public class RaldevioGridColumnCollection
     {
-        private readonly List<GridColumn> columns = new List<GridColumn>();
+        private readonly List<GridColumn> _columns = new List<GridColumn>();
 
         /// <summary>
         /// The column of that name, or null.
         /// </summary>
         public GridColumn this[string columnName]
         {
-            get { return columns.Find(c => c.Name == columnName); }
+            get { return _columns.Find(c => c.Name == columnName); }
         }
 
         internal List<GridColumn> Columns
         {
-            get { return columns; }
+            get { return _columns; }
         }
 
         public GridColumn AppendString(GridColumnDescr descr)
@@ -238,7 +238,7 @@ namespace Raldevio.Universe.Core.Gui.Controls
         private GridColumn Append(GridColumnDescr descr)
         {
             GridColumn column = descr.CreateColumn();
-            columns.Add(column);
+            _columns.Add(column);
             return column;
         }
     }

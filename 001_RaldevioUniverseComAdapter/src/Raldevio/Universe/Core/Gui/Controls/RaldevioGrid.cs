@@ -59,13 +59,13 @@ namespace Raldevio.Universe.Core.Gui.Controls
 
         private const string DisplayValueField = "DisplayValue";
 
-        private readonly GridView view;
-        private int appendedCount;
-        private GridColumn batchColumn;
+        private readonly GridView _view;
+        private int _appendedCount;
+        private GridColumn _batchColumn;
 
         internal CommonGridViewController(GridView view)
         {
-            this.view = view;
+            _view = view;
         }
 
         /// <summary>
@@ -79,30 +79,30 @@ namespace Raldevio.Universe.Core.Gui.Controls
         /// </summary>
         public bool SupportBatch
         {
-            get { return batchColumn != null && batchColumn.Visible; }
+            get { return _batchColumn != null && _batchColumn.Visible; }
             set
             {
-                if (value && batchColumn == null)
+                if (value && _batchColumn == null)
                 {
-                    batchColumn = new GridColumn();
-                    batchColumn.Name = BatchFieldName;
-                    batchColumn.FieldName = BatchFieldName;
-                    batchColumn.ColumnEdit = new RepositoryItemCheckEdit();
-                    batchColumn.Width = 30;
-                    view.Columns.Add(batchColumn);
+                    _batchColumn = new GridColumn();
+                    _batchColumn.Name = BatchFieldName;
+                    _batchColumn.FieldName = BatchFieldName;
+                    _batchColumn.ColumnEdit = new RepositoryItemCheckEdit();
+                    _batchColumn.Width = 30;
+                    _view.Columns.Add(_batchColumn);
                 }
-                if (batchColumn == null)
+                if (_batchColumn == null)
                 {
                     return;
                 }
                 if (!value)
                 {
-                    for (int i = 0; i < view.RowCount; i++)
+                    for (int i = 0; i < _view.RowCount; i++)
                     {
-                        view.SetRowCellValue(i, BatchFieldName, null);
+                        _view.SetRowCellValue(i, BatchFieldName, null);
                     }
                 }
-                batchColumn.VisibleIndex = value ? 0 : -1;
+                _batchColumn.VisibleIndex = value ? 0 : -1;
             }
         }
 
@@ -131,9 +131,9 @@ namespace Raldevio.Universe.Core.Gui.Controls
         /// </summary>
         public void AppendColumnCollection()
         {
-            for (; appendedCount < DataColumnCollection.Columns.Count; appendedCount++)
+            for (; _appendedCount < DataColumnCollection.Columns.Count; _appendedCount++)
             {
-                view.Columns.Add(DataColumnCollection.Columns[appendedCount]);
+                _view.Columns.Add(DataColumnCollection.Columns[_appendedCount]);
             }
         }
 
@@ -143,10 +143,10 @@ namespace Raldevio.Universe.Core.Gui.Controls
         internal List<DataRow> GetMarkedRows()
         {
             List<DataRow> rows = new List<DataRow>();
-            for (int i = 0; SupportBatch && i < view.RowCount; i++)
+            for (int i = 0; SupportBatch && i < _view.RowCount; i++)
             {
-                DataRow row = view.GetDataRow(i);
-                if (row != null && true.Equals(view.GetRowCellValue(i, batchColumn)))
+                DataRow row = _view.GetDataRow(i);
+                if (row != null && true.Equals(_view.GetRowCellValue(i, _batchColumn)))
                 {
                     rows.Add(row);
                 }

@@ -9,7 +9,7 @@ namespace Raldevio.Universe.Core.Gui.HelpManagement
     /// </summary>
     public class HelpManager
     {
-        private readonly HelpProvider provider = new HelpProvider();
+        private readonly HelpProvider _provider = new HelpProvider();
 
         private HelpManager()
         {
@@ -26,7 +26,7 @@ namespace Raldevio.Universe.Core.Gui.HelpManagement
         {
             for (Control control = Control.FromHandle(windowHandle); control != null; control = control.Parent)
             {
-                string helpId = provider.GetHelpKeyword(control);
+                string helpId = _provider.GetHelpKeyword(control);
                 if (!string.IsNullOrEmpty(helpId))
                 {
                     return helpId;

@@ -18,11 +18,11 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
         /// The bounds and state of the last window destroyed, restored by
         /// WindowPlacementDeserialize.
         /// </summary>
-        private Rectangle? placementBounds;
-        private FormWindowState placementState;
+        private Rectangle? _placementBounds;
+        private FormWindowState _placementState;
 
-        private Form window;
-        private IntPtr currentWindowHandle;
+        private Form _window;
+        private IntPtr _currentWindowHandle;
 
         /// <summary>
         /// The current window's handle: that of the current window instance when there is one (a
@@ -33,11 +33,11 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
             get
             {
                 Control instance = CurrentWindowInstance as Control;
-                return instance != null ? instance.Handle : currentWindowHandle;
+                return instance != null ? instance.Handle : _currentWindowHandle;
             }
             set
             {
-                currentWindowHandle = value;
+                _currentWindowHandle = value;
             }
         }
 
@@ -59,15 +59,15 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
         {
             if (yes)
             {
-                window = new Form { ShowInTaskbar = false, StartPosition = FormStartPosition.Manual };
-                CurrentWindowInstance = window;
+                _window = new Form { ShowInTaskbar = false, StartPosition = FormStartPosition.Manual };
+                CurrentWindowInstance = _window;
             }
             else
             {
-                placementBounds = window.WindowState == FormWindowState.Normal ? window.Bounds : window.RestoreBounds;
-                placementState = window.WindowState;
-                window.Dispose();
-                window = null;
+                _placementBounds = _window.WindowState == FormWindowState.Normal ? _window.Bounds : _window.RestoreBounds;
+                _placementState = _window.WindowState;
+                _window.Dispose();
+                _window = null;
                 CurrentWindowInstance = null;
                 CurrentWindowHandle = IntPtr.Zero;
             }
@@ -94,11 +94,11 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
         /// </summary>
         public void WindowPlacementDeserialize(bool yes)
         {
-            if (yes && placementBounds.HasValue)
+            if (yes && _placementBounds.HasValue)
             {
                 Form form = (Form)Current();
-                form.Bounds = placementBounds.Value;
-                form.WindowState = placementState;
+                form.Bounds = _placementBounds.Value;
+                form.WindowState = _placementState;
             }
         }
 

@@ -106,24 +106,24 @@ namespace Raldevio.Universe.Core.TaskManagement.SelfDescriptiveTasks
     /// </summary>
     public static class TasksMetadataStorage
     {
-        private static Dictionary<string, List<TaskDescription>> taskDescriptions;
-        private static Dictionary<string, List<FilterCategoryDescription>> filterCategoryDescriptions;
-        private static Dictionary<string, List<ReportTemplateDescription>> reportTemplateDescriptions;
-        private static Dictionary<string, List<ReportCategoryDescription>> reportCategoryDescriptions;
+        private static Dictionary<string, List<TaskDescription>> _taskDescriptions;
+        private static Dictionary<string, List<FilterCategoryDescription>> _filterCategoryDescriptions;
+        private static Dictionary<string, List<ReportTemplateDescription>> _reportTemplateDescriptions;
+        private static Dictionary<string, List<ReportCategoryDescription>> _reportCategoryDescriptions;
 
         public static void Init()
         {
-            taskDescriptions = new Dictionary<string, List<TaskDescription>>(StringComparer.OrdinalIgnoreCase);
-            filterCategoryDescriptions = new Dictionary<string, List<FilterCategoryDescription>>(StringComparer.OrdinalIgnoreCase);
-            reportTemplateDescriptions = new Dictionary<string, List<ReportTemplateDescription>>(StringComparer.OrdinalIgnoreCase);
-            reportCategoryDescriptions = new Dictionary<string, List<ReportCategoryDescription>>(StringComparer.OrdinalIgnoreCase);
+            _taskDescriptions = new Dictionary<string, List<TaskDescription>>(StringComparer.OrdinalIgnoreCase);
+            _filterCategoryDescriptions = new Dictionary<string, List<FilterCategoryDescription>>(StringComparer.OrdinalIgnoreCase);
+            _reportTemplateDescriptions = new Dictionary<string, List<ReportTemplateDescription>>(StringComparer.OrdinalIgnoreCase);
+            _reportCategoryDescriptions = new Dictionary<string, List<ReportCategoryDescription>>(StringComparer.OrdinalIgnoreCase);
             foreach (TaskDescription description in BusinessComponentsManager.Instance.GetTaskDescriptions())
             {
                 List<TaskDescription> descriptions;
-                if (!taskDescriptions.TryGetValue(description.ModuleCode, out descriptions))
+                if (!_taskDescriptions.TryGetValue(description.ModuleCode, out descriptions))
                 {
                     descriptions = new List<TaskDescription>();
-                    taskDescriptions.Add(description.ModuleCode, descriptions);
+                    _taskDescriptions.Add(description.ModuleCode, descriptions);
                 }
                 descriptions.Add(description);
             }
@@ -131,22 +131,22 @@ namespace Raldevio.Universe.Core.TaskManagement.SelfDescriptiveTasks
 
         public static IEnumerable<TaskDescription> TaskDescriptions(string module)
         {
-            return Of(taskDescriptions, module);
+            return Of(_taskDescriptions, module);
         }
 
         public static IEnumerable<FilterCategoryDescription> FilterCategoryDescriptions(string module)
         {
-            return Of(filterCategoryDescriptions, module);
+            return Of(_filterCategoryDescriptions, module);
         }
 
         public static IEnumerable<ReportTemplateDescription> ReportTemplateDescriptions(string module)
         {
-            return Of(reportTemplateDescriptions, module);
+            return Of(_reportTemplateDescriptions, module);
         }
 
         public static IEnumerable<ReportCategoryDescription> ReportCategoryDescriptions(string module)
         {
-            return Of(reportCategoryDescriptions, module);
+            return Of(_reportCategoryDescriptions, module);
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace Raldevio.Universe.Core.Technical.PropertyAccessing
     /// </summary>
     public abstract class PropertyStore : PropertyAccessorI
     {
-        private readonly Dictionary<object, object> properties = new Dictionary<object, object>();
+        private readonly Dictionary<object, object> _properties = new Dictionary<object, object>();
 
         /// <summary>
         /// The value last set for the id, or null when none was set.
@@ -33,13 +33,13 @@ namespace Raldevio.Universe.Core.Technical.PropertyAccessing
         public object Get2(object propertyId)
         {
             object value;
-            properties.TryGetValue(propertyId, out value);
+            _properties.TryGetValue(propertyId, out value);
             return value;
         }
 
         public void Set2(object propertyId, object propertyValue)
         {
-            properties[propertyId] = propertyValue;
+            _properties[propertyId] = propertyValue;
         }
     }
 }

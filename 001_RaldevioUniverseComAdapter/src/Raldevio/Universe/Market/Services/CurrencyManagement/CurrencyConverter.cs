@@ -98,7 +98,7 @@ namespace Raldevio.Universe.Market.Services.CurrencyManagement
     /// </summary>
     public class CurrencyConversionManager
     {
-        private static readonly CurrencyConversionManager instance = new CurrencyConversionManager();
+        private static readonly CurrencyConversionManager _instance = new CurrencyConversionManager();
 
         private CurrencyConversionManager()
         {
@@ -106,7 +106,7 @@ namespace Raldevio.Universe.Market.Services.CurrencyManagement
 
         public static CurrencyConversionManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         /// <summary>

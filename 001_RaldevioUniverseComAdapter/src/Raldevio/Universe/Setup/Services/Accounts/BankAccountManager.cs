@@ -28,7 +28,7 @@ namespace Raldevio.Universe.Setup.Services.Accounts
     /// </summary>
     public class BankAccountManager
     {
-        private static readonly BankAccountManager instance = new BankAccountManager();
+        private static readonly BankAccountManager _instance = new BankAccountManager();
 
         private BankAccountManager()
         {
@@ -36,7 +36,7 @@ namespace Raldevio.Universe.Setup.Services.Accounts
 
         public static BankAccountManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         public static void SetHelper(IAccountManager helper)

@@ -96,7 +96,7 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
 
     public class AccountIDManagerCounterParty : AccountIDManager<string, AccountIDCounterParty>
     {
-        private static readonly AccountIDManagerCounterParty instance = new AccountIDManagerCounterParty();
+        private static readonly AccountIDManagerCounterParty _instance = new AccountIDManagerCounterParty();
 
         private AccountIDManagerCounterParty()
         {
@@ -104,13 +104,13 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
 
         public static AccountIDManagerCounterParty Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
     }
 
     public class AccountIDManagerBank : AccountIDManager<string, AccountIDBank>
     {
-        private static readonly AccountIDManagerBank instance = new AccountIDManagerBank();
+        private static readonly AccountIDManagerBank _instance = new AccountIDManagerBank();
 
         private AccountIDManagerBank()
         {
@@ -118,13 +118,13 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
 
         public static AccountIDManagerBank Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
     }
 
     public class AccountIDManagerThirdParty : AccountIDManager<string, AccountIDThirdParty>
     {
-        private static readonly AccountIDManagerThirdParty instance = new AccountIDManagerThirdParty();
+        private static readonly AccountIDManagerThirdParty _instance = new AccountIDManagerThirdParty();
 
         private AccountIDManagerThirdParty()
         {
@@ -132,13 +132,13 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
 
         public static AccountIDManagerThirdParty Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
     }
 
     public class AccountIDManagerThirdPartyExtras : AccountIDManager<int, AccountIDThirdPartyExtras>
     {
-        private static readonly AccountIDManagerThirdPartyExtras instance = new AccountIDManagerThirdPartyExtras();
+        private static readonly AccountIDManagerThirdPartyExtras _instance = new AccountIDManagerThirdPartyExtras();
 
         private AccountIDManagerThirdPartyExtras()
         {
@@ -146,13 +146,13 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
 
         public static AccountIDManagerThirdPartyExtras Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
     }
 
     public class AccountIDManagerThirdPartyExtrasArch : AccountIDManager<int, AccountIDThirdPartyExtrasArch>
     {
-        private static readonly AccountIDManagerThirdPartyExtrasArch instance = new AccountIDManagerThirdPartyExtrasArch();
+        private static readonly AccountIDManagerThirdPartyExtrasArch _instance = new AccountIDManagerThirdPartyExtrasArch();
 
         private AccountIDManagerThirdPartyExtrasArch()
         {
@@ -160,7 +160,7 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
 
         public static AccountIDManagerThirdPartyExtrasArch Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
     }
 }

@@ -106,7 +106,7 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
     /// </summary>
     public class BafManager
     {
-        private static readonly BafManager instance = new BafManager();
+        private static readonly BafManager _instance = new BafManager();
 
         private BafManager()
         {
@@ -114,7 +114,7 @@ namespace Raldevio.Universe.Setup.Services.AccountsID
 
         public static BafManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         public void SetHelper(IBafHelper helper)

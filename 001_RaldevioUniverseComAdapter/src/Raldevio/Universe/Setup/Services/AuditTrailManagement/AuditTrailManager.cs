@@ -17,7 +17,7 @@ namespace Raldevio.Universe.Setup.Services.AuditTrailManagement
     /// </summary>
     public class AuditTrailManager
     {
-        private static readonly AuditTrailManager instance = new AuditTrailManager();
+        private static readonly AuditTrailManager _instance = new AuditTrailManager();
 
         private AuditTrailManager()
         {
@@ -25,7 +25,7 @@ namespace Raldevio.Universe.Setup.Services.AuditTrailManagement
 
         public static AuditTrailManager GetInstance()
         {
-            return instance;
+            return _instance;
         }
 
         public IAuditTrailHelper AuditTrailHelper { get; set; }

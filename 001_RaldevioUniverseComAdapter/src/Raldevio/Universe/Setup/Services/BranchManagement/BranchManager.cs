@@ -51,7 +51,7 @@ namespace Raldevio.Universe.Setup.Services.BranchManagement
     /// </summary>
     public class BranchManager
     {
-        private static readonly BranchManager instance = new BranchManager();
+        private static readonly BranchManager _instance = new BranchManager();
 
         private BranchManager()
         {
@@ -59,7 +59,7 @@ namespace Raldevio.Universe.Setup.Services.BranchManagement
 
         public static BranchManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         /// <summary>

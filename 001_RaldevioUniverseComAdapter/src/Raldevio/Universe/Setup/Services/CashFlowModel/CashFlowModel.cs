@@ -84,7 +84,7 @@ namespace Raldevio.Universe.Setup.Services.CashFlowModel
     /// </summary>
     public class FlowCodeManager
     {
-        private static readonly FlowCodeManager instance = new FlowCodeManager();
+        private static readonly FlowCodeManager _instance = new FlowCodeManager();
 
         private FlowCodeManager()
         {
@@ -92,7 +92,7 @@ namespace Raldevio.Universe.Setup.Services.CashFlowModel
 
         public static FlowCodeManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace Raldevio.Universe.Setup.Services.CashFlowModel
     /// </summary>
     public class BudgetCodeManager
     {
-        private static readonly BudgetCodeManager instance = new BudgetCodeManager();
+        private static readonly BudgetCodeManager _instance = new BudgetCodeManager();
 
         private BudgetCodeManager()
         {
@@ -157,7 +157,7 @@ namespace Raldevio.Universe.Setup.Services.CashFlowModel
 
         public static BudgetCodeManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         /// <summary>

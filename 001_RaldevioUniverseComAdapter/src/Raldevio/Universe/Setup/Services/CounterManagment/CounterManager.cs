@@ -9,7 +9,7 @@ namespace Raldevio.Universe.Setup.Services.CounterManagment
     /// </summary>
     public class CounterManager
     {
-        private static readonly CounterManager instance = new CounterManager();
+        private static readonly CounterManager _instance = new CounterManager();
 
         private CounterManager()
         {
@@ -17,7 +17,7 @@ namespace Raldevio.Universe.Setup.Services.CounterManagment
 
         public static CounterManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         /// <summary>

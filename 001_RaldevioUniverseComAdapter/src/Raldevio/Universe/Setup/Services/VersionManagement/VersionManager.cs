@@ -42,7 +42,7 @@ namespace Raldevio.Universe.Setup.Services.VersionManagement
     /// </summary>
     public class VersionManager
     {
-        private static readonly VersionManager instance = new VersionManager();
+        private static readonly VersionManager _instance = new VersionManager();
 
         private IVersionHelper m_helper;
 
@@ -52,7 +52,7 @@ namespace Raldevio.Universe.Setup.Services.VersionManagement
 
         public static VersionManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         public void SetHelper(IVersionHelper helper)

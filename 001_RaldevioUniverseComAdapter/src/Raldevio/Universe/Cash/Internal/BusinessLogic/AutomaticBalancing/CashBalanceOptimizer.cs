@@ -37,7 +37,7 @@ namespace Raldevio.Universe.Cash.Internal.BusinessLogic.AutomaticBalancing
     /// </summary>
     public class CashBalanceOptimizer
     {
-        private static readonly CashBalanceOptimizer instance = new CashBalanceOptimizer();
+        private static readonly CashBalanceOptimizer _instance = new CashBalanceOptimizer();
 
         private CashBalanceOptimizer()
         {
@@ -45,7 +45,7 @@ namespace Raldevio.Universe.Cash.Internal.BusinessLogic.AutomaticBalancing
 
         public static CashBalanceOptimizer Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace Raldevio.Universe.Payment.Core.Services.TransferManagement
     /// </summary>
     public class PaymentActionManager
     {
-        private static readonly PaymentActionManager instance = new PaymentActionManager();
+        private static readonly PaymentActionManager _instance = new PaymentActionManager();
 
         private PaymentActionManager()
         {
@@ -41,7 +41,7 @@ namespace Raldevio.Universe.Payment.Core.Services.TransferManagement
 
         public static PaymentActionManager GetInstance()
         {
-            return instance;
+            return _instance;
         }
 
         public IPaymentActionHelper PaymentActionHelper { get; set; }

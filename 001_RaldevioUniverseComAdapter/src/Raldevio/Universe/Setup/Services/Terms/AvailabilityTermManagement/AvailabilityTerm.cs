@@ -54,7 +54,7 @@ namespace Raldevio.Universe.Setup.Services.Terms.AvailabilityTermManagement
     /// </summary>
     public class AvailabilityTermManager
     {
-        private static readonly AvailabilityTermManager instance = new AvailabilityTermManager();
+        private static readonly AvailabilityTermManager _instance = new AvailabilityTermManager();
 
         private AvailabilityTermManager()
         {
@@ -62,7 +62,7 @@ namespace Raldevio.Universe.Setup.Services.Terms.AvailabilityTermManagement
 
         public static AvailabilityTermManager Instance
         {
-            get { return instance; }
+            get { return _instance; }
         }
 
         /// <summary>
