@@ -64,7 +64,12 @@ namespace Raldevio.Universe.Cash.Internal.BusinessLogic.CashLedger
     /// </summary>
     public class CashLedgerController
     {
-        public static CashLedgerController Instance { get; } = new CashLedgerController();
+        private static readonly CashLedgerController _instance = new CashLedgerController();
+
+        public static CashLedgerController Instance
+        {
+            get { return _instance; }
+        }
 
         private static bool IsInterco(CashFlow flow)
         {

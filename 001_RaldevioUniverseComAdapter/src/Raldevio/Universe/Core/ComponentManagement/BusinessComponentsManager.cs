@@ -167,7 +167,10 @@ namespace Raldevio.Universe.Core.ComponentManagement
     /// </summary>
     public class BusinessComponentsManager
     {
-        public static BusinessComponentsManager Instance { get; } = new BusinessComponentsManager();
+        public static BusinessComponentsManager Instance
+        {
+            get { return _instance; }
+        }
 
         /// <summary>
         /// The component manager of each module, by module code.
@@ -189,6 +192,8 @@ namespace Raldevio.Universe.Core.ComponentManagement
         /// The module and task code of each task id handed out, the id being the position plus 1.
         /// </summary>
         private readonly List<KeyValuePair<string, string>> _taskIds = new List<KeyValuePair<string, string>>();
+
+        private static readonly BusinessComponentsManager _instance = new BusinessComponentsManager();
 
         private BusinessComponentsManager()
         {

@@ -77,15 +77,28 @@ namespace Raldevio.Universe.Core.Gui
     /// </summary>
     public class TaskMenuManager
     {
+        private static readonly TaskMenuManager _instance = new TaskMenuManager();
+        private readonly Dictionary<ActionCategories, ActionCatSubCatDescr> _categoriesDesc = new Dictionary<ActionCategories, ActionCatSubCatDescr>();
+        private readonly Dictionary<ActionSubCategories, ActionCatSubCatDescr> _subCategoriesDesc = new Dictionary<ActionSubCategories, ActionCatSubCatDescr>();
+
         private TaskMenuManager()
         {
         }
 
-        public static TaskMenuManager Instance { get; } = new TaskMenuManager();
+        public static TaskMenuManager Instance
+        {
+            get { return _instance; }
+        }
 
-        public Dictionary<ActionCategories, ActionCatSubCatDescr> CategoriesDesc { get; } = new Dictionary<ActionCategories, ActionCatSubCatDescr>();
+        public Dictionary<ActionCategories, ActionCatSubCatDescr> CategoriesDesc
+        {
+            get { return _categoriesDesc; }
+        }
 
-        public Dictionary<ActionSubCategories, ActionCatSubCatDescr> SubCategoriesDesc { get; } = new Dictionary<ActionSubCategories, ActionCatSubCatDescr>();
+        public Dictionary<ActionSubCategories, ActionCatSubCatDescr> SubCategoriesDesc
+        {
+            get { return _subCategoriesDesc; }
+        }
 
         /// <summary>
         /// The menu place of an action, whose category and sub-category are noted for the menu

@@ -231,13 +231,17 @@ namespace Raldevio.Universe.Core.Integration
         private class RowReader : SimpleReader
         {
             private readonly int _columns;
+            private readonly List<string[]> _rows = new List<string[]>();
 
             internal RowReader(int columns)
             {
                 _columns = columns;
             }
 
-            internal List<string[]> Rows { get; } = new List<string[]>();
+            internal List<string[]> Rows
+            {
+                get { return _rows; }
+            }
 
             protected override void OnReadValues(out bool continueRead)
             {
@@ -253,13 +257,30 @@ namespace Raldevio.Universe.Core.Integration
 
         private class Structure : IBasicStructure
         {
-            internal List<Property> Properties { get; } = new List<Property>();
+            private readonly List<Property> _properties = new List<Property>();
+            private readonly List<Field> _fields = new List<Field>();
+            private readonly List<Equivalent> _equivalents = new List<Equivalent>();
+            private readonly List<Rule> _rules = new List<Rule>();
 
-            internal List<Field> Fields { get; } = new List<Field>();
+            internal List<Property> Properties
+            {
+                get { return _properties; }
+            }
 
-            internal List<Equivalent> Equivalents { get; } = new List<Equivalent>();
+            internal List<Field> Fields
+            {
+                get { return _fields; }
+            }
 
-            internal List<Rule> Rules { get; } = new List<Rule>();
+            internal List<Equivalent> Equivalents
+            {
+                get { return _equivalents; }
+            }
+
+            internal List<Rule> Rules
+            {
+                get { return _rules; }
+            }
 
             public RaldevioModule ModuleID { get; set; }
 
@@ -344,7 +365,12 @@ namespace Raldevio.Universe.Core.Integration
 
         private class Property : IBasicProperty
         {
-            internal List<string> PossibleValues { get; } = new List<string>();
+            private readonly List<string> _possibleValues = new List<string>();
+
+            internal List<string> PossibleValues
+            {
+                get { return _possibleValues; }
+            }
 
             public BasicStructureProperty Id { get; set; }
 

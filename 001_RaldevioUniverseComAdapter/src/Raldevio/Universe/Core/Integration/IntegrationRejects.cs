@@ -88,9 +88,14 @@ namespace Raldevio.Universe.Core.Integration
     /// </summary>
     public class RejectCaption
     {
+        private readonly KeyValueCollection<string, RejectCaptionData> _dataItems = new KeyValueCollection<string, RejectCaptionData>();
+
         public string Caption { get; set; }
 
-        public KeyValueCollection<string, RejectCaptionData> DataItems { get; } = new KeyValueCollection<string, RejectCaptionData>();
+        public KeyValueCollection<string, RejectCaptionData> DataItems
+        {
+            get { return _dataItems; }
+        }
     }
 
     /// <summary>

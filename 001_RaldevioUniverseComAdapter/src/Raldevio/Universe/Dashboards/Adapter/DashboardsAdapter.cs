@@ -48,11 +48,16 @@ namespace Raldevio.Universe.Dashboards.Adapter
     /// </summary>
     public class DashboardsAdapter
     {
+        private static readonly DashboardsAdapter _instance = new DashboardsAdapter();
+
         private DashboardsAdapter()
         {
         }
 
-        public static DashboardsAdapter Instance { get; } = new DashboardsAdapter();
+        public static DashboardsAdapter Instance
+        {
+            get { return _instance; }
+        }
 
         /// <summary>
         /// True between Initialize and UnLoad.

@@ -13,7 +13,10 @@ namespace Raldevio.Universe.Kernel.Data
     /// </summary>
     public class Database
     {
-        public static Database Instance { get; } = new Database();
+        public static Database Instance
+        {
+            get { return _instance; }
+        }
 
         /// <summary>
         /// A dialect marker: "&amp;&lt;MSSQL: text &gt;&amp;" or "&amp;&lt;ORA: text &gt;&amp;". The text
@@ -23,6 +26,7 @@ namespace Raldevio.Universe.Kernel.Data
 
         private IDatabaseHelper _helper;
         private DbConnection _connection;
+        private static readonly Database _instance = new Database();
 
         private Database()
         {

@@ -62,6 +62,7 @@ namespace Raldevio.Universe.Core.Gui.Controls
         private readonly GridView _view;
         private int _appendedCount;
         private GridColumn _batchColumn;
+        private readonly RaldevioGridColumnCollection _dataColumnCollection = new RaldevioGridColumnCollection();
 
         internal CommonGridViewController(GridView view)
         {
@@ -72,7 +73,10 @@ namespace Raldevio.Universe.Core.Gui.Controls
         /// The view's data columns, appended by descriptor; AppendColumnCollection puts them in
         /// the view.
         /// </summary>
-        public RaldevioGridColumnCollection DataColumnCollection { get; } = new RaldevioGridColumnCollection();
+        public RaldevioGridColumnCollection DataColumnCollection
+        {
+            get { return _dataColumnCollection; }
+        }
 
         /// <summary>
         /// Whether the view shows the batch column, first; hiding it drops the marks.

@@ -10,12 +10,16 @@ namespace Raldevio.Universe.Core.Gui.HelpManagement
     public class HelpManager
     {
         private readonly HelpProvider _provider = new HelpProvider();
+        private static readonly HelpManager _instance = new HelpManager();
 
         private HelpManager()
         {
         }
 
-        public static HelpManager Instance { get; } = new HelpManager();
+        public static HelpManager Instance
+        {
+            get { return _instance; }
+        }
 
         /// <summary>
         /// The help id of the window with the handle: the one given to the window itself or, when

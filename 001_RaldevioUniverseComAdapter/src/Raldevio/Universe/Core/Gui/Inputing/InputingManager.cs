@@ -9,10 +9,15 @@ namespace Raldevio.Universe.Core.Gui.Inputing
     /// </summary>
     public class InputingManager : PropertyStore
     {
+        private static readonly InputingManager _instance = new InputingManager();
+
         private InputingManager()
         {
         }
 
-        public static InputingManager Instance { get; } = new InputingManager();
+        public static InputingManager Instance
+        {
+            get { return _instance; }
+        }
     }
 }

@@ -9,10 +9,15 @@ namespace Raldevio.Universe.Core.Gui.Redrawing
     /// </summary>
     public class RedrawManager : PropertyStore
     {
+        private static readonly RedrawManager _instance = new RedrawManager();
+
         private RedrawManager()
         {
         }
 
-        public static RedrawManager Instance { get; } = new RedrawManager();
+        public static RedrawManager Instance
+        {
+            get { return _instance; }
+        }
     }
 }

@@ -111,11 +111,16 @@ namespace Raldevio.Universe.Core.Reporting.Crystal
     /// </summary>
     public class CrystalReportManager
     {
+        private static readonly CrystalReportManager _instance = new CrystalReportManager();
+
         private CrystalReportManager()
         {
         }
 
-        public static CrystalReportManager Instance { get; } = new CrystalReportManager();
+        public static CrystalReportManager Instance
+        {
+            get { return _instance; }
+        }
 
         /// <summary>
         /// The registered helper, or null.

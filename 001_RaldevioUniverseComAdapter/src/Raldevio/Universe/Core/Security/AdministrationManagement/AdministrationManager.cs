@@ -65,9 +65,13 @@ namespace Raldevio.Universe.Core.Security.AdministrationManagement
     /// </summary>
     public class AdministrationManager
     {
-        public static AdministrationManager Instance { get; } = new AdministrationManager();
+        public static AdministrationManager Instance
+        {
+            get { return _instance; }
+        }
 
         private IAdministrationHelper _helper;
+        private static readonly AdministrationManager _instance = new AdministrationManager();
 
         private IAdministrationHelper Helper
         {

@@ -81,9 +81,13 @@ namespace Raldevio.Universe.Core.Security.SecurityManagement
     /// </summary>
     public class SecurityManager
     {
-        public static SecurityManager Instance { get; } = new SecurityManager();
+        public static SecurityManager Instance
+        {
+            get { return _instance; }
+        }
 
         private ISecurityHelper _helper;
+        private static readonly SecurityManager _instance = new SecurityManager();
 
         public void SetHelper(ISecurityHelper helper)
         {

@@ -61,9 +61,13 @@ namespace Raldevio.Universe.Core.Security.UserManagement
     /// </summary>
     public class UserManager
     {
-        public static UserManager Instance { get; } = new UserManager();
+        public static UserManager Instance
+        {
+            get { return _instance; }
+        }
 
         private IUserHelper _helper;
+        private static readonly UserManager _instance = new UserManager();
 
         public void SetHelper(IUserHelper helper)
         {

@@ -58,11 +58,16 @@ namespace Raldevio.Universe.Core.TaskManagment.FilterManagement
     /// </summary>
     public class FilterManager
     {
+        private static readonly FilterManager _instance = new FilterManager();
+
         private FilterManager()
         {
         }
 
-        public static FilterManager Instance { get; } = new FilterManager();
+        public static FilterManager Instance
+        {
+            get { return _instance; }
+        }
 
         /// <summary>
         /// The registered helper, or null.

@@ -11,7 +11,12 @@ namespace Raldevio.Universe.Core.Technical.AmountInWords
     /// </summary>
     public class A2WHelper
     {
-        public static A2WHelper Instance { get; } = new A2WHelper();
+        private static readonly A2WHelper _instance = new A2WHelper();
+
+        public static A2WHelper Instance
+        {
+            get { return _instance; }
+        }
 
         private A2WHelper()
         {

@@ -53,7 +53,12 @@ namespace Raldevio.Universe.Core.Technical.ApplicationLogManagement
     /// </summary>
     public class ApplicationLogManager
     {
-        public static ApplicationLogManager Instance { get; } = new ApplicationLogManager();
+        private static readonly ApplicationLogManager _instance = new ApplicationLogManager();
+
+        public static ApplicationLogManager Instance
+        {
+            get { return _instance; }
+        }
 
         /// <summary>
         /// The registered host log; null until the host registers it.

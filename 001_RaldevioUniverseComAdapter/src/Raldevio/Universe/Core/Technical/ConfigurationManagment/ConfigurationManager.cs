@@ -9,9 +9,13 @@ namespace Raldevio.Universe.Core.Technical.ConfigurationManagment
     /// </summary>
     public class ConfigurationManager
     {
-        public static ConfigurationManager Instance { get; } = new ConfigurationManager();
+        public static ConfigurationManager Instance
+        {
+            get { return _instance; }
+        }
 
         private IConfigurationHelper _helper;
+        private static readonly ConfigurationManager _instance = new ConfigurationManager();
 
         /// <summary>
         /// The key-display switch of the string tables: any non-zero value makes every lookup

@@ -8,7 +8,12 @@ namespace Raldevio.Universe.Core.Technical.LocalizationManagement
     /// </summary>
     public class LocalizationManager
     {
-        public static LocalizationManager Instance { get; } = new LocalizationManager();
+        private static readonly LocalizationManager _instance = new LocalizationManager();
+
+        public static LocalizationManager Instance
+        {
+            get { return _instance; }
+        }
 
         /// <summary>
         /// The registered host source of module strings.

@@ -27,7 +27,10 @@ namespace Raldevio.Universe.Core.Technical.NotificationManagment
     /// </summary>
     public class NotificationManager
     {
-        public static NotificationManager Instance { get; } = new NotificationManager();
+        public static NotificationManager Instance
+        {
+            get { return _instance; }
+        }
 
         private NotificationManager()
         {
@@ -37,6 +40,8 @@ namespace Raldevio.Universe.Core.Technical.NotificationManagment
         /// A part of a notification's text that is detail shown on demand.
         /// </summary>
         private static readonly Regex MoreMarker = new Regex(@"&<MORE:.*?>&", RegexOptions.Singleline);
+
+        private static readonly NotificationManager _instance = new NotificationManager();
 
         /// <summary>
         /// Shows a notification; a part written "&amp;&lt;MORE: … &gt;&amp;" is detail shown on demand.

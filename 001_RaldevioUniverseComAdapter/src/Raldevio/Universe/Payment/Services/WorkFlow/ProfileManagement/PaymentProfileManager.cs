@@ -9,7 +9,12 @@ namespace Raldevio.Universe.Payment.Services.WorkFlow.ProfileManagement
     /// </summary>
     public class PaymentProfileManager
     {
-        public static PaymentProfileManager Instance { get; } = new PaymentProfileManager();
+        private static readonly PaymentProfileManager _instance = new PaymentProfileManager();
+
+        public static PaymentProfileManager Instance
+        {
+            get { return _instance; }
+        }
 
         private PaymentProfileManager()
         {
