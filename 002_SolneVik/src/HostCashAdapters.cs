@@ -620,9 +620,13 @@ namespace SolneVik
     /// </summary>
     public class clsAverageRatesFilterInfoClass : clsAverageRatesFilterInfo
     {
+        #region clsAverageRatesFilterInfo Members
+
         public DateTime dateFrom { get; set; }
 
         public DateTime dateTo { get; set; }
+
+        #endregion
     }
 
     /// <summary>

@@ -59,9 +59,13 @@ namespace SolneVik
     /// </summary>
     public class clsMenuItemInfoClass : clsMenuItemInfo
     {
+        #region clsMenuItemInfo Members
+
         public string actionID { get; set; }
 
         public string tag { get; set; }
+
+        #endregion
     }
 
     /// <summary>
@@ -228,6 +232,8 @@ namespace SolneVik
     /// </summary>
     public class clsFilterInfoClass : clsFilterInfo
     {
+        #region clsFilterInfo Members
+
         public bool paramMode { get; set; }
 
         public bool directRead { get; set; }
@@ -249,6 +255,8 @@ namespace SolneVik
         public int userID { get; set; }
 
         public int filterID { get; set; }
+
+        #endregion
     }
 
     /// <summary>

@@ -171,6 +171,8 @@ namespace SolneVik
     /// </summary>
     public class clsBasicTaskPropsClass : clsBasicTaskProps
     {
+        #region clsBasicTaskProps Members
+
         public int moduleID { get; set; }
 
         public string taskCode { get; set; }
@@ -192,6 +194,8 @@ namespace SolneVik
         public bool isHideCommandLine { get; set; }
 
         public short modificationFunctionalRight { get; set; }
+
+        #endregion
     }
 
     /// <summary>
@@ -535,6 +539,8 @@ namespace SolneVik
     /// </summary>
     public class clsBasicStructureClass : clsBasicStructure
     {
+        #region clsBasicStructure Members
+
         public int moduleID { get; set; }
 
         public int processType { get; set; }
@@ -566,6 +572,8 @@ namespace SolneVik
         public CSuperCollection equivalents { get; set; }
 
         public CSuperCollection rules { get; set; }
+
+        #endregion
     }
 
     /// <summary>
@@ -664,6 +672,8 @@ namespace SolneVik
     /// </summary>
     public class clsRejectInfoClass : clsRejectInfo
     {
+        #region clsRejectInfo Members
+
         public string description { get; set; }
 
         public string toolTip { get; set; }
@@ -673,6 +683,8 @@ namespace SolneVik
         public string filterLookup { get; set; }
 
         public CSuperCollection rejectSolutions { get; set; }
+
+        #endregion
     }
 
     /// <summary>

@@ -910,9 +910,13 @@ namespace SolneVik
     /// </summary>
     public class clsBusinessObjectActionClass : clsBusinessObjectAction
     {
+        #region clsBusinessObjectAction Members
+
         public string actionCode { get; set; }
 
         public string actionName { get; set; }
+
+        #endregion
     }
 
     /// <summary>
@@ -935,8 +939,12 @@ namespace SolneVik
     /// </summary>
     public class clsBusinessObjectTypeClass : clsBusinessObjectType
     {
+        #region clsBusinessObjectType Members
+
         public string typeCode { get; set; }
 
         public string typeName { get; set; }
+
+        #endregion
     }
 }

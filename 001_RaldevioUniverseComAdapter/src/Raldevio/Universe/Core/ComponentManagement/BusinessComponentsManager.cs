@@ -118,14 +118,11 @@ namespace Raldevio.Universe.Core.ComponentManagement
                 _controller = controller;
             }
 
+            #region ITaskController Members
+
             public bool IsTaskRunning
             {
                 get { return _controller != null && _controller.IsTaskRunning; }
-            }
-
-            private ITaskController Controller
-            {
-                get { return _controller ?? (_controller = _manager.CreateTaskController(_taskInfo)); }
             }
 
             public void LoadTask()
@@ -156,6 +153,13 @@ namespace Raldevio.Universe.Core.ComponentManagement
             public bool ExecuteFilter(ref FilterInfo filterInfo)
             {
                 return Controller.ExecuteFilter(ref filterInfo);
+            }
+
+            #endregion
+
+            private ITaskController Controller
+            {
+                get { return _controller ?? (_controller = _manager.CreateTaskController(_taskInfo)); }
             }
         }
     }

@@ -56,15 +56,11 @@ namespace Raldevio.Universe.Core.Gui
             ControlStyler.StyleControl(this);
         }
 
+        #region IListForm Members
+
         public TaskInfo TaskInfo { get; }
 
         public string ListObjectId { get; }
-
-        public RaldevioGrid DataGrid { get; }
-
-        public RaldevioGridView MainGridView { get; }
-
-        public FilterBarControl FilterBarControl { get; }
 
         /// <summary>
         /// Saves the shown columns and rows, as shown, to a CSV file the user picks (Excel opens
@@ -118,6 +114,14 @@ namespace Raldevio.Universe.Core.Gui
                 document.Print();
             }
         }
+
+        #endregion
+
+        public RaldevioGrid DataGrid { get; }
+
+        public RaldevioGridView MainGridView { get; }
+
+        public FilterBarControl FilterBarControl { get; }
 
         private void DrawLine(Graphics graphics, string[] cells, int[] widths, float x, float y)
         {

@@ -28,6 +28,8 @@ namespace Raldevio.Universe.Core.Gui
         /// </summary>
         private bool Started { get; set; }
 
+        #region StartSimple Members
+
         public void Start(bool yes)
         {
             Started = yes;
@@ -43,5 +45,7 @@ namespace Raldevio.Universe.Core.Gui
                 Start(yes);
             }
         }
+
+        #endregion
     }
 }

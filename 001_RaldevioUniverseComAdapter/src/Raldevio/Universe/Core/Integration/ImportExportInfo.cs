@@ -26,6 +26,8 @@ namespace Raldevio.Universe.Core.Integration
             _moduleCode = moduleCode;
         }
 
+        #region IImportExportInfo Members
+
         /// <summary>
         /// The module's structure of the process, with its properties (by id), fields (in their
         /// order), equivalents (by id) and rules (in their order); one the module does not have
@@ -199,6 +201,8 @@ namespace Raldevio.Universe.Core.Integration
             throw NoRejects(taskCode);
         }
 
+        #endregion
+
         private Exception NoRejects(string taskCode)
         {
             return new NotSupportedException("Module " + _moduleCode + " describes no rejects of task " + taskCode + ".");
@@ -282,6 +286,8 @@ namespace Raldevio.Universe.Core.Integration
                 get { return _rules; }
             }
 
+            #region IBasicStructure Members
+
             public RaldevioModule ModuleID { get; set; }
 
             public ProcessDirection DefaultProcessDirection { get; set; }
@@ -361,6 +367,8 @@ namespace Raldevio.Universe.Core.Integration
             {
                 return Rules[index];
             }
+
+            #endregion
         }
 
         private class Property : IBasicProperty
@@ -371,6 +379,8 @@ namespace Raldevio.Universe.Core.Integration
             {
                 get { return _possibleValues; }
             }
+
+            #region IBasicProperty Members
 
             public BasicStructureProperty Id { get; set; }
 
@@ -391,10 +401,14 @@ namespace Raldevio.Universe.Core.Integration
             {
                 return PossibleValues[index];
             }
+
+            #endregion
         }
 
         private class Field : IBasicField
         {
+            #region IBasicField Members
+
             public string Code { get; set; }
 
             public FieldDataType DataType { get; set; }
@@ -424,10 +438,14 @@ namespace Raldevio.Universe.Core.Integration
             public string Terminator { get; set; }
 
             public string PositionBase { get; set; }
+
+            #endregion
         }
 
         private class Equivalent : IBasicEquivalent
         {
+            #region IBasicEquivalent Members
+
             public EquivalentType EquivalentID { get; set; }
 
             public EquivalentValueType ValueType { get; set; }
@@ -439,10 +457,14 @@ namespace Raldevio.Universe.Core.Integration
             public string PairValueCaption { get; set; }
 
             public string Description { get; set; }
+
+            #endregion
         }
 
         private class Rule : IBasicRule
         {
+            #region IBasicRule Members
+
             public string RuleID { get; set; }
 
             public string Description { get; set; }
@@ -458,10 +480,14 @@ namespace Raldevio.Universe.Core.Integration
             public string ContentCaption { get; set; }
 
             public bool HideContent { get; set; }
+
+            #endregion
         }
 
         private class TaskProps : ITaskBasicProps
         {
+            #region ITaskBasicProps Members
+
             public TaskDirection Direction { get; set; }
 
             public RaldevioModule ModuleID { get; set; }
@@ -486,6 +512,8 @@ namespace Raldevio.Universe.Core.Integration
             }
 
             public UserRightCodes ModificationUserRightCode { get; set; }
+
+            #endregion
         }
     }
 }

@@ -48,33 +48,12 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         /// </summary>
         public TaskSingleListFormController ListFormController { get; private set; }
 
+        #region ITaskController Members
+
         public bool IsTaskRunning
         {
             get { return ListFormController != null && ListFormController.ListForm != null && !ListFormController.ListForm.IsDisposed; }
         }
-
-        /// <summary>
-        /// Whether the user has the modification right, as checked when the task loaded.
-        /// </summary>
-        internal bool CanModify { get; private set; }
-
-        internal bool HasCardController
-        {
-            get { return _cardController != null; }
-        }
-
-        internal bool HasGridEditController
-        {
-            get { return _gridEditController != null; }
-        }
-
-        public abstract string GetTaskCaption();
-
-        public abstract BaseListData GetDataForList(ListIndex listIndex, bool doRefresh);
-
-        public abstract UserRightCodes GetModificationFunctionalRight();
-
-        public abstract UserRightCodes GetReadOnlyFunctionalRight();
 
         /// <summary>
         /// Opens the list: refused without the read right; a running task stays as it is.
@@ -82,52 +61,6 @@ namespace Raldevio.Universe.Kernel.TaskManagement
         public void LoadTask()
         {
             OpenList(null);
-        }
-
-        /// <summary>
-        /// Opens the list showing the rows of the row filter (null for every row).
-        /// </summary>
-        private void OpenList(string rowFilter)
-        {
-            if (IsTaskRunning)
-            {
-                return;
-            }
-            if (!AdministrationManager.Instance.CheckRight(GetReadOnlyFunctionalRight()))
-            {
-                throw new UnauthorizedAccessException("The user has no right to open the list " + ListObjectId + ".");
-            }
-            CanModify = AdministrationManager.Instance.CheckRight(GetModificationFunctionalRight());
-
-            TaskSingleListFormController formController = (TaskSingleListFormController)CreateTaskListFormController();
-            formController.TaskController = this;
-            formController.EditMode = GetEditMode();
-            formController.RowFilter = rowFilter;
-            ListFormController = formController;
-            try
-            {
-                ConfigureTaskListFormController(formController);
-
-                _cardController = CreateCardController();
-                _gridEditController = CreateGridEditController();
-                if (_cardController != null)
-                {
-                    formController.ActNew.Execute += NewEntry;
-                    formController.ActOpen.Execute += OpenEntries;
-                    formController.ActEdit.Execute += EditEntries;
-                    formController.ActDel.Execute += DeleteEntries;
-                }
-
-                formController.LoadList(_listIndex);
-                OnBeforeShowListForm();
-                GUIManager.ShowListForm(formController.ListForm);
-            }
-            catch
-            {
-                // A list that could not be shown is not running: the next load starts afresh.
-                CloseList();
-                throw;
-            }
         }
 
         public void UnloadTask()
@@ -195,6 +128,77 @@ namespace Raldevio.Universe.Kernel.TaskManagement
                 return false;
             }
             return true;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Whether the user has the modification right, as checked when the task loaded.
+        /// </summary>
+        internal bool CanModify { get; private set; }
+
+        internal bool HasCardController
+        {
+            get { return _cardController != null; }
+        }
+
+        internal bool HasGridEditController
+        {
+            get { return _gridEditController != null; }
+        }
+
+        public abstract string GetTaskCaption();
+
+        public abstract BaseListData GetDataForList(ListIndex listIndex, bool doRefresh);
+
+        public abstract UserRightCodes GetModificationFunctionalRight();
+
+        public abstract UserRightCodes GetReadOnlyFunctionalRight();
+
+        /// <summary>
+        /// Opens the list showing the rows of the row filter (null for every row).
+        /// </summary>
+        private void OpenList(string rowFilter)
+        {
+            if (IsTaskRunning)
+            {
+                return;
+            }
+            if (!AdministrationManager.Instance.CheckRight(GetReadOnlyFunctionalRight()))
+            {
+                throw new UnauthorizedAccessException("The user has no right to open the list " + ListObjectId + ".");
+            }
+            CanModify = AdministrationManager.Instance.CheckRight(GetModificationFunctionalRight());
+
+            TaskSingleListFormController formController = (TaskSingleListFormController)CreateTaskListFormController();
+            formController.TaskController = this;
+            formController.EditMode = GetEditMode();
+            formController.RowFilter = rowFilter;
+            ListFormController = formController;
+            try
+            {
+                ConfigureTaskListFormController(formController);
+
+                _cardController = CreateCardController();
+                _gridEditController = CreateGridEditController();
+                if (_cardController != null)
+                {
+                    formController.ActNew.Execute += NewEntry;
+                    formController.ActOpen.Execute += OpenEntries;
+                    formController.ActEdit.Execute += EditEntries;
+                    formController.ActDel.Execute += DeleteEntries;
+                }
+
+                formController.LoadList(_listIndex);
+                OnBeforeShowListForm();
+                GUIManager.ShowListForm(formController.ListForm);
+            }
+            catch
+            {
+                // A list that could not be shown is not running: the next load starts afresh.
+                CloseList();
+                throw;
+            }
         }
 
         /// <summary>

@@ -50,6 +50,8 @@ namespace Raldevio.Universe.Core.Gui.ApplicationNotifyIcon
         /// </summary>
         private bool Started { get; set; }
 
+        #region StartSimple Members
+
         public void Start(bool yes)
         {
             if (yes)
@@ -83,6 +85,8 @@ namespace Raldevio.Universe.Core.Gui.ApplicationNotifyIcon
                 Start(yes);
             }
         }
+
+        #endregion
 
         /// <summary>
         /// Takes the host's current state: visibility, tooltip (at most 63 characters, the

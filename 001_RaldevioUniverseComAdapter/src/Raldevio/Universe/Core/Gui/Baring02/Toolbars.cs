@@ -26,6 +26,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         /// </summary>
         public THandler Handler { get; set; }
 
+        #region IToolbarCommonData Members
+
         public object InstanceId { get; set; }
 
         public bool InstanceExist { get; set; }
@@ -33,6 +35,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public bool InstanceContext { get; set; }
 
         public bool InstanceVisible { get; set; }
+
+        #endregion
 
         public virtual void ViewControlRefresh()
         {
@@ -137,6 +141,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             AddButton("LayoutFact", () => Handler.LayoutFactClick());
         }
 
+        #region IToolbarOlapData Members
+
         public IDictionary<object, ToolbarOlapLayoutItemData> LayoutComboboxData { get; set; }
 
         public object LayoutIdApplied { get; set; }
@@ -148,6 +154,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public bool NewItemPrivateFlag { get; set; }
 
         public bool NewItemDefaultFlag { get; set; }
+
+        #endregion
 
         public override void ViewControlRefresh()
         {
@@ -176,6 +184,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             _last = AddButton("PageLast", () => Handler.PageLastClick());
         }
 
+        #region IToolbarPageData Members
+
         public object PageIdSelected { get; set; }
 
         public object PageIdApplied { get; set; }
@@ -185,6 +195,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public bool PageFirstY { get; set; }
 
         public bool PageLastY { get; set; }
+
+        #endregion
 
         public override void ViewControlRefresh()
         {
@@ -216,6 +228,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             AddButton("ReplaceAll", () => Handler.ReplaceAllClick());
         }
 
+        #region IToolbarFindData Members
+
         public string FindExpression { get; set; }
 
         public string ReplaceExpression { get; set; }
@@ -227,6 +241,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public bool FindOptionReverse { get; set; }
 
         public bool FindOptionNumber { get; set; }
+
+        #endregion
 
         public override void ViewControlRefresh()
         {
@@ -250,6 +266,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             AddButton("CultureApply", () => Handler.CultureApplyClick());
         }
 
+        #region IToolbarCultureData Members
+
         public object CultureIdSelected { get; set; }
 
         public object CultureIdApplied { get; set; }
@@ -257,6 +275,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public object CultureItemIdXxxx { get; set; }
 
         public IDictionary<object, ToolbarCultureItemExecute> CultureTreeComboboxData { get; set; }
+
+        #endregion
 
         public override void ViewControlRefresh()
         {
@@ -281,9 +301,13 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             AddButton("ZoomApply", () => Handler.ZoomApplyClick());
         }
 
+        #region IToolbarZoomData Members
+
         public object ZoomValue { get; set; }
 
         public IList<double> ZoomComboboxData { get; set; }
+
+        #endregion
 
         public override void ViewControlRefresh()
         {
@@ -312,9 +336,13 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         {
         }
 
+        #region IToolbarMessageData Members
+
         public object MessageId { get; set; }
 
         public object SeverityId { get; set; }
+
+        #endregion
     }
 
     /// <summary>
@@ -377,6 +405,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             AddButton("SearchAdd", () => Handler.SearchAddClick());
         }
 
+        #region IToolbarSearchData Members
+
         public bool SearchOn { get; set; }
 
         public string SearchExpression { get; set; }
@@ -392,6 +422,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public bool SearchOptionWholeWord { get; set; }
 
         public bool SearchOptionReverseDirection { get; set; }
+
+        #endregion
 
         public override void ViewControlRefresh()
         {
@@ -421,6 +453,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             AddButton("FilterSaveAs", () => Handler.FilterSaveAsClick());
         }
 
+        #region IToolbarFilterData Members
+
         public IDictionary<object, ToolbarFilterFilterItemExecute> FilterComboboxData { get; set; }
 
         public object FilterIdSelected { get; set; }
@@ -430,6 +464,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         public bool FilterSelectAuto { get; set; }
 
         public bool FilterApplyAuto { get; set; }
+
+        #endregion
 
         public override void ViewControlRefresh()
         {

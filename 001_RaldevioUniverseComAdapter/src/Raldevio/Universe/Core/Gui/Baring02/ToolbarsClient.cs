@@ -196,6 +196,8 @@ namespace Raldevio.Universe.Core.Gui.Baring02
         private readonly List<Action> _stops = new List<Action>();
         private bool _started;
 
+        #region StartSimple Members
+
         public void Start(bool yes)
         {
             if (yes)
@@ -218,11 +220,6 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             _started = yes;
         }
 
-        public bool Started()
-        {
-            return _started;
-        }
-
         /// <summary>
         /// Starts or stops only when the state differs from the requested one.
         /// </summary>
@@ -232,6 +229,13 @@ namespace Raldevio.Universe.Core.Gui.Baring02
             {
                 Start(yes);
             }
+        }
+
+        #endregion
+
+        public bool Started()
+        {
+            return _started;
         }
 
         private void Open(IToolbarsClient client, ToolbarIdDic id)

@@ -42,6 +42,8 @@ namespace Raldevio.Universe.Core.Gui.Bars
         private string _dialogCaption = string.Empty;
         private Padding _margin;
 
+        #region Assistant03ControllerI Members
+
         public int ChildWindowHandle
         {
             get
@@ -125,6 +127,8 @@ namespace Raldevio.Universe.Core.Gui.Bars
                 _dialog.Padding = _margin;
             }
         }
+
+        #endregion
 
         /// <summary>
         /// Places the child window in the dialog, filling it inside the margins (yes), or takes it

@@ -66,6 +66,8 @@ namespace Raldevio.Universe.Core.Gui.BarsDn
         /// </summary>
         public const string AssistantKey = "bars.01/01/assistant.controller.03/01";
 
+        #region IFBarsDnInDn Members
+
         public object FunctionalityCreate(bool yes)
         {
             if (yes)
@@ -113,6 +115,8 @@ namespace Raldevio.Universe.Core.Gui.BarsDn
         {
             return BarById(id);
         }
+
+        #endregion
 
         private static BarObjectBase BarById(object id)
         {

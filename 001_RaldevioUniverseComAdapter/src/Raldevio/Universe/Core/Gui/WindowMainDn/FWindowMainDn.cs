@@ -73,6 +73,8 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
         /// </summary>
         private bool Started { get; set; }
 
+        #region IFWindowMainDnInDn Members
+
         public object FunctionalityCreate(bool yes)
         {
             if (yes)
@@ -91,6 +93,8 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
             Started = yes;
             return null;
         }
+
+        #endregion
     }
 
     /// <summary>

@@ -24,6 +24,8 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
         private Form _window;
         private IntPtr _currentWindowHandle;
 
+        #region WindowStarterI Members
+
         /// <summary>
         /// The current window's handle: that of the current window instance when there is one (a
         /// window's handle changes when its look or parent changes), otherwise the handle set.
@@ -149,6 +151,8 @@ namespace Raldevio.Universe.Core.Gui.WindowMainDn
         {
             Place(WindowOf(ChildWindowInstance, ChildWindowHandle), Current(), yes);
         }
+
+        #endregion
 
         private Control Current()
         {

@@ -27,6 +27,8 @@ namespace Raldevio.Universe.Core.Technical.PropertyAccessing
     {
         private readonly Dictionary<object, object> _properties = new Dictionary<object, object>();
 
+        #region PropertyAccessorI Members
+
         /// <summary>
         /// The value last set for the id, or null when none was set.
         /// </summary>
@@ -41,5 +43,7 @@ namespace Raldevio.Universe.Core.Technical.PropertyAccessing
         {
             _properties[propertyId] = propertyValue;
         }
+
+        #endregion
     }
 }

@@ -30,6 +30,8 @@ namespace Raldevio.Universe.Payment.Core.Services.TransferManagement
     /// </summary>
     public class SealingKey : ISealingKey
     {
+        #region ISealingKey Members
+
         public int Status { get; set; }
 
         public int DebitAccountID { get; set; }
@@ -43,6 +45,8 @@ namespace Raldevio.Universe.Payment.Core.Services.TransferManagement
         public string CurrencyCode { get; set; }
 
         public DateTime CreationDate { get; set; }
+
+        #endregion
     }
 
     /// <summary>

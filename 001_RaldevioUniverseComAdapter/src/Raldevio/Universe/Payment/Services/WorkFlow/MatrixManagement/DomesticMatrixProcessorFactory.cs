@@ -11,11 +11,15 @@ namespace Raldevio.Universe.Payment.Services.WorkFlow.MatrixManagement
     {
         private class Helper : IMatrixProcessorHelper
         {
+            #region IMatrixProcessorHelper Members
+
             public string TransactionType => "515";
 
             public DateTime? GetValueDate(PaymentMatrix matrix) => DateTime.Today;
 
             public bool Executed(PaymentMatrix matrix) => false;
+
+            #endregion
         }
 
         public static IMatrixProcessorHelper GetHelper()
@@ -33,6 +37,8 @@ namespace Raldevio.Universe.Payment.Services.WorkFlow.MatrixManagement
     {
         private class Helper : IMatrixProcessorHelper
         {
+            #region IMatrixProcessorHelper Members
+
             public string TransactionType => "560";
 
             public DateTime? GetValueDate(PaymentMatrix matrix)
@@ -49,6 +55,8 @@ namespace Raldevio.Universe.Payment.Services.WorkFlow.MatrixManagement
                 matrix.NextDate = matrix.NextDate.Value.AddMonths(matrix.PeriodMonths);
                 return true;
             }
+
+            #endregion
         }
 
         public static IMatrixProcessorHelper GetHelper()
