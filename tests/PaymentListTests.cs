@@ -121,6 +121,25 @@ namespace Raldevio.Universe.Tests
             return (ListForm)Control.FromHandle((IntPtr)program.Host.Gui.ActiveWindow);
         }
 
+        /// <summary>
+        /// What the user does in the next card the host shows: types the values into the fields
+        /// (field name, value, ...), then presses OK in the card's action menu.
+        /// </summary>
+        private static void FillTheCardAndPressOK(HostedProgram program, params string[] fieldsAndValues)
+        {
+            program.Host.Gui.DialogUser = hwnd =>
+            {
+                Control card = Control.FromHandle((IntPtr)hwnd);
+                for (int i = 0; i < fieldsAndValues.Length; i += 2)
+                {
+                    card.Controls[fieldsAndValues[i]].Text = fieldsAndValues[i + 1];
+                }
+                clsMenuItemInfoContainer menu = new ActionMenu();
+                program.Adapter.loadActionsForDialog(hwnd, ref menu);
+                Assert.True(program.Adapter.processButtonClick(hwnd, ((ActionMenu)menu).Actions.Single(a => a.Key == "l:ActOK").Value));
+            };
+        }
+
         private static int RowOf(ListForm list, string field, object value)
         {
             return RowOf(list.MainGridView, field, value);
@@ -197,14 +216,7 @@ namespace Raldevio.Universe.Tests
                 int edit = ActionCode(program, module, "PCS", "l:ActEdit");
                 ListForm list = ShownList(program);
                 list.MainGridView.FocusedRowHandle = RowOf(list, "CMP_CODE", company);
-                program.Host.Gui.DialogUser = hwnd =>
-                {
-                    Control card = Control.FromHandle((IntPtr)hwnd);
-                    card.Controls["DESCRIPTION"].Text = "After";
-                    clsMenuItemInfoContainer menu = new ActionMenu();
-                    program.Adapter.loadActionsForDialog(hwnd, ref menu);
-                    Assert.True(program.Adapter.processButtonClick(hwnd, ((ActionMenu)menu).Actions.Single(a => a.Key == "l:ActOK").Value));
-                };
+                FillTheCardAndPressOK(program, "DESCRIPTION", "After");
 
                 module.actionTask("PCS", edit);
 
@@ -231,15 +243,7 @@ namespace Raldevio.Universe.Tests
                 module.loadTask("PCS");
                 ListForm list = ShownList(program);
                 int create = ActionCode(program, module, "PCS", "l:ActNew");
-                program.Host.Gui.DialogUser = hwnd =>
-                {
-                    Control card = Control.FromHandle((IntPtr)hwnd);
-                    card.Controls["CMP_CODE"].Text = company;
-                    card.Controls["SUFFIX"].Text = "S1";
-                    clsMenuItemInfoContainer menu = new ActionMenu();
-                    program.Adapter.loadActionsForDialog(hwnd, ref menu);
-                    Assert.True(program.Adapter.processButtonClick(hwnd, ((ActionMenu)menu).Actions.Single(a => a.Key == "l:ActOK").Value));
-                };
+                FillTheCardAndPressOK(program, "CMP_CODE", company, "SUFFIX", "S1");
 
                 module.actionTask("PCS", create);
 
