@@ -197,6 +197,35 @@ namespace Raldevio.Universe.Tests
         }
 
         [Fact]
+        public void TheRemoteExecutionServicesLoginIsStoredEncryptedAndReadBack()
+        {
+            string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData),
+                "Northwind", "FRP", "Treasury", "configuration", "XUExecutionService.config");
+            string original = File.ReadAllText(path);
+            try
+            {
+                using (HostedProgram program = new HostedProgram())
+                {
+                    string login = Unique("hubuser");
+                    program.Adapter.setParams(login, "hubpw", true);
+                    program.AssertNoFailure();
+
+                    string stored = File.ReadAllText(path);
+                    Assert.Contains("<EncryptedData", stored);
+                    Assert.DoesNotContain(login, stored);
+                    string readLogin = null, readPassword = null;
+                    bool ntAuth = false;
+                    ComAdapter.RemoteExecution.Crypto.GetCredentials(ref readLogin, ref readPassword, ref ntAuth);
+                    Assert.Equal(new object[] { login, "hubpw", true }, new object[] { readLogin, readPassword, ntAuth });
+                }
+            }
+            finally
+            {
+                File.WriteAllText(path, original);
+            }
+        }
+
+        [Fact]
         public void ExecutionRequestsAreRecordedAndTakeTheActionsAskedFor()
         {
             using (HostedProgram program = new HostedProgram())
