@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Xml;
 using Raldevio.Universe.Core.Technical.Tools;
 
@@ -27,8 +28,8 @@ namespace Raldevio.Universe.ComAdapter
 		}
 
 		/// <summary>
-		/// Despite the parameter name, XmlReader.Create takes this string as a URI or file path,
-		/// not as XML content.
+		/// The dump string holds the DataSet serialized as XML content and is read through
+		/// a StringReader.
 		/// </summary>
 		public DataSet GetDataSetAsXML( string dataSetDump )
 		{
@@ -39,7 +40,7 @@ namespace Raldevio.Universe.ComAdapter
 				// Turns off DTD processing, so a document that contains a DTD throws instead of
 				// being expanded.
 				settings.DtdProcessing = DtdProcessing.Prohibit;
-				using( XmlReader reader = XmlReader.Create( dataSetDump, settings ) )
+				using( XmlReader reader = XmlReader.Create( new StringReader( dataSetDump ), settings ) )
 				{
 					ds.ReadXml( reader );
 				}
