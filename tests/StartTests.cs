@@ -18,6 +18,11 @@ namespace Raldevio.Universe.Tests
             program.AssertNoFailure();
             Assert.False(program.IsRegistered("application.01/01/address.book.controller.01/01"));
             Assert.False(program.IsRegistered("inputing.01/01/manager/01"));
+
+            // A form the host unloads after the shutdown is reported, not thrown back at the host.
+            bool cancel = false;
+            program.Adapter.formUnload(1, ref cancel);
+            Assert.Contains("without correct initialization", program.LastFailure());
         }
 
         [Fact]

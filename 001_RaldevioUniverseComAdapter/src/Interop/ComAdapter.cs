@@ -530,7 +530,8 @@ namespace Raldevio.Universe.ComAdapter.Interop
             {
                 // The failure is written to the application log before it is recorded, because the
                 // legacy caller may not show it.
-                _auditHelper.WriteEvent(EventTypes.ErrorMajor, EventCategories.ApplicationLogic, ex.Message, ex.StackTrace);
+                if (_auditHelper != null)
+                    _auditHelper.WriteEvent(EventTypes.ErrorMajor, EventCategories.ApplicationLogic, ex.Message, ex.StackTrace);
                 SetLastCallException(ex);
             }
         }
@@ -1001,7 +1002,8 @@ namespace Raldevio.Universe.ComAdapter.Interop
             }
             catch (Exception ex)
             {
-                _auditHelper.WriteEvent(EventTypes.ErrorMajor, EventCategories.ApplicationLogic, ex.Message, ex.StackTrace);
+                if (_auditHelper != null)
+                    _auditHelper.WriteEvent(EventTypes.ErrorMajor, EventCategories.ApplicationLogic, ex.Message, ex.StackTrace);
                 SetLastCallException(ex);
             }
         }
@@ -1021,7 +1023,8 @@ namespace Raldevio.Universe.ComAdapter.Interop
             }
             catch (Exception ex)
             {
-                _auditHelper.WriteEvent(EventTypes.ErrorMajor, EventCategories.ApplicationLogic, ex.Message, ex.StackTrace);
+                if (_auditHelper != null)
+                    _auditHelper.WriteEvent(EventTypes.ErrorMajor, EventCategories.ApplicationLogic, ex.Message, ex.StackTrace);
                 SetLastCallException(ex);
             }
         }
@@ -1050,7 +1053,8 @@ namespace Raldevio.Universe.ComAdapter.Interop
             }
             catch (Exception ex)
             {
-                _auditHelper.WriteEvent(EventTypes.ErrorMajor, EventCategories.ApplicationLogic, ex.Message, ex.StackTrace);
+                if (_auditHelper != null)
+                    _auditHelper.WriteEvent(EventTypes.ErrorMajor, EventCategories.ApplicationLogic, ex.Message, ex.StackTrace);
                 SetLastCallException(ex);
             }
         }
