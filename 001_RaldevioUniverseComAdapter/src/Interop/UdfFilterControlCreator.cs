@@ -13,7 +13,7 @@ namespace Raldevio.Universe.ComAdapter.Interop
     {
         /// <summary>
         /// Records each control by its window handle so that getControlByHwnd can return it later.
-        /// A handle that is already recorded makes Add throw, and the call then returns null.
+        /// A handle that is already recorded is mapped to the new control, and an entry is removed when its control is disposed.
         /// </summary>
         IControlNet _IControlCreator.createControl()
         {
@@ -22,7 +22,15 @@ namespace Raldevio.Universe.ComAdapter.Interop
             {
                 ControlInfo result = new ControlInfo();
                 result.Control = CreateUdfFilterControl();
-                _createdControls.Add(result.getHWnd(), result.Control);
+                int hwnd = result.getHWnd();
+                Control control = result.Control;
+                _createdControls[hwnd] = control;
+                control.Disposed += (sender, args) =>
+                {
+                    Control current;
+                    if (_createdControls.TryGetValue(hwnd, out current) && current == control)
+                        _createdControls.Remove(hwnd);
+                };
                 return result;
             }
             catch (Exception e)
