@@ -414,6 +414,14 @@ namespace Raldevio.Universe.Tests
             {
                 var couple = new Couple();
                 CashFlowLedgerEntry funnel = StoreFunnel(program, couple);
+                // The duplicate has an origin of its own; the mirror has the funnel's.
+                foreach (int number in new[] { 100, 101, 102 })
+                {
+                    CashFlowLedgerEntry linked = program.Host.CashFlows.Flows[(Site, 40, number)];
+                    linked.keyExt = number == 101 ? "PR 7" : "EXT 1";
+                    program.Host.CashFlows.Flows[(Site, 40, number)] = linked;
+                }
+                funnel.keyExt = "EXT 1";
                 CashFlowLedgerEntry simple = Store(program, Flow("ACC", "FC", HoldingTrxType.Normal, 0, 300));
                 CashFlowLedgerEntry template = Flow("OTHER", "FX", HoldingTrxType.Normal);
                 template.libell = "batch";
@@ -433,6 +441,7 @@ namespace Raldevio.Universe.Tests
                 Assert.All(stored, f => Assert.Equal(new object[] { "batch", new DateTime(2024, 9, 2), 1500.0 }, new object[] { f.libell, f.datVal, f.montan }));
                 Assert.Equal(couple.HoldingAccount, program.Host.CashFlows.Flows[(Site, 40, 101)].codCpt);
                 Assert.Equal(couple.FilialAccount, program.Host.CashFlows.Flows[(Site, 40, 102)].codCpt);
+                Assert.Equal(new[] { "EXT 1", "PR 7", "EXT 1" }, new[] { 100, 101, 102 }.Select(n => program.Host.CashFlows.Flows[(Site, 40, n)].keyExt));
                 Assert.Equal(new[] { true }, program.Host.CashFlows.FlowChangedEvents);
             }
         }

@@ -351,8 +351,7 @@ namespace Raldevio.Universe.Cash.Internal.BusinessLogic.CashLedger.Strategies
 				childFlow.Holding = HoldingTrxType.Mirror;
 				childFlow.AccountCode = holdingCouple.FillialAccount;
 				childFlow.FlowCode = holdingCouple.FllialFlow;
-                if (mirrorOrigin != "")
-                    childFlow.Origin = mirrorOrigin;
+                childFlow.Origin = (mirrorOrigin != "") ? mirrorOrigin : parentFlow.Origin;
                 PopulateIntercoFlow(ref childFlow);
 				if (parentFlow.Holding == HoldingTrxType.FunnelMirror && string.IsNullOrEmpty(childFlow.BudgetCode))
 					childFlow.BudgetCode = parentFlow.BudgetCode;
