@@ -39,12 +39,15 @@ namespace Raldevio.Universe.Cash.Internal.BusinessLogic.CashLedger.Strategies
             int linkedFlowCount = CashFlowManager.Instance.GetGroupOfFlows(cashFlow, out linkedFlows);
             if (linkedFlowCount > 0)
             {
+                // Every account is checked before any flow is removed, so no flow is removed
+                // when an exception is thrown.
                 foreach (CashFlow linkedFlow in linkedFlows)
                 {
-                    // Each account is checked just before its own flow is removed, so flows
-                    // handled earlier in the loop are already removed when an exception is thrown.
                     CheckIsAccountPermitted(linkedFlow.AccountCode);
+                }
 
+                foreach (CashFlow linkedFlow in linkedFlows)
+                {
                     helper.RemoveCashFlow(linkedFlow);
                 }
             }
