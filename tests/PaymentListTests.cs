@@ -434,8 +434,16 @@ namespace Raldevio.Universe.Tests
                 var subFormats = (GridView)list.gridView1.GetDetailView(row, list.gridView1.GetRelationIndex(row, "FK_FORMATS_PAY_FORMATS_ID"));
                 Assert.Equal(new[] { "A", "B" }, Names(subFormats, "SUB_FORMAT_NAME"));
 
+                // The view is not changed while the list is in edit mode.
                 list.gridView1.FocusedRowHandle = row;
-                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ChangeViewAction"));
+                int changeView = ActionCode(program, module, "FMT", "l:ChangeViewAction");
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActEdit"));
+                module.actionTask("FMT", changeView);
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActCancel"));
+                program.AssertNoFailure();
+                Assert.Equal("scMbInformation: : l:Msg_FormatsInEditMode", program.Host.MessageBox.Shown.Single());
+
+                module.actionTask("FMT", changeView);
                 program.AssertNoFailure();
 
                 int flatRow = RowOf(list, "SUB_FORMAT_NAME", "B");
@@ -559,6 +567,35 @@ namespace Raldevio.Universe.Tests
                 program.AssertNoFailure();
                 Assert.Equal(2, program.Host.MessageBox.Shown.Count(m => m == "scMbWarning: : l:ErrMsg_FormatIsInUse"));
                 Assert.Equal(new object[] { "A", "B" }, SubFormatNames(code));
+            }
+            finally
+            {
+                DeleteFormat(code);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void AFormatWhoseCodeIsClearedIsNotSavedAndTheUserIsTold()
+        {
+            IComModuleAdapter module;
+            HostedProgram program = Start(out module);
+            int code = NewFormatCode();
+            try
+            {
+                InsertFormat(code, "A");
+                module.loadTask("FMT");
+                var list = (FormatsSetupListForm)ShownList(program);
+                int row = RowOf(list, "FORMAT_CODE", code);
+                list.gridView1.FocusedRowHandle = row;
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActEdit"));
+                list.gridView1.SetRowCellValue(row, "FORMAT_CODE", DBNull.Value);
+
+                module.actionTask("FMT", ActionCode(program, module, "FMT", "l:ActOK"));
+
+                program.AssertNoFailure();
+                Assert.Equal("scMbWarning: : l:Err_EmptyFormatCode", program.Host.MessageBox.Shown.Single());
+                Assert.Equal(new object[] { "F" + code }, Column("SELECT FORMAT_NAME FROM PAY_FORMATS WHERE FORMAT_CODE = @P0", code));
             }
             finally
             {

@@ -206,7 +206,7 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
                         m_FmtAPIProductDescr = new ProductDescrClass();
                         if (m_fmtRun != null)
                         {
-                            m_fmtRun.FMTGetProductDescr(FmtAPIConnectHandle, FMTAPI_PRODUCT_NAME, m_FmtAPIProductDescr);
+                            m_fmtRun.FMTGetProductDescr(m_FmtAPIConnectHandle, FMTAPI_PRODUCT_NAME, m_FmtAPIProductDescr);
                         }
                     }
                     catch (Exception ex)
@@ -1147,11 +1147,15 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
         private void SetViewActionExecute(object sender, EventArgs e)
         {
             // The view mode is toggled before the batch runs. If SetViewActionAction refuses
-            // because editing is in progress, IsFlatView stays toggled regardless.
+            // because editing is in progress, IsFlatView is toggled back.
             IsFlatView = !IsFlatView;
 
             BatchController controller = new BatchController();
             controller.BatchProcessEntry(SetViewActionAction, null, string.Empty, ListFormController.DataGrid, true);
+            if (ListFormController.EditState == ListEditState.Edit)
+            {
+                IsFlatView = !IsFlatView;
+            }
         }
 
         protected bool SetViewActionAction(object dataRow, BatchController controller)
@@ -1494,9 +1498,8 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
                 return false;
             }
             object formatCodeValue = focusedRow["FORMAT_CODE"];
-            // Only a C# null is mapped to -1 here; a DBNull value would make Convert.ToInt32
-            // throw.
-            int formatCode = formatCodeValue == null ? -1 : Convert.ToInt32(formatCodeValue);
+            // A null or DBNull value is mapped to -1 here.
+            int formatCode = formatCodeValue == null || formatCodeValue is DBNull ? -1 : Convert.ToInt32(formatCodeValue);
 
             // The profile lookup runs first; sub-formats are asked of the format engine only when
             // no profile references the format code.
@@ -1524,9 +1527,9 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
     			WorkDescr workDescr = new WorkDescrClass();
 					// The external format engine reports a return code of 1 when the
 					// format/sub-format name pair is referenced by its own definitions; only that
-					// value marks the sub-format as in use. If the engine call throws, the method
-					// returns the value held so far (false), so a failing engine never blocks the
-					// edit and the profile check below is skipped.
+					// value marks the sub-format as in use. If the engine is unavailable or the
+					// call throws, the engine's answer counts as not in use and the profile check
+					// below still runs, so a failing engine never blocks the edit.
 					int RetCode = FmtAPIRun.FMTGetWorkDescr(FmtAPIConnectHandle, masterRow.FORMAT_NAME, detailRow.SUB_FORMAT_NAME, workDescr);
                 if (RetCode == 1)
                 {
@@ -1536,11 +1539,10 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
 			}
 			catch (Exception)
 			{
-                return res;
 			}
 
 			// Profiles name their format by its code, as IsFormatInUse looks them up.
-			if (IsProfileForFormatExist(masterRow.FORMAT_CODE))
+			if (!masterRow.IsNull("FORMAT_CODE") && IsProfileForFormatExist(masterRow.FORMAT_CODE))
 			{
                 res = true;
                 return res;
@@ -1766,7 +1768,7 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
             {
 
                 object formatCodeValue = masterRow["FORMAT_CODE"];
-                int formatCode = formatCodeValue == null ? -1 : Convert.ToInt32(formatCodeValue);
+                int formatCode = formatCodeValue == null || formatCodeValue is DBNull ? -1 : Convert.ToInt32(formatCodeValue);
 
                 // When a profile still references the format code, nothing is deleted and no
                 // message is shown here.
