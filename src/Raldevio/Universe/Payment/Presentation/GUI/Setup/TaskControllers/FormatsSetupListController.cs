@@ -1406,7 +1406,7 @@ namespace Raldevio.Universe.Payment.Presentation.GUI.Setup.TaskControllers
             }
             RowAllowEventArgs eArgs = new RowAllowEventArgs(focusedView.FocusedRowHandle, true);
             // When the focused row is unmodified, it counts as valid without any checks.
-            if (focusedView.FocusedRowModified || focusedView.FocusedRowModified)
+            if (focusedView.FocusedRowModified)
             {
                 if (focusedView.IsDetailView)
                 {
